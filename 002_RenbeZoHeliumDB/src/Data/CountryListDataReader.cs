@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+
+using RenbeZo.Helium.DB.Data;
+using RenbeZo.Helium.Models;
+using RenbeZo.Helium.DB.Entities;
+using System.Data.Common;
+using RenbeZo.Helium.DB.Helpers;
+using RenbeZo.Helium.DB.PageTemplates;
+using System.Web;
+
+namespace RenbeZo.Helium.DB.Data 
+{
+    public class CountryListDataReader
+    {
+        #region SQL
+
+        /// <summary>
+        /// The inner join drops countries with no artists, and blank names are excluded, so every
+        /// row has Count of at least 1, ordered by name.
+        /// </summary>
+        const string SQL_COUNTRY_LIST = "SELECT tblCountries.Country_ID, tblCountries.CountryName, COUNT(tblArtists.Artist_ID) AS Count " +
+                                        "FROM tblCountries INNER JOIN tblArtists ON tblCountries.Country_ID = tblArtists.Country_ID " +
+                                        "WHERE tblCountries.CountryName <> '' GROUP BY tblCountries.Country_ID, tblCountries.CountryName ORDER BY tblCountries.CountryName";
+        #endregion
+
+        private Connection _conn;
+
+        public CountryListDataReader(Connection conn)
+        {
+            _conn = conn.Clone() as Connection;
+        }
+
+        public List<NameIDClass> GetCountries()
+        {
+            List<NameIDClass> _result = new List<NameIDClass>();
+
+            var cmd = new Command(_conn);
+            // This connection is disposed in the finally block even if the query throws, and no
+            // rows yields an empty list rather than null.
+            var dbConn = _conn.GetActiveConnection();
+            try
+            {
+                var sql = string.Format(SQL_COUNTRY_LIST);
+
+                var rdr = cmd.ExecuteReader(sql, dbConn);
+                while (rdr.Read())
+                {
+                    NameIDClass _result2 = new NameIDClass();
+                    // Column indexes follow the SELECT order: 0 is Country_ID, 1 is CountryName, 2
+                    // is Count.
+                    _result2.Count = DatabaseHelper.GetDbInt(rdr, 2);
+                    _result2.Name = DatabaseHelper.GetDbString(rdr, 1);
+                    _result2.ID = DatabaseHelper.GetDbInt(rdr, 0);
+                    _result.Add(_result2);
+                }
+            }
+            finally
+            {
+                dbConn.Dispose();
+            }
+
+            return _result;
+        }
+
+        public string GetMIBCountryListDocument(int userID)
+        {
+            List<NameIDClass> _countries = GetCountries();
+            BSMIBCountryListPage _page = new BSMIBCountryListPage();
+            // The template reads the list from the "Countries" session key, so the key name must
+            // match it.
+            _page.Session = new Dictionary<string, object>() { { "Countries", _countries } };
+            _page.Initialize();
+            return _page.TransformText();
+        }
+    }
+}

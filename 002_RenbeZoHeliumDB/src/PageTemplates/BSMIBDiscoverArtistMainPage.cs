@@ -1,0 +1,578 @@
+namespace RenbeZo.Helium.DB.PageTemplates {using System;
+using RenbeZo.Helium.DB.Data;
+using System.Runtime.Remoting.Messaging;
+
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "11.0.0.0")]
+public class BSMIBDiscoverArtistMainPage : BSMIBDiscoverArtistMainPageBase
+{
+public virtual string TransformText()
+    {
+this.Write("\r\n");
+this.Write("\r\n");
+this.Write("\r\n");
+this.Write("\r\n\r\n");
+this.Write(" \r\n");
+ string tplPath = RenbeZo.Helium.DB.Data.GeneralHelper.TemplatePath; 
+this.Write(" \r\n \r\n\r\n");
+this.Write("\t\t\t\t\t\t<div class=\"row-fluid\" id=\"DiscoverArtistName\">\r\n\t\t\t\t\t\t\t<div class=\"span2 thumb" +
+"nail\">\r\n\t\t\t\t\t\t\t\t<div class=\"artpiccontainer\"> \r\n\t\t\t\t\t\t\t\t\t<img src=\"");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.PictureFilename)));
+this.Write("\"/> \r\n\t\t\t\t\t\t\t\t\t<div class=\"albumpage-ratingcontainer\">\r\n\t\t\t\t\t\t\t\t\t\t<img src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+this.Write("\\images/rating");
+this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.DownsizeRating(MainArtist.Rating)));
+this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t\t<div class=\"favbtn\">\r\n\t\t\t\t\t\t\t\t\t\t\t<a href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(MainArtist.GetFavouriteLink));
+this.Write("\" title=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(MainArtist.GetFavouriteTitle));
+this.Write("\" class=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(MainArtist.FavouriteImageClassButton));
+this.Write("\"></a>\r\n\t\t\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t\t\t<div class=\"ArtistPicHoverBu" +
+"ttonF\" id=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(MainArtist.ArtistID));
+this.Write("\"></div>\t\t\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t<div class=\"span10\">\r\n\t\t\t\t\t\t\t\t<h1>");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.Artist)));
+this.Write("</h1>\r\n\t\t\t\t\t\t\t\t<table>\r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 160px;\"/>\r\n\t\t\t\t\t\t\t\t" +
+"\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td class=\"bold\">");
+ this.GetTranslatedString(17); 
+this.Write(":</td>\r\n\t\t\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.Artist)));
+this.Write("\" onclick=\"window.external.ShowArtist(this.id); return false; \" title=\"");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.Artist)));
+this.Write("\">");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.Artist)));
+this.Write("</a></td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t");
+ if (MainArtist.Country != "") { 
+this.Write("\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td class=\"bold\">");
+ this.GetTranslatedString(34); 
+this.Write(":</td>\r\n\t\t\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.Country)));
+this.Write("\" onclick=\"window.external.ShowCountry(this.id); return false;\">");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.Country)));
+this.Write("</a></td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t");
+ } 
+this.Write("\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td class=\"bold\">");
+ this.GetTranslatedString(205); 
+this.Write(":</td>   \r\n\t\t\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(MainArtist.Artist)));
+this.Write("\" onclick=\"MIB.UI.ShowMainArtistTracks(this.id, \'main\'); return false;\">");
+this.Write(this.ToStringHelper.ToStringWithCulture(MainArtist.TotalItems));
+this.Write(" tracks</a></td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td class=\"bold\">");
+ this.GetTranslatedString(192); 
+this.Write(":</td>\r\n\t\t\t\t\t\t\t\t\t<td>");
+this.Write(this.ToStringHelper.ToStringWithCulture(MainArtist.TotalPlays));
+this.Write(" ");
+ this.GetTranslatedString(232); 
+this.Write("</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t</table>\r\n\t\t\t\t\t\t\t\t<p>\r\n\t\t\t\t\t\t\t\t\t<div class=\"btn-group\">\r\n\t\t\t" +
+"\t\t\t\t\t\t\t<a class=\"btn dropdown-toggle\" data-toggle=\"dropdown\" href=\"#\">\r\n\t\t\t\t\t\t\t\t\t\t");
+ this.GetTranslatedString(195); 
+this.Write("\t\t\t\t\t\t\t\t\t\t<span class=\"caret\"></span>\r\n\t\t\t\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t\t\t\t<ul class=\"dropdown-me" +
+"nu\">\r\n\t\t\t\t\t\t\t\t\t\t\t<li>\r\n\t\t\t\t\t\t\t\t\t\t\t\t<a href=\"#\" onclick=\"closeAllMenus(); window.external.Downl" +
+"oadArtistInfo(); return false; \">\r\n\t\t\t\t\t\t\t\t\t\t\t\t<img width=\"16\" height=\"16\" border=\"0\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+this.Write("\\images/download.png\"/>\r\n\t\t\t\t\t\t\t\t\t\t\t\t");
+ this.GetTranslatedString(174); 
+this.Write("</a>\r\n\t\t\t\t\t\t\t\t\t\t\t</li>\r\n\t\t\t\t\t\t\t\t\t\t\t<li>\r\n\t\t\t\t\t\t\t\t\t\t\t\t<a href=\"#\" onclick=\"closeAll" +
+"Menus(); window.external.EditBiography(\'id_");
+this.Write(this.ToStringHelper.ToStringWithCulture(MainArtist.ArtistID));
+this.Write("\');\">\r\n\t\t\t\t\t\t\t\t\t\t\t\t<img width=\"16\" height=\"16\" border=\"0\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+this.Write("\\images/edit.png\"/>\r\n\t\t\t\t\t\t\t\t\t\t\t\t");
+ this.GetTranslatedString(122); 
+this.Write("</a>\r\n\t\t\t\t\t\t\t\t\t\t\t</li> \r\n\t\t\t\t\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<d" +
+"iv id=\"tracklist-container-main\" class=\"tl-cont-main\"></div> \r\n\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t</div>\r\n\r\n" +
+"\r\n");
+return this.GenerationEnvironment.ToString();
+    }
+
+ protected void GetTranslatedString(int index)
+        {
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(index)));
+        }
+        
+ protected void PageHeadEx(string tplPath, string bodyID, string pageName)
+        {
+            string bodyString;
+            if (bodyID == string.Empty)
+            {
+                bodyString = "<body>";
+            }
+            else
+            {
+                bodyString = string.Format("<body id=\"{0}\">", bodyID);
+            }
+            
+            this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"te" +
+"xt/html; charset=UTF-8\"/>\r\n\t<title>");
+this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
+            this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
+            this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script" +
+" language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript" +
+"\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\"" +
+" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head" +
+"> \r\n\r\n");
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyString));
+            this.Write("\r\n");
+        }
+        
+ protected void PageHeadOnline(string tplPath, string bodyID, string pageName)
+        {
+            string bodyString;
+            if (bodyID == string.Empty)
+            {
+                bodyString = "<body>";
+            }
+            else
+            {
+                bodyString = string.Format("<body id=\"{0}\">", bodyID);
+            }
+            
+this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"te" +
+"xt/html; charset=UTF-8\"/>\r\n\t<title>");
+this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
+            this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
+            this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script" +
+" language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript" +
+"\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\"" +
+" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link h" +
+"ref=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head> \r\n\r\n");
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyString));
+            this.Write("\r\n");
+        }
+        
+ protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states)
+        {
+            string bodyString;
+            if (bodyID == string.Empty)
+            {
+                bodyString = "<body class=\"no-min-width\">";
+            }
+            else
+            {
+                bodyString = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+            }
+            
+this.Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"text" +
+"/html; charset=UTF-8\"/>\r\n\t<title>");
+this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
+            this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
+            this.Write("\";\r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\");\r\n\t</script>\r\n\t<script la" +
+"nguage=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery-1.9.1.min.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScrip" +
+"t\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/styles.css\">\r\n\t<link type=\"text/css\" href=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\r\n\r\n\r\n\t<sc" +
+"ript language=\"Javascript\"> \r\n\t\t$(document).ready(function () {\r\n\t\t\t");
+this.Write(this.ToStringHelper.ToStringWithCulture(states));
+            this.Write("\r\n\r\n\t\t\t$(\".rndHeader\").click(function () {\r\n" +
+"\t\t\t\t$(this).next(\".rndPanel\").slideToggle(200, function() {\r\n" +
+"\t\t\t\t\tvar sb = $(this).attr(\'style\');\r\n" +
+"\t\t\t\t\tif (sb.indexOf(\'block\') != -1)\r\n" +
+"\t\t\t\t\t{\r\n" +
+"\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndInactive\");\r\n" +
+"\t\t\t\t\t\tel.removeClass(\'rndInactive\');\t\t\t\t\t\t\r\n" +
+"\t\t\t\t\t\tel.addClass(\'rndActive\');\t\t\t\t\t\t\r\n" +
+"\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n" +
+"\t\t\t\t\t}\r\n" +
+"\t\t\t\t\telse\r\n" +
+"\t\t\t\t\t{\r\n" +
+"\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndActive\");\r\n" +
+"\t\t\t\t\t\tel.removeClass(\'rndActive\');\t\r\n" +
+"\t\t\t\t\t\tel.addClass(\'rndInactive\');\r\n" +
+"\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n" +
+"\t\t\t\t\t}\r\n" +
+"\t\t\t\t});\r\n" +
+"\t\t\t});\r\n" +
+"\r\n" +
+"\t\t\t$(\".panelHeader\").click(function () {\r\n" +
+"\t\t\t\t$(this).next(\".panelContent\").slideToggle(200, function() {\r\n" +
+"\t\t\t\t\tvar sb = $(this).attr(\'style\');\r\n" +
+"\t\t\t\t\tif (sb.indexOf(\'block\') != -1)\r\n" +
+"\t\t\t\t\t{\r\n" +
+"\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n" +
+"\t\t\t\t\t\tel.addClass(\'active-panel\');\t\t\t\t\t\t\r\n" +
+"\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n" +
+"\t\t\t\t\t}\r\n" +
+"\t\t\t\t\telse\r\n" +
+"\t\t\t\t\t{\r\n" +
+"\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n" +
+"\t\t\t\t\t\tel.removeClass(\'active-panel\');\t\r\n" +
+"\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n" +
+"\t\t\t\t\t}\r\n" +
+"\t\t\t\t});\r\n" +
+"\t\t\t});\r\n" +
+"\t\t});\t\r\n" +
+"\r\n" +
+"\t\tfunction toggle(key, blk, upImg, downImg){ \r\n" +
+"\t\t\tif (key.src.substr(key.src.length-8)==\"down.gif\") {\r\n" +
+"\t\t\t\tkey.src = upImg;\r\n" +
+"\t\t\t\tblk.style.display=\"\";\r\n" +
+"\t\t\t\twindow.external.SetCollapsedState(key.name, 1);\r\n" +
+"\t\t\t} \r\n" +
+"\t\t\telse { \r\n" +
+"\t\t\t\tkey.src = downImg;\r\n" +
+"\t\t\t\tblk.style.display=\"none\";\r\n" +
+"\t\t\t\twindow.external.SetCollapsedState(key.name, 0);\r\n" +
+"\t\t\t}\r\n" +
+"\t\t};\r\n" +
+"\t\r\n" +
+"\t\tfunction fixHeight(obj, theSize) {\r\n" +
+"\t\t\tif ( document.getElementById ) {\r\n" +
+"\t\t\t\tif ( obj.height > theSize ) {\r\n" +
+"\t\t\t\t\tobj.width = (obj.width/obj.height)*theSize;\r\n" +
+"\t\t\t\t\tobj.height = theSize;\r\n" +
+"\t\t\t\t}\r\n" +
+"\t\t\t}\r\n" +
+"\t\t}\r\n" +
+"\t\t\t\r\n" +
+"\t\tfunction fixPath(filename) {\r\n" +
+"\t\t\treturn filename.replace(/\\\\\\\\/g, \"\\\\\");\r\n" +
+"\t\t}\t\r\n" +
+"\t</script>\r\n" +
+"\r\n" +
+"</head>\r\n" +
+"\r\n");
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyString));
+            this.Write("\r\n");
+        }
+        
+ protected void PageFooter()
+        {
+            this.Write("</body>\r\n</html>\r\n");
+        }
+        
+ protected void WriteTrackRowEx(string tplPath, string artString, TrackHelper track, int iterator, int activeTrackId, bool showFavourite)
+        {
+            string releaseCell = "<td class=\"right\" valign=\"top\"><a href=\"JavaScript: window.external.S" +
+                                 "howYear(\'" + track.Year + "\');\">" + track.Year + "</a></td>";
+            if (track.Year <= 0)
+            {
+                releaseCell = "<td class=\"right\" valign=\"top\">&nbsp;</td>";
+            }
+            
+            string activeClass = "";
+            if (activeTrackId == track.DetailID)
+            {
+                activeClass = "ActiveTrackRow";
+            }
+            
+this.Write(" \r\n\t<tr id=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\" class=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(activeClass));
+            this.Write("\">   \r\n\t<td>");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.CurrentTrack));
+            this.Write("</td>\r\n\t");
+ if (showFavourite) { 
+            this.Write("\t<td class=\"favourite\">");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.FavouriteString));
+            this.Write("</td>\r\n\t");
+ } 
+            this.Write("\t<td>");
+this.Write(this.ToStringHelper.ToStringWithCulture(artString));
+            this.Write("</td>\r\n\t<td><a title=\"");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(track.TitleString)));
+            this.Write("\" href=\"did_");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\" id=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\" onclick=\"window.external.ShowTrack(this.id); return false;\">");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(track.TitleString)));
+            this.Write("</a></td>\r\n\t<td>\r\n\t\t<div class=\"ctxmenu\">\r\n\t\t\t<button class=\"actionButton\"  " +
+"id=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\">\r\n\t\t\t</button>\r\n\t\t</div>\r\n\t</td>\r\n\t");
+this.Write(this.ToStringHelper.ToStringWithCulture(releaseCell));
+            this.Write("\r\n\t<td><img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\images\\rating");
+this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.DownsizeRating(track.Rating)));
+            this.Write(".png\"/></td>\r\n\t<td class=\"right\">");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.SongLength));
+            this.Write("</td>\r\n\t</tr>\r\n");
+        }
+        
+ protected void WriteGeneralContextMenu()
+        {
+            this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindow\" class=\"arrowbox_top\">" +
+"\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueAndPl" +
+"ay(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(235)));
+            this.Write("</a></li> \r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Enqueu" +
+"eNextByID(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(236)));
+            this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Enqueu" +
+"eLastByID(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(237)));
+            this.Write("</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=" +
+"\"closeAllMenus(); window.external.AddFileToPlaylist(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(321)));
+            this.Write("...</a></li> \r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclic" +
+"k=\"closeAllMenus(); UpdateFavouriteTrack(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(355)));
+            this.Write("</a></li>\t\r\n\t\t\t\r\n\t</ul>\r\n</div>\r\n");
+        }
+        
+ protected void WriteGeneralPublisherContextMenu()
+        {
+            this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindowPublisher\" class=\"arrow" +
+"box_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditLabel" +
+"Profile(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(2)));
+            this.Write("</a></li> \r\n\t</ul>\r\n</div>\r\n");
+        }
+        
+ protected void WriteGeneralAlbumContextMenu()
+        {
+            this.Write("<div id=\"actionWindowAlbum\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"" +
+"#\" onclick=\"closeAllMenus(); window.external.PlayAlbum(MIB.UI.ActiveId); return fal" +
+"se;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(235)));
+            this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Enqueu" +
+"eAlbumNext(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(236)));
+            this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Enqueu" +
+"eAlbum(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(237)));
+            this.Write("</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=" +
+"\"closeAllMenus(); window.external.AddAlbumToPlaylist(MIB.UI.ActiveId); return false;" +
+"\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(321)));
+            this.Write("...</a></li> \r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclic" +
+"k=\"closeAllMenus(); window.external.DownloadAlbumPictureByID(MIB.UI.ActiveId); return" +
+" false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+            this.Write("...</a></li>\t\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclic" +
+"k=\"closeAllMenus(); UpdateFavouriteAlbum(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(355)));
+            this.Write("</a></li>\t\t\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclic" +
+"k=\"closeAllMenus(); window.external.EditAlbumTagsTESM(MIB.UI.ActiveId); return false;" +
+"\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(239)));
+            this.Write("...</a></li>\t\r\n\t\t\t\t\t\r\n\t</ul>\r\n</div>\r\n");
+        }
+        
+ protected void WriteGeneralArtistContextMenu(bool includeDiscover)
+        {
+            this.Write("<div id=\"actionWindowArtist\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"" +
+"#\" onclick=\"closeAllMenus(); window.external.EditArtistInfo(MIB.UI.ActiveId); return" +
+" false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(122)));
+            this.Write("...</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclic" +
+"k=\"closeAllMenus(); UpdateFavouriteArtist(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(355)));
+            this.Write("</a></li>\t\t\r\n\t\t");
+ if (includeDiscover) { 
+            this.Write("\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllM" +
+"enus(); window.external.DiscoverArtist(\'id_\' + MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(322)));
+            this.Write("</a></li>\r\n\t\t");
+ } 
+            this.Write("\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMe" +
+"nus(); window.external.DownloadArtistInfoByID(MIB.UI.ActiveId); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(174)));
+            this.Write("...</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclic" +
+"k=\"closeAllMenus(); window.external.DownloadArtistPictureByID(MIB.UI.ActiveId); retu" +
+"rn false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+            this.Write("...</a></li>\t\t\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Ad" +
+"dUpdateArtistPicture(MIB.UI.ActiveId);\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(219)));
+            this.Write("</a></li>\r\n\r\n\t</ul>\r\n</div>\r\n");
+        }
+        
+ protected void WriteGeneralAlbumPictureContextMenu(int albumId)
+        {
+            this.Write("<div id=\"actionWindowAlbumPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a h" +
+"ref=\"#\" onclick=\"closeAllMenus(); window.external.DownloadAlbumInfo();\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+            this.Write("...</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Add" +
+"UpdateAlbumPicture(\'");
+            this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
+            this.Write("\');\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(219)));
+            this.Write("</a></li>\r\n\t</ul>\r\n</div>\r\n");
+        }
+        
+ protected void WriteGeneralArtistPictureContextMenu(int artistId)
+        {
+            this.Write("<div id=\"actionWindowArtistPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a h" +
+"ref=\"#\" onclick=\"closeAllMenus(); window.external.DownloadArtistPictureByID(");
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
+            this.Write("); return false;\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+            this.Write("...</a></li>\t\t\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Ad" +
+"dUpdateArtistPicture(\'");
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
+            this.Write("\');\">");
+            this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(219)));
+            this.Write("</a></li>\r\n\t</ul>\r\n</div>\r\n");
+        }
+        
+ protected void WriteTrackRowSummaryEx(string tplPath, string artString, TrackHelper track, int iterator, int activeTrackId)
+        {
+            string activeClass = "";
+            if (activeTrackId == track.DetailID)
+            {
+                activeClass = "ActiveTrackRow";
+            }
+            
+this.Write("\t<tr id=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\" class=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(activeClass));
+            this.Write("\">\r\n\t\t<td class=\"favourite\">");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.FavouriteString));
+            this.Write("</td>\r\n\t\t<td>");
+this.Write(this.ToStringHelper.ToStringWithCulture(artString));
+            this.Write("</td>\r\n\t\t<td valign=\"top\"><a title=\"");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(track.TitleString)));
+            this.Write("\" href=\"did_");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\" id=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\" onclick=\"window.external.ShowTrack(this.id); return false;\">");
+this.Write(System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(track.TitleString)));
+            this.Write("</a></td>\r\n\t\t<td>\r\n\t\t\t<div class=\"ctxmenu\">\r\n\t\t\t\t<button class=\"actionButton" +
+"\" id=\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+            this.Write("\">\r\n\t\t\t\t</button> \r\n\t\t\t</div>\r\n\t\t</td>\r\n\t\t<td class=\"right\">");
+this.Write(this.ToStringHelper.ToStringWithCulture(track.SongLength));
+            this.Write("</td>\r\n\t\t<td><img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=" +
+"\"");
+this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+            this.Write("\\images\\rating");
+this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.DownsizeRating(track.Rating)));
+            this.Write(".png\"/></td>\r\n\t</tr>\r\n");
+        }
+        
+ protected void WriteFavouriteIcon(bool isFavourite)
+        {
+            string favImage = "&nbsp;";
+            if (isFavourite)
+            {
+                favImage = "<div class=\"favourite\"></div>";
+            }
+
+this.Write(" \r\n\t");
+this.Write(this.ToStringHelper.ToStringWithCulture(favImage));
+            this.Write("\r\n");
+        }
+        
+ protected void WriteReleaseType(int value)
+        {
+            string type = RenbeZo.Helium.DB.Data.GeneralHelper.GetReleaseTypeText(value);
+        
+this.Write(" \r\n\t");
+this.Write(this.ToStringHelper.ToStringWithCulture(type));
+            this.Write("\r\n");
+        }
+    
+
+    private  RenbeZo.Helium.DB.Data.ArtistMIBInfo _MainArtistField;
+
+private RenbeZo.Helium.DB.Data.ArtistMIBInfo MainArtist
+        {
+            get
+            {
+                return this._MainArtistField;
+            }
+        }
+
+public virtual void Initialize()
+    {
+            if ((this.Errors.HasErrors == false))
+            {
+                bool MainArtistValueAssigned = false;
+                if (this.Session.ContainsKey("MainArtist"))
+                {
+                    if ((typeof(RenbeZo.Helium.DB.Data.ArtistMIBInfo).IsAssignableFrom(this.Session["MainArtist"].GetType()) != true))
+                    {
+                        this.Error("The type \'RenbeZo.Helium.DB.Data.ArtistMIBInfo\' of the" +
+                                " parameter \'MainArtist\' did not match the type of the data passed to the" +
+                                " template.");
+                    }
+                    else
+                    {
+                        this._MainArtistField = ((RenbeZo.Helium.DB.Data.ArtistMIBInfo)(this.Session["MainArtist"]));
+                        MainArtistValueAssigned = true;
+                    }
+                }
+                if ((MainArtistValueAssigned == false))
+                {
+                    object data = System.Runtime.Remoting.Messaging.CallContext.LogicalGetData("MainArtist");
+                    if ((data != null))
+                    {
+                        if ((typeof(RenbeZo.Helium.DB.Data.ArtistMIBInfo).IsAssignableFrom(data.GetType()) != true))
+                        {
+                            this.Error("The type \'RenbeZo.Helium.DB.Data.ArtistMIBInfo\' of the" +
+                                    " parameter \'MainArtist\' did not match the type of the data passed to the" +
+                                    " template.");
+                            return;
+                        }
+                        this._MainArtistField = ((RenbeZo.Helium.DB.Data.ArtistMIBInfo)(data));
+                    }
+                }
+            }
+        }
+}
+}

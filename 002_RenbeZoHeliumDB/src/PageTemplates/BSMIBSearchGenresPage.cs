@@ -1,0 +1,1296 @@
+namespace RenbeZo.Helium.DB.PageTemplates 
+{
+    using System;
+    using System.Collections.Generic;
+	using RenbeZo.Helium.DB.Data;
+	using System.Data.SqlServerCe;
+	using Imploded.APIs.APIBase;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "11.0.0.0")]
+    public class BSMIBSearchGenresPage : BSMIBSearchGenresPageBase
+    {
+        private System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem> _GenresField;
+        
+        private RenbeZo.Helium.DB.Data.PagingHelper _PagerField;
+
+        public virtual string TransformText()
+        {
+    this.Write("\r\n");
+    this.Write("\r\n");
+    this.Write("\r\n");
+    this.Write("\r\n");
+    this.Write("\r\n");
+    this.Write("\r\n");
+    this.Write("\r\n\r\n");
+    this.Write(" \r\n");
+
+    string tplPath = RenbeZo.Helium.DB.Data.GeneralHelper.TemplatePath;
+
+    this.Write("\t\t\t\t\t\t\t<div class=\"row-fluid\">\r\n\t\t\t\t\t\t\t\t<h2 class=\"fw\">");
+    GetTranslatedString(44);
+    this.Write("</h2>   \r\n\t\t\t\t\t\t\t\t<table width=\"100%\" class=\"tracklist\" id=\"tracklist\"> \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr class=\"list-header\">\r\n\t\t\t\t\t\t\t\t\t<th>");
+    GetTranslatedString(233);
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    GetTranslatedString(161);
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    GetTranslatedString(140);
+    this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th>");
+    GetTranslatedString(137);
+    this.Write("</th> \r\n\t\t\t\t\t\t\t\t</tr> \r\n\t\t\t\t\t\t\t\t</thead> \r\n\t\t\t\t\t\t\t\t<tbody>\r\n\t");
+
+	foreach (GenrePagingItem item in Genres)
+	{
+    this.Write("\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
+    this.Write(HtmlText(item.Genre));
+    this.Write("\" onclick=\"window.external.ShowGenre(this.id); return false;\">");
+    this.Write(HtmlText(item.Genre));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(item.TotalItems));
+    this.Write("</td> \r\n\t\t\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
+    this.Write(HtmlText(item.GenreStyleID));
+    this.Write("\" onclick=\"window.external.ShowGenreStyle(this.id); return false;\">");
+    this.Write(HtmlText(item.GenreStyle));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
+    this.Write(HtmlText(item.GenreCategoryID));
+    this.Write("\" onclick=\"window.external.ShowGenreCategory(this.id); return false;\">");
+    this.Write(HtmlText(item.GenreCategory));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t");
+}
+    this.Write("\t\t\t\t\t\t\t\t</tbody>\r\n\t\t\t\t\t\t\t\t</table>\r\n\t\t\t\t\t\t\t</div>\r\n\r\n");
+    this.Write("\r\n    \t\t\t\t\t\t");
+    this.WriteLine(RenbeZo.Helium.DB.Data.GeneralHelper.PagingStringEx(Pager));
+    this.Write("\t\t\t\t\t\t\t\r\n");
+    return this.GenerationEnvironment.ToString();
+        }
+
+protected void GetTranslatedString(int index)
+{
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(index)));
+}
+
+private string HtmlText(object value)
+{
+    return System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(value));
+}
+
+private string ScriptText(object value)
+{
+    string text = this.ToStringHelper.ToStringWithCulture(value);
+    System.Text.StringBuilder sb = new System.Text.StringBuilder(text.Length);
+    foreach (char c in text)
+    {
+        if (char.IsLetterOrDigit(c) || c == ' ' || c == '-' || c == '_' || c == '.')
+            sb.Append(c);
+        else
+            sb.AppendFormat("\\u{0:x4}", (int)c);
+    }
+    return sb.ToString();
+}
+
+    protected void PageHeadEx(string tplPath, string bodyID, string pageName)
+    {
+        string body;
+		if (bodyID == string.Empty) {
+			body = "<body>";
+		}
+        else {
+			body = string.Format("<body id=\"{0}\">", bodyID);
+		}
+
+    this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
+    this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace(@"\", "|")));
+    this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> \r\n\r\n");
+    this.Write(this.ToStringHelper.ToStringWithCulture(body));
+    this.Write("\r\n");
+    }
+
+
+protected void PageHeadOnline(string tplPath, string bodyID, string pageName) {
+    string body;
+    if (bodyID == string.Empty) {
+	body = "<body>";
+    }
+    else {
+	body = string.Format("<body id=\"{0}\">", bodyID);
+    }
+
+    this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
+    this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
+    this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link ");
+    this.Write(this.ToStringHelper.ToStringWithCulture("href=\"http://instant.7digital.com/css/sd-default.css\""));
+    this.Write(" rel=\"stylesheet\"/>\r\n</head> \r\n\r\n");
+    this.Write(this.ToStringHelper.ToStringWithCulture(body));
+    this.Write("\r\n");
+}
+
+
+protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states) {
+    string body;
+        if (bodyID == string.Empty) {
+            body = "<body class=\"no-min-width\">";
+        }
+        else {
+            body = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+        }
+
+    this.Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
+    this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
+    this.Write("\";\r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\");\r\n\t</script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery-1.9.1.min.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/styles.css\">\r\n\t<link type=\"text/css\" href=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\r\n\r\n\r\n\t<script");
+    this.Write(this.ToStringHelper.ToStringWithCulture(" language=\"Javascript\""));
+    this.Write("> \r\n\t\t$(document).ready(function () {\r\n\t\t\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(states));
+    this.Write("\r\n\r\n\t\t\t$(\".rndHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".rndPanel\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndInactive\");\r\n\t\t\t\t\t\tel.removeClass('rndInactive');\t\t\t\t\t\t\r\n\t\t\t\t\t\tel.addClass('rndActive');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndActive\");\r\n\t\t\t\t\t\tel.removeClass('rndActive');\t\r\n\t\t\t\t\t\tel.addClass('rndInactive');\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\r\n\t\t\t$(\".panelHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".panelContent\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.addClass('active-panel');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.removeClass('active-panel');\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\t\t});\t\r\n\r\n\t\tfunction toggle(key, blk, upImg, downImg){ \r\n\t\t\tif (key.src.substr(key.src.length-8)==\"down.gif\") {\r\n\t\t\t\tkey.src = upImg;\r\n\t\t\t\tblk.style.display=\"\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 1);\r\n\t\t\t} \r\n\t\t\telse { \r\n\t\t\t\tkey.src = downImg;\r\n\t\t\t\tblk.style.display=\"none\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 0);\r\n\t\t\t}\r\n\t\t};\r\n\t\r\n\t\tfunction fixHeight(obj, theSize) {\r\n\t\t\tif ( document.getElementById ) {\r\n\t\t\t\tif ( obj.height > theSize ) {\r\n\t\t\t\t\tobj.width = (obj.width/obj.height)*theSize;\r\n\t\t\t\t\tobj.height = theSize;\r\n\t\t\t\t}\r\n\t\t\t}\r\n\t\t}\r\n\t\t\t\r\n\t\tfunction fixPath(filename) {\r\n\t\t\treturn filename.replace(/\\\\\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n\t</script>\r\n\r\n</head>\r\n\r\n");
+    this.Write(this.ToStringHelper.ToStringWithCulture(body));
+    this.Write("\r\n");
+}
+
+
+protected void PageFooter() {
+    this.Write("</body>\r\n</html>\r\n");
+}
+
+
+protected void WriteTrackRowEx(string tplPath, string artString, RenbeZo.Helium.DB.Data.TrackHelper track, int iterator, int activeTrackId, bool showFavourite) {
+    string yr = "<td class=\"right\" valign=\"top\"><a href=\"JavaScript: window.external.ShowYear('" + track.Year + "');\">" + track.Year + "</a></td>";
+    if (track.Year <= 0) {
+	yr = "<td class=\"right\" valign=\"top\">&nbsp;</td>";
+    }
+
+    string subtrackOnClick = "";
+    if (track.IsSubtrack) {
+	subtrackOnClick = "PlaySubtrackItem(" + iterator + ",";
+    }
+
+    string activeTrackClass = "";
+    if (activeTrackId == track.DetailID) {
+	activeTrackClass = "ActiveTrackRow";
+    }
+
+    this.Write(" \r\n\t<tr id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\" class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(activeTrackClass));
+    this.Write("\">   \r\n\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.CurrentTrack));
+    this.Write("</td>\r\n\t");
+    if (showFavourite) {
+    this.Write("\t<td class=\"favourite\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.FavouriteString));
+    this.Write("</td>\r\n\t");
+    }
+    this.Write("\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artString));
+    this.Write("</td>\r\n\t<td><a title=\"");
+    this.Write(HtmlText(track.TitleString));
+    this.Write("\" href=\"did_");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\" id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\" onclick=\"window.external.ShowTrack(this.id); return false;\">");
+    this.Write(HtmlText(track.TitleString));
+    this.Write("</a></td>\r\n\t<td>\r\n\t\t<div class=\"ctxmenu\">\r\n\t\t\t<button class=\"actionButton\"  id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\">\r\n\t\t\t</button>\r\n\t\t</div>\r\n\t</td>\r\n\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(yr));
+    this.Write("\r\n\t<td><img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images\\rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(track.Rating)));
+    this.Write(".png\"/></td>\r\n\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.SongLength));
+    this.Write("</td>\r\n\t</tr>\r\n");
+    }
+
+
+protected void WriteGeneralContextMenu() {
+    this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindow\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueAndPlay(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(235)));
+    this.Write("</a></li> \r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueNextByID(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(236)));
+    this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueLastByID(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(237)));
+    this.Write("</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.AddFileToPlaylist(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(321)));
+    this.Write("...</a></li> \r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); UpdateFavouriteTrack(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(355)));
+    this.Write("</a></li>\t\r\n\t\t\t\r\n\t</ul>\r\n</div>\r\n");
+    }
+
+
+protected void WriteGeneralPublisherContextMenu() {
+    this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindowPublisher\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditLabelProfile(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(2)));
+    this.Write("</a></li> \r\n\t</ul>\r\n</div>\r\n");
+    }
+
+
+protected void WriteGeneralAlbumContextMenu() {
+    this.Write("<div id=\"actionWindowAlbum\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.PlayAlbum(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(235)));
+    this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueAlbumNext(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(236)));
+    this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueAlbum(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(237)));
+    this.Write("</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.AddAlbumToPlaylist(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(321)));
+    this.Write("...</a></li> \r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadAlbumPictureByID(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+    this.Write("...</a></li>\t\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); UpdateFavouriteAlbum(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(355)));
+    this.Write("</a></li>\t\t\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditAlbumTagsTESM(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(239)));
+    this.Write("...</a></li>\t\r\n\t\t\t\t\t\r\n\t</ul>\r\n</div>\r\n");
+    }
+
+
+protected void WriteGeneralArtistContextMenu(bool includeDiscover) {
+    this.Write("<div id=\"actionWindowArtist\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditArtistInfo(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(122)));
+    this.Write("...</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); UpdateFavouriteArtist(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(355)));
+    this.Write("</a></li>\t\t\r\n\t\t");
+    if (includeDiscover) {
+    this.Write("\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DiscoverArtist('id_' + MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(322)));
+    this.Write("</a></li>\r\n\t\t");
+    }
+    this.Write("\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadArtistInfoByID(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(174)));
+    this.Write("...</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadArtistPictureByID(MIB.UI.ActiveId); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+    this.Write("...</a></li>\t\t\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.AddUpdateArtistPicture(MIB.UI.ActiveId);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(219)));
+    this.Write("</a></li>\r\n\r\n\t</ul>\r\n</div>\r\n");
+    }
+
+
+protected void WriteGeneralAlbumPictureContextMenu(int albumId) {
+    this.Write("<div id=\"actionWindowAlbumPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadAlbumInfo();\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+    this.Write("...</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.AddUpdateAlbumPicture('");
+    this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
+    this.Write("');\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(219)));
+    this.Write("</a></li>\r\n\t</ul>\r\n</div>\r\n");
+    }
+
+
+protected void WriteGeneralArtistPictureContextMenu(int artistId) {
+    this.Write("<div id=\"actionWindowArtistPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadArtistPictureByID(");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
+    this.Write("); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
+    this.Write("...</a></li>\t\t\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.AddUpdateArtistPicture('");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
+    this.Write("');\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(219)));
+    this.Write("</a></li>\r\n\t</ul>\r\n</div>\r\n");
+    }
+
+
+protected void WriteTrackRowSummaryEx(string tplPath, string artString, RenbeZo.Helium.DB.Data.TrackHelper track, int iterator, int activeTrackId) {
+    string activeTrackClass = "";
+    if (activeTrackId == track.DetailID) {
+	activeTrackClass = "ActiveTrackRow";
+    }
+
+    string subtrackOnClick = "";
+    if (track.IsSubtrack) {
+	subtrackOnClick = "PlaySubtrackItem(" + iterator + ",";
+    }
+
+    this.Write("\t<tr id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\" class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(activeTrackClass));
+    this.Write("\">\r\n\t\t<td class=\"favourite\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.FavouriteString));
+    this.Write("</td>\r\n\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artString));
+    this.Write("</td>\r\n\t\t<td valign=\"top\"><a title=\"");
+    this.Write(HtmlText(track.TitleString));
+    this.Write("\" href=\"did_");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\" id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\" onclick=\"window.external.ShowTrack(this.id); return false;\">");
+    this.Write(HtmlText(track.TitleString));
+    this.Write("</a></td>\r\n\t\t<td>\r\n\t\t\t<div class=\"ctxmenu\">\r\n\t\t\t\t<button class=\"actionButton\" id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
+    this.Write("\">\r\n\t\t\t\t</button> \r\n\t\t\t</div>\r\n\t\t</td>\r\n\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(track.SongLength));
+    this.Write("</td>\r\n\t\t<td><img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images\\rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(track.Rating)));
+    this.Write(".png\"/></td>\r\n\t</tr>\r\n");
+    }
+
+
+protected void WriteFavouriteIcon(bool isFavourite) {
+	string result = "&nbsp;";
+	if (isFavourite) {
+		result = "<div class=\"favourite\"></div>";
+	}
+
+    this.Write(" \r\n\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(result));
+    this.Write("\r\n");
+    }
+
+
+protected void WriteReleaseType(int value) {
+	string result = GeneralHelper.GetReleaseTypeText(value);
+
+    this.Write(" \r\n\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(result));
+    this.Write("\r\n");
+    }
+
+
+protected void WriteNavigation() {
+    this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(220)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowArtistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(204)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumArtistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(340)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(226)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowGenreOverview(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(222)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowYearRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(207)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPlaylistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(341)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowFavouriteRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(339)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPublisherRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(206)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowStatistics(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(221)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowCharts(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(287)));
+    this.Write("</span></a></li>\r\n        </ul>\r\n    </div>\r\n");
+    }
+
+
+protected void WriteNavigationAndAlbumFilter(string Filter, List<string> Letters, int ReleaseTypeFilter, List<NameIDClass> ReleaseTypes, int PageCount)
+{
+    this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(220)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowArtistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(204)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumArtistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(340)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(226)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowGenreOverview(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(222)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowYearRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(207)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPlaylistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(341)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowFavouriteRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(339)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPublisherRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(206)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowStatistics(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(221)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowCharts(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(287)));
+    this.Write("</span></a></li>\r\n        </ul>\r\n\r\n\t\t");
+    if (PageCount > 0) {
+    this.Write("\t\t<div class=\"row-fluid\">\r\n\t\t\t<div class=\"letterfilter\">\r\n\t\t\t\t<ul>\r\n\t\t\t\t\t");
+    string result;
+        result = "";
+        if (Filter == "") {
+            result = " class=\"span2 active\"";
+        }
+        else {
+            result = " class=\"span2\"";
+        }
+
+    this.Write("\t\t\t\t\t<li");
+    this.Write(this.ToStringHelper.ToStringWithCulture(result));
+    this.Write("><a href=\"JavaScript: window.external.AlbumList_FilterByChar(''); window.external.ShowAlbumDetailsEx(0, ");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseTypeFilter));
+    this.Write(");\">*</a></li>\r\n\t\t\t\t\t");
+    foreach (string letter in Letters)
+            {
+	        result = "";
+	        if (letter == Filter)
+	        {
+		        result = " class=\"span2 active\"";
+	        }
+	        else {
+		        result = " class=\"span2\"";
+	        }
+    this.Write("\t\t\t\t\t<li");
+    this.Write(this.ToStringHelper.ToStringWithCulture(result));
+    this.Write("><a href=\"JavaScript: window.external.AlbumList_FilterByChar('");
+    this.Write(ScriptText(letter));
+    this.Write("'); window.external.ShowAlbumDetailsEx(0, ");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseTypeFilter));
+    this.Write(");\">");
+    this.Write(HtmlText(letter));
+    this.Write("</a></li>\r\n\t\t\t\t\t");
+    }
+    this.Write("\t\t\t\t</ul> \r\n\t\t\t</div>\r\n\t\t</div>\r\n\t\t");
+    }
+    this.Write("\r\n\t\t");
+    if (ReleaseTypes != null) {
+    this.Write("\t    <ul class=\"nav nav-tabs nav-stacked\">\r\n\t\t\t");
+    foreach (NameIDClass item in ReleaseTypes) {
+			string result = string.Empty;
+			if (item.ID == ReleaseTypeFilter) {
+				result = "active";
+			}
+    this.Write("\t\t\t<li class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(result));
+    this.Write("\"><a href=\"#\" onclick=\"window.external.ShowAlbumDetailsEx(0, ");
+    this.Write(this.ToStringHelper.ToStringWithCulture(item.ID));
+    this.Write(");\">");
+    this.Write(HtmlText(item.Name));
+    this.Write("</a></li>\r\n\t\t\t");
+    }
+    this.Write("\t\t</ul>\r\n\t\t");
+    }
+    this.Write("    </div>\r\n");
+    }
+
+
+protected void WriteNavigationAndArtistFilter(string Filter, List<string> Letters, int ArtistFilter, List<NameIDClass> FilterTypes, int PageCount)
+{
+    this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(220)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowArtistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(204)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumArtistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(340)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(226)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowGenreOverview(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(222)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowYearRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(207)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPlaylistRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(341)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowFavouriteRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(339)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPublisherRoot(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(206)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowStatistics(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(221)));
+    this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowCharts(); return false;\"><span>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(287)));
+    this.Write("</span></a></li>\r\n        </ul>\r\n    </div>\r\n");
+    }
+
+
+protected void WriteArtistGenericFluid(string tplPath, bool IsFavourite, int Rating, string ArtistName, int ArtistId, string PictureFilename, int TotalItems) {
+    string favClass = "favourite";
+    if (!IsFavourite)
+	{
+	    favClass = "favourite hidden";
+    }
+ 
+    string items = GeneralHelper.GetTranslatedString(191);
+
+    int downsize = GeneralHelper.DownsizeRating(Rating);
+    string ratingContainerClass = "ratingcontainer";
+    if (!IsFavourite && downsize == 0) {
+    	ratingContainerClass = " ratingcontainer-hidden";
+    }
+
+    this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(ArtistName));
+    this.Write("\" href=\"JavaScript: window.external.ShowArtist('id_");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
+    this.Write("');\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
+    this.Write(HtmlText(PictureFilename));
+    this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
+    this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(downsize));
+    this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
+    this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<div class=\"contentcontainer\">\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(ArtistName));
+    this.Write("\" href=\"JavaScript: window.external.ShowArtist('id_");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
+    this.Write("');\">");
+    this.Write(HtmlText(ArtistName));
+    this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(TotalItems));
+    this.Write(" ");
+    this.Write(this.ToStringHelper.ToStringWithCulture(items));
+    this.Write("\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t\t\t<div class=\"ArtistHoverButtonF\" id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
+    this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
+    }
+
+
+protected void WriteArtistGenericFluidUnavailable(string tplPath, bool IsFavourite, int Rating, string ArtistName, int ArtistId, string PictureFilename, int TotalItems) {
+    string favClass = "favourite";
+    if (!IsFavourite)
+	{
+	    favClass = "favourite hidden";
+    }
+ 
+    string items = GeneralHelper.GetTranslatedString(191);
+
+    int downsize = GeneralHelper.DownsizeRating(Rating);
+    string ratingContainerClass = "ratingcontainer";
+    if (!IsFavourite && downsize == 0) {
+    	ratingContainerClass = " ratingcontainer-hidden";
+    }
+
+    this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<span>\r\n\t\t\t\t\t\t\t\t<img src=\"");
+    this.Write(HtmlText(PictureFilename));
+    this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
+    this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(downsize));
+    this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
+    this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</span>\r\n\t\t\t\t\t\t\t<div class=\"contentcontainer\">\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\t\t<span class=\"unavailable\">");
+    this.Write(HtmlText(ArtistName));
+    this.Write("</span>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(TotalItems));
+    this.Write(" ");
+    this.Write(this.ToStringHelper.ToStringWithCulture(items));
+    this.Write("\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t\t\t<div class=\"ArtistHoverButtonF\" id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
+    this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
+    }
+
+
+protected void WriteArtistItemFluid(string tplPath, DB.Data.TopArtistHelper item) {
+    WriteArtistGenericFluid(tplPath, item.IsFavourite, item.Rating, item.ArtistName, item.ArtistID, item.PictureFilename, item.TotalItems);
+}
+
+
+protected void WriteArtistFavItemFluid(string tplPath, DB.Data.FavouriteArtistListPagingHelper item) {
+    WriteArtistGenericFluid(tplPath, item.IsFavourite, item.Rating, item.ArtistName, item.ArtistID, item.PictureFilename, item.TotalItems);
+}
+
+
+protected void WriteArtistPagingItemFluid(string tplPath, DB.Data.ArtistPagingItem item) {
+    WriteArtistGenericFluid(tplPath, item.IsFavourite, item.Rating, item.ArtistName, item.ArtistID, item.PictureFilename, item.TotalItems);
+}
+
+
+protected void WriteArtistRelationItemNotInCollectionFluid(string tplPath, Imploded.APIs.APIBase.Audio.DiscographyArtistItem item) {
+    this.Write("\r\n\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\" href=\"JavaScript: window.external.ViewOnlineArtist('");
+    this.Write(ScriptText(item.MBID));
+    this.Write("'); \">\r\n\t\t\t\t\t\t\t\t<img src=\"");
+    this.Write(HtmlText(item.PictureFilename));
+    this.Write("\" alt=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\" />\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a href=\"JavaScript: window.external.ViewOnlineArtist('");
+    this.Write(ScriptText(item.MBID));
+    this.Write("'); \">");
+    this.Write(HtmlText(item.Artist));
+    this.Write("</a>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
+    }
+
+
+protected void WriteArtistSimilarItemFluid(string tplPath, ArtistMIBInfo item, int i, int divId) {
+    string favClass = "favourite";
+    if (!item.IsFavourite)
+	{
+	    favClass = "favourite hidden";
+    }
+ 
+    string items = GeneralHelper.GetTranslatedString(191);
+
+    int downsize = GeneralHelper.DownsizeRating(item.Rating);
+    string ratingContainerClass = "ratingcontainer";
+    if (!item.IsFavourite && downsize == 0) {
+    	ratingContainerClass = " ratingcontainer-hidden";
+    }
+
+    this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a href=\"#\" id=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\" onclick=\"MIB.UI.GetSimilarData(this.id); return false;\" title=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\" src=\"");
+    this.Write(HtmlText(item.PictureFilename));
+    this.Write("\"/>\r\n\t\t\t\t\t\t\t\t<div class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
+    this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(downsize));
+    this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
+    this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</a>\r\n\r\n\t\t\t\t\t\t\t<div class=\"contentcontainer\">\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a href=\"#\" id=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\" onclick=\"MIB.UI.GetSimilarData(this.id); return false;\" title=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\">");
+    this.Write(HtmlText(item.Artist));
+    this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<p>\r\n\t\t\t\t\t\t\t\t\t<a href=\"#\" id=\"");
+    this.Write(HtmlText(item.Artist));
+    this.Write("\" onclick=\"MIB.UI.ShowTracks(");
+    this.Write(this.ToStringHelper.ToStringWithCulture(i));
+    this.Write(", ");
+    this.Write(this.ToStringHelper.ToStringWithCulture(divId));
+    this.Write(", this.id); return false;\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(item.TotalItems));
+    this.Write(" tracks</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t<div class=\"ArtistHoverButtonF\" id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(item.ArtistID));
+    this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
+    }
+
+
+protected void WriteAlbumItemGenericFluid(string tplPath, bool IsFavourite, int Rating, string AlbumName, int AlbumId, string PictureFilename, string AlbumArtist, int ReleaseYear, bool writeArtist, string spanClass) {
+    string favClass = "favourite";
+    if (!IsFavourite)
+	{
+	    favClass = "favourite hidden";
+    }
+ 
+    int downsize = GeneralHelper.DownsizeRating(Rating);
+    string ratingContainerClass = "ratingcontainer";
+    if (!IsFavourite && downsize == 0) {
+    	ratingContainerClass = " ratingcontainer-hidden";
+    }
+
+    this.Write("\t\t\t\t\t<li class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(spanClass));
+    this.Write("\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(AlbumName));
+    this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink('");
+    this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
+    this.Write("')\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
+    this.Write(HtmlText(PictureFilename));
+    this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
+    this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(downsize));
+    this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
+    this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t");
+    if (writeArtist) {
+    this.Write("\t\t\t\t\t\t\t<div class=\"contentcontainer-alb\">\r\n\t\t\t\t\t\t\t");
+    } else {
+    this.Write("\t\t\t\t\t\t\t<div class=\"contentcontainer-alb\" style=\"height: 10px !important;\">\r\n\t\t\t\t\t\t\t");
+    }
+    this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(AlbumName));
+    this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink('");
+    this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
+    this.Write("')\">");
+    this.Write(HtmlText(AlbumName));
+    this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t");
+    if (writeArtist) {
+    this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(AlbumArtist));
+    this.Write("\" href=\"#\" id=\"");
+    this.Write(HtmlText(AlbumArtist));
+    this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
+    this.Write(HtmlText(AlbumArtist));
+    this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t");
+    }
+    this.Write(" \r\n\r\n\t\t\t\t\t\t\t\t");
+    if (ReleaseYear > 0) {
+    this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a href=\"JavaScript: window.external.ShowYear('");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseYear));
+    this.Write("'); \">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseYear));
+    this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t");
+    } else {
+    this.Write("\t\t\t\t\t\t\t\t<p>&nbsp;</p>\r\n\t\t\t\t\t\t\t\t");
+    }
+    this.Write("\t\t\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t\t\t<div class=\"AlbumHoverButtonF\" id=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
+    this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
+    }
+
+
+protected void WriteAlbumItemFluid(string tplPath, DB.Data.TopAlbumHelper item) {
+	WriteAlbumItemGenericFluid(tplPath, item.IsFavourite, item.Rating, item.AlbumDisplayName, item.AlbumID, item.PictureFilename, item.AlbumArtist, item.ReleaseYear, true, "span2");
+}
+
+
+protected void WriteAlbumRecentItemFluid(string tplPath, DB.Data.AlbumPagingItem item, string spanClass) {
+	WriteAlbumItemGenericFluid(tplPath, item.IsFavourite, item.Rating, item.AlbumDisplayName, item.AlbumID, item.PictureFilename, item.AlbumArtist, item.ReleaseYear, true, spanClass);
+}
+
+
+protected void WriteAlbumFavItemFluid(string tplPath, DB.Data.FavouriteAlbumListPagingHelper item) {
+	WriteAlbumItemGenericFluid(tplPath, item.IsFavourite, item.Rating, item.AlbumDisplayName, item.AlbumID, item.PictureFilename, item.AlbumArtist, item.ReleaseYear, true, "span2");
+}
+
+
+protected void WriteAlbumItemNoArtistFluid(string tplPath, DB.Data.TopAlbumHelper item) {
+	WriteAlbumItemGenericFluid(tplPath, item.IsFavourite, item.Rating, item.AlbumDisplayName, item.AlbumID, item.PictureFilename, "", item.ReleaseYear, false, "span2");
+}
+
+
+protected void WriteArtistRelationItemFluid(string tplPath, DB.Data.ArtistRelationItem item) {
+    WriteArtistGenericFluid(tplPath, item.IsFavourite, item.Rating, item.Artist, item.ArtistID, item.PictureFilename, item.TotalItems);
+}
+
+
+protected void WriteArtistRelationItemFluidUnavailable(string tplPath, DB.Data.ArtistRelationItem item) {
+    WriteArtistGenericFluidUnavailable(tplPath, item.IsFavourite, item.Rating, item.Artist, item.ArtistID, item.PictureFilename, item.TotalItems);
+}
+
+
+protected void WriteOnlineAlbumFluid(string tplPath, Imploded.APIs.APIBase.Audio.ReleaseItem7Digital item) {
+    this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(item.AlbumName));
+    this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum('");
+    this.Write(ScriptText(item.id));
+    this.Write("'); \">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
+    this.Write(HtmlText(item.AlbumName));
+    this.Write("\" src=\"");
+    this.Write(HtmlText(item.PictureFilename));
+    this.Write("\" />\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(item.AlbumName));
+    this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum('");
+    this.Write(ScriptText(item.id));
+    this.Write("'); \">");
+    this.Write(HtmlText(item.AlbumName));
+    this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
+    this.Write(HtmlText(item.Year));
+    this.Write("<br/>\r\n\t\t\t\t\t\t\t\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(item.TotalTracks));
+    this.Write(" tracks<br/>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n\r\n");
+    }
+
+
+protected void WritePublisherGenericFluid(string tplPath, DB.Data.PublisherPagingItem item) {
+    string items = GeneralHelper.GetTranslatedString(316);
+
+    this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(item.PublisherName));
+    this.Write("\" href=\"#\" id=\"");
+    this.Write(HtmlText(item.PublisherID));
+    this.Write("\" onclick=\"window.external.ShowLabel(this.id); return false;\">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
+    this.Write(HtmlText(item.PublisherName));
+    this.Write("\" src=\"");
+    this.Write(HtmlText(item.PictureFilename));
+    this.Write("\"/>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a title=\"");
+    this.Write(HtmlText(item.PublisherName));
+    this.Write("\" href=\"#\" id=\"");
+    this.Write(HtmlText(item.PublisherID));
+    this.Write("\" onclick=\"window.external.ShowLabel(this.id); return false;\">");
+    this.Write(HtmlText(item.PublisherName));
+    this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
+    this.Write(this.ToStringHelper.ToStringWithCulture(item.Count));
+    this.Write(" ");
+    this.Write(this.ToStringHelper.ToStringWithCulture(items));
+    this.Write("\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t<div class=\"PublisherHoverButtonF\" id=\"");
+    this.Write(HtmlText(item.PublisherName));
+    this.Write("\"></div>\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n\r\n");
+    }
+
+
+protected void TestMethodFluid() {
+    this.Write("\t<h2>test</h2>\r\n");
+    }
+
+
+protected void WriteArtistDetailTableHead(string tplPath) {
+    string artist = GeneralHelper.GetTranslatedString(17);
+    string count = GeneralHelper.GetTranslatedString(205);
+    string formed = GeneralHelper.GetTranslatedString(144);
+    string disbanded = GeneralHelper.GetTranslatedString(145);
+
+    this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artist));
+    this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(count));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(formed));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(disbanded));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/picture.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/bio.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
+    }
+
+
+protected void WriteArtistDetailTableHeadWithSort(string tplPath, string SortName, string SortCount, string SortFormed, string SortDisbanded) {
+    string artist = GeneralHelper.GetTranslatedString(17);
+    string count = GeneralHelper.GetTranslatedString(205);
+    string formed = GeneralHelper.GetTranslatedString(144);
+    string disbanded = GeneralHelper.GetTranslatedString(145);
+
+    this.Write("\r\n\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchArtistList_SortByName(0); MIBAjax.GetArtistSearchEx('ArtistSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artist));
+    this.Write(this.ToStringHelper.ToStringWithCulture(SortName));
+    this.Write("</a></th> \r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.SearchArtistList_SortByCount(0); MIBAjax.GetArtistSearchEx('ArtistSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(count));
+    this.Write(this.ToStringHelper.ToStringWithCulture(SortCount));
+    this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.SearchArtistList_SortByFormed(0); MIBAjax.GetArtistSearchEx('ArtistSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(formed));
+    this.Write(this.ToStringHelper.ToStringWithCulture(SortFormed));
+    this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.SearchArtistList_SortByDisbanded(0); MIBAjax.GetArtistSearchEx('ArtistSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(disbanded));
+    this.Write(this.ToStringHelper.ToStringWithCulture(SortDisbanded));
+    this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/picture.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/bio.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
+    }
+
+
+protected void WriteArtistDetailTableHeadNoFav(string tplPath) {
+    string artist = GeneralHelper.GetTranslatedString(17);
+    string count = GeneralHelper.GetTranslatedString(205);
+    string formed = GeneralHelper.GetTranslatedString(144);
+    string disbanded = GeneralHelper.GetTranslatedString(145);
+
+    this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artist));
+    this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(count));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(formed));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(disbanded));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/picture.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/bio.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
+    }
+
+
+protected void WriteAlbumDetailTableHead(string tplPath) {
+    string title = GeneralHelper.GetTranslatedString(5);
+    string artist = GeneralHelper.GetTranslatedString(6);
+    string releasetype = GeneralHelper.GetTranslatedString(97);
+    string tracks = GeneralHelper.GetTranslatedString(205);
+    string year = GeneralHelper.GetTranslatedString(284);
+    string rating = GeneralHelper.GetTranslatedString(91);
+
+    this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(title));
+    this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artist));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(releasetype));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tracks));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(year));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(rating));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
+    }
+
+
+protected void WriteAlbumDetailTableHeadWithSort(string tplPath, string sortName, string sortArtist, string sortReleaseType, string sortItems, string sortYear, string sortRating) {
+    string title = GeneralHelper.GetTranslatedString(5);
+    string artist = GeneralHelper.GetTranslatedString(6);
+    string releasetype = GeneralHelper.GetTranslatedString(97);
+    string tracks = GeneralHelper.GetTranslatedString(205);
+    string year = GeneralHelper.GetTranslatedString(284);
+    string rating = GeneralHelper.GetTranslatedString(91);
+
+    this.Write("\r\n\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList_SortByName(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(title));
+    this.Write(this.ToStringHelper.ToStringWithCulture(sortName));
+    this.Write("</a></th> \r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList_SortByArtist(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artist));
+    this.Write(this.ToStringHelper.ToStringWithCulture(sortArtist));
+    this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList_SortByReleaseType(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(releasetype));
+    this.Write(this.ToStringHelper.ToStringWithCulture(sortReleaseType));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.SearchAlbumList_SortByCount(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tracks));
+    this.Write(this.ToStringHelper.ToStringWithCulture(sortItems));
+    this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.SearchAlbumList_SortByYear(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(year));
+    this.Write(this.ToStringHelper.ToStringWithCulture(sortYear));
+    this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList_SortByRating(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(rating));
+    this.Write(this.ToStringHelper.ToStringWithCulture(sortRating));
+    this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
+    }
+
+
+protected void WriteAlbumDetailTableHeadNoFav(string tplPath) {
+    string title = GeneralHelper.GetTranslatedString(5);
+    string artist = GeneralHelper.GetTranslatedString(6);
+    string releasetype = GeneralHelper.GetTranslatedString(97);
+    string tracks = GeneralHelper.GetTranslatedString(205);
+    string year = GeneralHelper.GetTranslatedString(284);
+    string rating = GeneralHelper.GetTranslatedString(91);
+
+    this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(title));
+    this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artist));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(releasetype));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tracks));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(year));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(rating));
+    this.Write("</th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
+    }
+
+
+protected void WriteAlbumDetailItemGen(string tplPath, byte releaseType, int releaseYear, int albumId, string albumName, string albumArtist, int totalItems, int rating, bool isFavourite) {
+    string releaseTypeText = GeneralHelper.GetReleaseTypeText(releaseType);
+    string year = GeneralHelper.GetYearLink(releaseYear);
+
+	string favourite = "&nbsp;";
+	if (isFavourite) {
+		favourite = "<div class=\"favourite\"></div>";
+	}
+
+    this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(favourite));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.external.ShowAlbumLink('");
+    this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
+    this.Write("')\">");
+    this.Write(HtmlText(albumName));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"#\" id=\"");
+    this.Write(HtmlText(albumArtist));
+    this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
+    this.Write(HtmlText(albumArtist));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeText));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(year));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><img width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(rating)));
+    this.Write(".png\"></td>\r\n\t\t\t\t\t\t</tr>\r\n");
+    }
+
+
+protected void WriteAlbumDetailItem(string tplPath, DB.Data.TopAlbumHelper item) {
+    WriteAlbumDetailItemGen(tplPath, item.ReleaseType, item.ReleaseYear, item.AlbumID, item.AlbumName, item.AlbumArtist, item.TotalItems, item.Rating, item.IsFavourite);
+}
+
+
+protected void WriteAlbumDetailItemPg(string tplPath, DB.Data.AlbumPagingItem item) {
+    WriteAlbumDetailItemGen(tplPath, item.ReleaseType, item.ReleaseYear, item.AlbumID, item.AlbumName, item.AlbumArtist, item.TotalItems, item.Rating, item.IsFavourite);
+}
+
+
+protected void WriteAlbumDetailItemNoFavGen(string tplPath, byte releaseType, int releaseYear, int albumId, string albumName, string albumArtist, int totalItems, int rating) {
+    string releaseTypeText = GeneralHelper.GetReleaseTypeText(releaseType);
+    string year = GeneralHelper.GetYearLink(releaseYear);
+    this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.external.ShowAlbumLink('");
+    this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
+    this.Write("')\">");
+    this.Write(HtmlText(albumName));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"#\" id=\"");
+    this.Write(HtmlText(albumArtist));
+    this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
+    this.Write(HtmlText(albumArtist));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeText));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(year));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><img width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=\"");
+    this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
+    this.Write("\\images/rating");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(rating)));
+    this.Write(".png\"></td>\r\n\t\t\t\t\t\t</tr>\r\n");
+    }
+
+
+protected void WriteAlbumDetailItemNoFav(string tplPath, DB.Data.TopAlbumHelper item) {
+    WriteAlbumDetailItemNoFavGen(tplPath, item.ReleaseType, item.ReleaseYear, item.AlbumID, item.AlbumName, item.AlbumArtist, item.TotalItems, item.Rating);
+}
+
+
+protected void WriteAlbumDetailItemNoFavPl(string tplPath, DB.Data.FavouriteAlbumListPagingHelper item) {
+    WriteAlbumDetailItemNoFavGen(tplPath, item.ReleaseType, item.ReleaseYear, item.AlbumID, item.AlbumName, item.AlbumArtist, item.Count, item.Rating);
+}
+
+ 
+protected void WriteArtistDetailItemGen(string tplPath, int artistId, bool isFavourite, string artistName, int totalItems, string country, int formed, int disbanded, bool hasPicture, bool hasBiography) {
+    string formedLink = GeneralHelper.GetYearLink(formed);
+    string disbandedLink = GeneralHelper.GetYearLink(disbanded);
+
+    string favourite = "&nbsp;";
+    if (isFavourite) {
+        favourite = "<div class=\"favourite\"></div>";
+    }
+
+    this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(favourite));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist('id_");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
+    this.Write("');\">");
+    this.Write(HtmlText(artistName));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
+    this.Write(HtmlText(country));
+    this.Write("\" onclick=\"window.external.ShowCountry(this.id); return false;\">");
+    this.Write(HtmlText(country));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(formedLink));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(disbandedLink));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)));
+    this.Write("</td>\r\n\t\t\t\t\t\t</tr>\r\n");
+    }
+
+
+protected void WriteArtistDetailItemPg(string tplPath, DB.Data.ArtistPagingItem item) {
+	WriteArtistDetailItemGen(tplPath, item.ArtistID, item.IsFavourite, item.ArtistName, item.TotalItems, item.Country, item.Formed, item.Disbanded, item.HasPicture, item.HasBiography);
+}
+
+
+protected void WriteArtistDetailItemGenNoCountry(string tplPath, int artistId, bool isFavourite, string artistName, int totalItems, int formed, int disbanded, bool hasPicture, bool hasBiography) {
+    string formedLink = GeneralHelper.GetYearLink(formed);
+    string disbandedLink = GeneralHelper.GetYearLink(disbanded);
+
+    string favourite = "&nbsp;";
+    if (isFavourite) {
+        favourite = "<div class=\"favourite\"></div>";
+    }
+
+    this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(favourite));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist('id_");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
+    this.Write("');\">");
+    this.Write(HtmlText(artistName));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(formedLink));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(disbandedLink));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)));
+    this.Write("</td>\r\n\t\t\t\t\t\t</tr>\r\n");
+    }
+
+
+protected void WriteArtistDetailItemNoCountry(string tplPath, DB.Data.TopArtistHelper item) {
+	WriteArtistDetailItemGenNoCountry(tplPath, item.ArtistID, item.IsFavourite, item.ArtistName, item.TotalItems, item.Formed, item.Disbanded, item.HasPicture, item.HasBiography);
+}
+
+
+protected void WriteArtistDetailItemNoCountryPg(string tplPath, DB.Data.ArtistPagingItem item) {
+	WriteArtistDetailItemGenNoCountry(tplPath, item.ArtistID, item.IsFavourite, item.ArtistName, item.TotalItems, item.Formed, item.Disbanded, item.HasPicture, item.HasBiography);
+}
+
+
+protected void WriteArtistDetailItemGenNoFav(string tplPath, int artistId, string artistName, int totalItems, int formed, int disbanded, bool hasPicture, bool hasBiography) {
+	string formedLink = GeneralHelper.GetYearLink(formed);
+    string disbandedLink = GeneralHelper.GetYearLink(disbanded);
+
+    this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist('id_");
+    this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
+    this.Write("');\">");
+    this.Write(HtmlText(artistName));
+    this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(formedLink));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
+    this.Write(this.ToStringHelper.ToStringWithCulture(disbandedLink));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)));
+    this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
+    this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)));
+    this.Write("</td>\r\n\t\t\t\t\t\t</tr>\r\n");
+    }
+
+
+protected void WriteArtistDetailItemPgNoCountry(string tplPath, DB.Data.ArtistPagingItem item) {
+	WriteArtistDetailItemGenNoCountry(tplPath, item.ArtistID, item.IsFavourite, item.ArtistName, item.TotalItems, item.Formed, item.Disbanded, item.HasPicture, item.HasBiography);
+}
+
+
+protected void WriteArtistDetailItemNoCountryFav(string tplPath, DB.Data.FavouriteArtistListPagingHelper item) {
+	WriteArtistDetailItemGenNoFav(tplPath, item.ArtistID, item.ArtistName, item.TotalItems, item.Formed, item.Disbanded, item.HasPicture, item.HasBiography);
+}
+
+
+protected void WriteArtistDetailItemNoCountryFavRoot(string tplPath, DB.Data.TopArtistHelper item) {
+	WriteArtistDetailItemGenNoFav(tplPath, item.ArtistID, item.ArtistName, item.TotalItems, item.Formed, item.Disbanded, item.HasPicture, item.HasBiography);
+}
+
+        private System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem> Genres
+        {
+            get
+            {
+                return this._GenresField;
+            }
+        }
+
+        private RenbeZo.Helium.DB.Data.PagingHelper Pager
+        {
+            get
+            {
+                return this._PagerField;
+            }
+        }
+
+        public virtual void Initialize()
+        {
+            if (this.Errors.HasErrors)
+            {
+                return;
+            }
+
+            bool genresFromSession = false;
+            if (this.Session.ContainsKey("Genres"))
+            {
+                object sessionGenres = this.Session["Genres"];
+                if (typeof(System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem>).IsAssignableFrom(sessionGenres.GetType()))
+                {
+                    this._GenresField = (System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem>)sessionGenres;
+                    genresFromSession = true;
+                }
+                else
+                {
+                    this.Error("The type 'System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem>' of the parameter 'Genres' did not match the type of the data passed to the template.");
+                }
+            }
+            if (!genresFromSession)
+            {
+                object contextGenres = System.Runtime.Remoting.Messaging.CallContext.LogicalGetData("Genres");
+                if (contextGenres != null)
+                {
+                    if (typeof(System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem>).IsAssignableFrom(contextGenres.GetType()))
+                    {
+                        this._GenresField = (System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem>)contextGenres;
+                    }
+                    else
+                    {
+                        this.Error("The type 'System.Collections.Generic.List<RenbeZo.Helium.DB.Data.GenrePagingItem>' of the parameter 'Genres' did not match the type of the data passed to the template.");
+                    }
+                }
+            }
+
+            bool pagerFromSession = false;
+            if (this.Session.ContainsKey("Pager"))
+            {
+                object sessionPager = this.Session["Pager"];
+                if (typeof(RenbeZo.Helium.DB.Data.PagingHelper).IsAssignableFrom(sessionPager.GetType()))
+                {
+                    this._PagerField = (RenbeZo.Helium.DB.Data.PagingHelper)sessionPager;
+                    pagerFromSession = true;
+                }
+                else
+                {
+                    this.Error("The type 'RenbeZo.Helium.DB.Data.PagingHelper' of the parameter 'Pager' did not match the type of the data passed to the template.");
+                }
+            }
+            if (!pagerFromSession)
+            {
+                object contextPager = System.Runtime.Remoting.Messaging.CallContext.LogicalGetData("Pager");
+                if (contextPager != null)
+                {
+                    if (typeof(RenbeZo.Helium.DB.Data.PagingHelper).IsAssignableFrom(contextPager.GetType()))
+                    {
+                        this._PagerField = (RenbeZo.Helium.DB.Data.PagingHelper)contextPager;
+                    }
+                    else
+                    {
+                        this.Error("The type 'RenbeZo.Helium.DB.Data.PagingHelper' of the parameter 'Pager' did not match the type of the data passed to the template.");
+                    }
+                }
+            }
+        }
+    }
+}
