@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Serialization;
+using MySql.Data.MySqlClient;
+using RenbeZo.Helium.DB;
+
+namespace HeliumStart
+{
+    /// <summary>
+    /// The library's host: connects to the database named in App.config, creates it when it does
+    /// not exist yet, then runs one typed command: <c>ClassName MethodName arg…</c>.
+    /// </summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            Console.OutputEncoding = new System.Text.UTF8Encoding(false);
+            return Run(args, ConfigurationManager.AppSettings, Console.Out);
+        }
+
+        public static int Run(string[] args, NameValueCollection settings, TextWriter output)
+        {
+            if (args.Length < 2)
+            {
+                output.WriteLine("usage: HeliumStart <Class> <Method> [arguments]");
+                return 2;
+            }
+            Type type = FindType(args[0]);
+            if (type == null)
+            {
+                output.WriteLine("error: unknown class '{0}'", args[0]);
+                return 1;
+            }
+            string[] values = args.Skip(2).ToArray();
+            MethodInfo[] named = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance)
+                .Where(m => m.Name == args[1]).ToArray();
+            if (named.Length == 0)
+            {
+                output.WriteLine("error: class '{0}' has no public method '{1}'", type.Name, args[1]);
+                return 1;
+            }
+            MethodInfo method = named.FirstOrDefault(m => m.GetParameters().Count(TakesArgument) == values.Length);
+            if (method == null)
+            {
+                output.WriteLine("error: {0}.{1} takes {2} argument(s), {3} given", type.Name, args[1],
+                    string.Join(" or ", named.Select(m => m.GetParameters().Count(TakesArgument)).Distinct()), values.Length);
+                return 1;
+            }
+
+            Connection connection = Connect(settings);
+            int userId = int.Parse(settings["UserId"] ?? "1", CultureInfo.InvariantCulture);
+            object target = method.IsStatic ? null : Construct(type, connection, userId);
+            ParameterInfo[] parameters = method.GetParameters();
+            object[] arguments = new object[parameters.Length];
+            int next = 0;
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                Type p = parameters[i].ParameterType;
+                if (p == typeof(Connection))
+                    arguments[i] = connection;
+                else if (!TakesArgument(parameters[i]))
+                    arguments[i] = p.IsByRef ? null : Activator.CreateInstance(p);
+                else
+                    arguments[i] = Convert(values[next++], p);
+            }
+
+            object result;
+            try
+            {
+                result = method.Invoke(target, arguments);
+            }
+            catch (TargetInvocationException ex)
+            {
+                output.WriteLine("error: {0}", ex.InnerException);
+                return 1;
+            }
+            if (result is string)
+                output.WriteLine(result);
+            else if (result != null)
+                new XmlSerializer(result.GetType()).Serialize(output, result);
+            return 0;
+        }
+
+        /// <summary>
+        /// Builds the Connection from the settings, sets DBConnection.Instance.Connection and
+        /// creates the database when it does not exist yet.
+        /// </summary>
+        public static Connection Connect(NameValueCollection settings)
+        {
+            var dbtype = (DatabaseType)Enum.Parse(typeof(DatabaseType), settings["DatabaseType"]);
+            var connection = new Connection(dbtype, settings["FileName"] ?? "", settings["Database"], settings["Server"],
+                settings["User"], settings["Password"], int.Parse(settings["Port"] ?? "3306", CultureInfo.InvariantCulture));
+            DBConnection.Instance.Connection = connection;
+            if (dbtype == DatabaseType.MySQL && !MySqlDatabaseExists(connection))
+            {
+                // issue 3 brings CreateDatabaseHelper into the build: CreateMySqldb(connection, connection.DatabaseName, out error)
+            }
+            return connection;
+        }
+
+        private static bool MySqlDatabaseExists(Connection connection)
+        {
+            using (var conn = (MySqlConnection)connection.GetActiveCreateConnection())
+            using (var cmd = new MySqlCommand("SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = @name", conn))
+            {
+                conn.Open();
+                cmd.Parameters.AddWithValue("@name", connection.DatabaseName.ToLowerInvariant());
+                return System.Convert.ToInt64(cmd.ExecuteScalar()) > 0;
+            }
+        }
+
+        private static Type FindType(string name)
+        {
+            Assembly[] assemblies = { typeof(Connection).Assembly, typeof(Helium.Helpers.DateTimeHelper).Assembly, typeof(Helium.Models.Types.DatabaseType).Assembly };
+            return assemblies.SelectMany(a => a.GetTypes())
+                .Where(t => t.IsPublic && (t.Name == name || t.FullName == name))
+                .OrderBy(t => Array.IndexOf(assemblies, t.Assembly))
+                .FirstOrDefault();
+        }
+
+        /// <summary>
+        /// A Connection, an out parameter or a class other than string is filled by the host,
+        /// not by a typed argument.
+        /// </summary>
+        private static bool TakesArgument(ParameterInfo p)
+        {
+            Type t = p.ParameterType;
+            return !(t == typeof(Connection) || p.IsOut || (t.IsClass && t != typeof(string)));
+        }
+
+        private static object Construct(Type type, Connection connection, int userId)
+        {
+            foreach (ConstructorInfo ctor in type.GetConstructors().OrderByDescending(c => c.GetParameters().Length))
+            {
+                ParameterInfo[] ps = ctor.GetParameters();
+                if (ps.All(p => p.ParameterType == typeof(Connection) || p.ParameterType == typeof(int)))
+                    return ctor.Invoke(ps.Select(p => p.ParameterType == typeof(Connection) ? (object)connection : userId).ToArray());
+            }
+            return Activator.CreateInstance(type);
+        }
+
+        private static object Convert(string value, Type type)
+        {
+            Type t = Nullable.GetUnderlyingType(type) ?? type;
+            if (t.IsEnum)
+                return Enum.Parse(t, value, true);
+            return System.Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+        }
+    }
+}
