@@ -25,7 +25,7 @@ namespace Helium.Helpers
         /// <param name="stringValue">String as input</param>
         /// <param name="defaultValue">The default value. Default value is 0.</param>
         /// <returns></returns>
-        public static int IntValueOrDefault(Object stringValue, int defaultValue = 0)
+        public static int IntValueOrDefault(this Object stringValue, int defaultValue = 0)
         {
             if (stringValue == null)
                 return defaultValue;

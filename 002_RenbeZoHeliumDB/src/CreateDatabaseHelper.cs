@@ -115,7 +115,7 @@ namespace RenbeZo.Helium.DB
             c.ExecuteNonQuery(SqlManager.GetCreateGenreStyleMap(connection.dbtype));
             // MySql skips these primary key and constraint steps; the other engines add them to
             // the map table after it is created.
-            if (connection.dbtype != DatabaseType.MySql)
+            if (connection.dbtype != DatabaseType.MySQL)
             {
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblGenreStyleMap_AddGenreStyleMapPK(connection.dbtype));
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblGenreStyleMap_AddGenreStyleMapConstraint(connection.dbtype));
@@ -161,21 +161,21 @@ namespace RenbeZo.Helium.DB
             c.ExecuteNonQuery(SqlManager.GetCreateTblLabels_x_Detail(connection.dbtype));
             // Each cross-reference table gets its primary key and constraint right after it is
             // created, except on MySql.
-            if (connection.dbtype != DatabaseType.MySql)
+            if (connection.dbtype != DatabaseType.MySQL)
             {
                 c.ExecuteNonQuery(UpgradeSqlManager.Get1103AlterTblLabelXDetail_AddLabelXDetailPK(connection.dbtype));
                 c.ExecuteNonQuery(UpgradeSqlManager.Get1103AlterTblLXDetail_AddLabelXDetailConstraint(connection.dbtype));
             }
 
             c.ExecuteNonQuery(SqlManager.GetCreateTblGenre_x_Detail(connection.dbtype));
-            if (connection.dbtype != DatabaseType.MySql)
+            if (connection.dbtype != DatabaseType.MySQL)
             {
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblGenreXDetail_AddGenreXDetailPK(connection.dbtype));
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblGenreXDetail_AddGenreXDetailConstraint(connection.dbtype));
             }
 
             c.ExecuteNonQuery(SqlManager.GetCreateTblCategory_x_Detail(connection.dbtype));
-            if (connection.dbtype != DatabaseType.MySql)
+            if (connection.dbtype != DatabaseType.MySQL)
             {
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblCategoryXDetail_AddCategoryXDetailPK(connection.dbtype));
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblCategoryXDetail_AddCategoryXDetailConstraint(connection.dbtype));
@@ -183,7 +183,7 @@ namespace RenbeZo.Helium.DB
 
             c.ExecuteNonQuery(SqlManager.GetCreateTblArtists_x_Detail(connection.dbtype));
 
-            if (connection.dbtype != DatabaseType.MySql)
+            if (connection.dbtype != DatabaseType.MySQL)
             {
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblArtistXDetail_AddArtistXDetailPK(connection.dbtype));
                 c.ExecuteNonQuery(UpgradeSqlManager.Get324AlterTblArtistXDetail_AddArtistXDetailConstraint(connection.dbtype));
@@ -235,7 +235,7 @@ namespace RenbeZo.Helium.DB
             c.ExecuteNonQuery(SqlManager.GetInsertVersionSQL("11.08"));
 
             // These foreign key column indexes are created on every engine except MySql.
-            if (connection.dbtype != DatabaseType.MySql)
+            if (connection.dbtype != DatabaseType.MySQL)
             {
                 // Now create the NON CLUSTERED INDEXES SQL versions only -> not for MySql 
                 c.ExecuteNonQuery("CREATE INDEX idx_FK_tblDetail_tblVolumes on tblDetail(volume_id)");
@@ -321,7 +321,7 @@ namespace RenbeZo.Helium.DB
             ManagerHelpers.CreateRatingNamesForDefaultUser(connection, userId);
 
             // Genre style mappings are skipped for Firebird, OleDb and Odbc connections.
-            if (connection.dbtype != DatabaseType.Firebird && connection.dbtype != DatabaseType.OleDb && connection.dbtype != DatabaseType.Odbc)
+            if (connection.dbtype != DatabaseType.Access)
             {
                 ManagerHelpers.CreateGenreStyleMappings(connection);
             }
@@ -330,7 +330,7 @@ namespace RenbeZo.Helium.DB
             ManagerHelpers.CreateDefaultSmps(connection, userId);
 
             //CREATE THE SNAPSHOT
-            if (connection.dbtype == DatabaseType.SQLServer)
+            if (connection.dbtype == DatabaseType.SqlServer)
             {
                 // The database name is put inside square brackets without escaping.
                 c.ExecuteNonQuery(string.Format(SqlConstants.SqlCreateSnapshot, connection.DatabaseName));

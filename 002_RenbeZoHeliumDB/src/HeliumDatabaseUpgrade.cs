@@ -911,7 +911,7 @@ namespace RenbeZo.Helium.DB
 
                     // MSACCESS skips the IsDirty columns. No transaction is begun on that path,
                     // and only the version update runs.
-                    if (connection.dbtype != global::Helium.Models.Types.DatabaseType.MSACCESS)
+                    if (connection.dbtype != DatabaseType.Access)
                     {
                         command.BeginTransaction(conn);
 
@@ -1375,7 +1375,7 @@ namespace RenbeZo.Helium.DB
                     #region indices
 
                     // SQLCE skips these indexes, and only the version update runs for it.
-                    if (connection.dbtype != global::Helium.Models.Types.DatabaseType.SQLCE)
+                    if (connection.dbtype != DatabaseType.SqlServerCompact)
                     {
 
                     command.ExecuteNonQueryTrans("CREATE INDEX idx_FK_IDX_FK_tblGenre_x_Detail_Det on tblGenre_x_Detail(Detail_id)", conn);
@@ -1627,7 +1627,7 @@ namespace RenbeZo.Helium.DB
                     command.BeginTransaction(conn);
 
                     // primary keys and constraints for the relation tables
-                    if (connection.dbtype != global::Helium.Models.Types.DatabaseType.SQLCE)
+                    if (connection.dbtype != DatabaseType.SqlServerCompact)
                     {
                         command.ExecuteNonQueryTrans(UpgradeSqlManager.Get324AlterTblArtistXDetail_AddArtistXDetailPK(connection.dbtype), conn);
                         command.ExecuteNonQueryTrans(UpgradeSqlManager.Get324AlterTblArtistXDetail_AddArtistXDetailConstraint(connection.dbtype), conn);
@@ -1966,7 +1966,7 @@ namespace RenbeZo.Helium.DB
 
 
             Command command = new Command(connection);
-            if (connection.dbtype == global::Helium.Models.Types.DatabaseType.MSQL2005)
+            if (connection.dbtype == DatabaseType.SqlServer)
             {
                 DbConnection outerConn = connection.GetActiveConnection();
                 try
@@ -2254,7 +2254,7 @@ namespace RenbeZo.Helium.DB
 
 
                     // SQLCE creates the link table without the added key and constraint.
-                    if (connection.dbtype != global::Helium.Models.Types.DatabaseType.SQLCE)
+                    if (connection.dbtype != DatabaseType.SqlServerCompact)
                     {
                         command.ExecuteNonQueryTrans(UpgradeSqlManager.Get1103AlterTblLabelXDetail_AddLabelXDetailPK(connection.dbtype), sconn);
 
@@ -2335,7 +2335,7 @@ namespace RenbeZo.Helium.DB
                     #region indices
                     notifyCallback(0, "11.04: Create indexes");
 
-                    if (connection.dbtype != global::Helium.Models.Types.DatabaseType.SQLCE)
+                    if (connection.dbtype != DatabaseType.SqlServerCompact)
                     {
 
                         command.ExecuteNonQueryTrans("CREATE INDEX idx_FK_IDX_FK_tblLabels_x_Detail_Det on tblLabels_x_Detail(Detail_id)", conn);
@@ -2371,7 +2371,7 @@ namespace RenbeZo.Helium.DB
             }
 
             // only performs optimizations for SQL Server, otherwise ignore
-            if (connection.dbtype == global::Helium.Models.Types.DatabaseType.MSQL2005)
+            if (connection.dbtype == DatabaseType.SqlServer)
             {
                 // do the defrag AFTER the updates
 
@@ -2411,14 +2411,14 @@ namespace RenbeZo.Helium.DB
                     string sql;
                     // The publisher index is dropped before the column is altered and created
                     // again afterwards. SQLCE has neither step.
-                    if (connection.dbtype != global::Helium.Models.Types.DatabaseType.SQLCE)
+                    if (connection.dbtype != DatabaseType.SqlServerCompact)
                     {
                         sql = "DROP INDEX tblDetail.IDX_tblDetail_publisher";
                         command.ExecuteNonQueryTrans(sql, conn);
                     }
                     string fieldsql = UpgradeSqlManager.Get1105AlterTblDetail_Publisher(connection.dbtype);
                     command.ExecuteNonQueryTrans(fieldsql, conn);
-                    if (connection.dbtype != global::Helium.Models.Types.DatabaseType.SQLCE)
+                    if (connection.dbtype != DatabaseType.SqlServerCompact)
                     {
                         command.ExecuteNonQueryTrans("CREATE INDEX IDX_tblDetail_publisher on tblDetail(publisher)", conn);
                     }

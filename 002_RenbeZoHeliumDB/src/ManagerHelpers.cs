@@ -37,9 +37,9 @@ namespace RenbeZo.Helium.DB
             switch (connection.dbtype)
             {
                 // Access is never checked, so verification always passes for it.
-                case DatabaseType.MICROSOFT_ACCESS:
+                case DatabaseType.Access:
                     return true;
-                case DatabaseType.MICROSOFT_SQLSERVER_CE:
+                case DatabaseType.SqlServerCompact:
                     sql = string.Format(SqlConstants.SQLCOMPACT_TABLEEXISTS, tableName);
 
                     try
@@ -63,7 +63,7 @@ namespace RenbeZo.Helium.DB
                         bRes = false;
                     }
                     break;
-                case DatabaseType.MICROSOFT_SQLSERVER:
+                case DatabaseType.SqlServer:
                     // The catalog filter limits the match to the connection's own database, since
                     // INFORMATION_SCHEMA can list tables from other catalogs.
                     sql = string.Format(SqlConstants.SQLSERVER_TABLEEXISTS, tableName, connection.DatabaseName);
@@ -87,7 +87,7 @@ namespace RenbeZo.Helium.DB
                         bRes = false;
                     }
                     break;
-                case DatabaseType.MYSQL:
+                case DatabaseType.MySQL:
                     // Opens the active connection directly and disposes it in finally, so each
                     // check uses and discards its own connection.
                     var mysqlconn = connection.GetActiveConnection() as MySqlConnection;

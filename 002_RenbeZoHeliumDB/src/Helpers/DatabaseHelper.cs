@@ -6,13 +6,13 @@ using System.Data;
 
 namespace RenbeZo.Helium.DB.Helpers
 {
-    public class DatabaseHelper
+    public static class DatabaseHelper
     {
         /// <summary>
         /// Doubles single quotes for SQL literals, for example O'Neil becomes 'O''Neil'. Throws on
         /// null input.
         /// </summary>
-        public static string QuotedString(string input, bool surroundWithQuotes = true)
+        public static string QuotedString(this string input, bool surroundWithQuotes = true)
         {
             if (!surroundWithQuotes)
             {
@@ -47,7 +47,7 @@ namespace RenbeZo.Helium.DB.Helpers
             return query.Replace(@"\", @"\\");
         }
 
-        public static string EscapeLikeClauseForMySql(string query)
+        public static string EscapeLikeClauseForMySql(this string query)
         {
             // Inside LIKE a backslash is escaped twice, once for the literal and once for the
             // pattern, so one becomes four.
@@ -260,7 +260,7 @@ namespace RenbeZo.Helium.DB.Helpers
             return result;
         }
 
-        public static string GetDbString(DbDataReader reader, int index)
+        public static string GetDbString(this DbDataReader reader, int index)
         {
             if (reader.IsDBNull(index))
             {
@@ -270,7 +270,7 @@ namespace RenbeZo.Helium.DB.Helpers
             return reader.GetString(index);
         }
 
-        public static int GetDbByte(DbDataReader reader, int index)
+        public static int GetDbByte(this DbDataReader reader, int index)
         {
             if (reader.IsDBNull(index))
             {
@@ -284,7 +284,7 @@ namespace RenbeZo.Helium.DB.Helpers
         /// Handles the different integer types the engines return for the same column. Int64 and
         /// decimal values are narrowed to int. Any other type, like NULL, gives 0.
         /// </summary>
-        public static int GetDbInt(DbDataReader reader, int index)
+        public static int GetDbInt(this DbDataReader reader, int index)
         {
             if (reader.IsDBNull(index))
             {
@@ -319,7 +319,7 @@ namespace RenbeZo.Helium.DB.Helpers
             return 0;
         }
 
-        public static int GetDbInt16(DbDataReader reader, int index)
+        public static int GetDbInt16(this DbDataReader reader, int index)
         {
             if (reader.IsDBNull(index))
             {
@@ -329,7 +329,7 @@ namespace RenbeZo.Helium.DB.Helpers
             return reader.GetInt16(index);
         }
 
-        public static int GetDbInt(DbDataReader reader, int index, int defaultValue)
+        public static int GetDbInt(this DbDataReader reader, int index, int defaultValue)
         {
             if (reader.IsDBNull(index))
             {
@@ -339,7 +339,7 @@ namespace RenbeZo.Helium.DB.Helpers
             return reader.GetInt32(index);
         }
 
-        public static bool GetDbBool(DbDataReader reader, int index)
+        public static bool GetDbBool(this DbDataReader reader, int index)
         {
             if (reader.IsDBNull(index))
             {

@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace RenbeZo.Helium.DB.Helpers
 {
-    public class DateTimeHelper
+    public static class DateTimeHelper
     {
         /// <summary>
         /// Unpacks a DOS/FAT timestamp: the high 16 bits hold the date (year from 1980, month, day)
@@ -103,7 +103,7 @@ namespace RenbeZo.Helium.DB.Helpers
         /// <param name="time">Time in seconds</param>
         /// <param name="includeHour">True = hh:mm:ss, False = mm:ss</param>
         /// <returns></returns>
-        public static string FormatTime(int time, bool includeHour)
+        public static string FormatTime(this int time, bool includeHour)
         {
             int hours, mins;
 

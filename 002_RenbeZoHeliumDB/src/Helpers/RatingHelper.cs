@@ -3,7 +3,7 @@ namespace RenbeZo.Helium.DB.Helpers
     /// <summary>
     /// Maps a 0–10 half-star scale onto the 0–255 byte scale, about 25.5 per step.
     /// </summary>
-    public class RatingHelper
+    public static class RatingHelper
     {
         private const int HELIUM_RATING_5 = 255;
         private const int HELIUM_RATING_4_5 = 229;
@@ -17,7 +17,7 @@ namespace RenbeZo.Helium.DB.Helpers
         private const int HELIUM_RATING_0_5 = 25;
         private const int HELIUM_RATING_0 = 0;
 
-        public static int UpsizeRating(int rating)
+        public static int UpsizeRating(this int rating)
         {
             // Negative ratings become 0, while values above 10 are returned as they are.
             if (rating < 0) rating = 0;

@@ -13,35 +13,35 @@ namespace RenbeZo.Helium.DB.Helpers
             switch (id)
             {
                 case 1:
-                    return ReleaseType.MIB_IndieLabel;
+                    return ReleaseType.SingleMaxi;
                 case 2:
-                    return ReleaseType.MIB_MajorLabel;
+                    return ReleaseType.Album;
                 case 3:
-                    return ReleaseType.Stream_Download;
+                    return ReleaseType.Anthology;
                 case 4:
-                    return ReleaseType.MIB_DemoDraft;
+                    return ReleaseType.Bootleg;
                 case 5:
-                    return ReleaseType.MIB_Mixtape;
+                    return ReleaseType.Sampler;
                 case 6:
-                    return ReleaseType.MIB_VinylOnly;
+                    return ReleaseType.Soundtrack;
                 case 7:
-                    return ReleaseType.MIB_Promotional;
+                    return ReleaseType.LivePerformance;
                 case 8:
-                    return ReleaseType.Personal;
+                    return ReleaseType.Compilation;
                 case 9:
-                    return ReleaseType.CASE_AUDIO;
+                    return ReleaseType.AudioBook;
                 case 10:
-                    return ReleaseType.CASE_VIDEO;
+                    return ReleaseType.SoundEffects;
                 case 11:
-                    return ReleaseType.CASE_IMAGE;
+                    return ReleaseType.Video;
                 case 12:
-                    return ReleaseType.CASE_WEBSITE;
+                    return ReleaseType.DVD;
                 case 13:
-                    return ReleaseType.CASE_DOCUMENT;
+                    return ReleaseType.Digital;
                 case 14:
-                    return ReleaseType.CASE_INSTALLER;
+                    return ReleaseType.EP;
                 default:
-                    return ReleaseType.MIB_Default;
+                    return ReleaseType.Unknown;
             }
         }
 
