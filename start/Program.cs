@@ -64,7 +64,7 @@ namespace HeliumStart
                 if (p == typeof(Connection))
                     arguments[i] = connection;
                 else if (!TakesArgument(parameters[i]))
-                    arguments[i] = p.IsByRef ? null : Activator.CreateInstance(p);
+                    arguments[i] = p.IsByRef ? null : Construct(p, connection, userId);
                 else
                     arguments[i] = Convert(values[next++], p);
             }

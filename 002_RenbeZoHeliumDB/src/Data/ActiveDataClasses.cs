@@ -5,12 +5,7 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlServerCe;
 using RenbeZo.Helium.DB.Helpers;
-using RenbeZo.EchoNest.Data.Enums;
 using RenbeZo.Helium.DB.PageTemplates;
-using RenbeZo.Helium.Models.Data;
-using RenbeZo.Helium.Models.Lookups;
-using RenbeZo.Helium.Models.DataClasses;
-using RenbeZo.Helium.Helpers;
 using System.Runtime.Caching;
 
 namespace RenbeZo.Helium.DB.Data

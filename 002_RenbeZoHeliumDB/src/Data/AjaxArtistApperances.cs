@@ -5,7 +5,6 @@ using System.IO;
 using System.Web;
 using RenbeZo.Helium.DB.Data;
 using RenbeZo.Helium.DB.Helpers;
-using RenbeZo.Helium.DB.Models;
 using RenbeZo.Helium.DB.PageTemplates;
 using Imploded.APIs.APIBase.Audio;
 using Imploded.APIs.EchoNest;

@@ -6,7 +6,6 @@ using System.IO;
 using System.Web;
 using RenbeZo.Helium.DB.Data;
 using RenbeZo.Helium.DB.Helpers;
-using RenbeZo.Helium.DB.Models;
 using RenbeZo.Helium.DB.PageTemplates;
 using Imploded.APIs.EchoNest;
 using Imploded.APIs.APIBase.Audio;

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Web;
 using RenbeZo.Helium.DB.Data;
 using RenbeZo.Helium.DB.Helpers;
-using RenbeZo.Helium.DB.Models;
 using RenbeZo.Helium.DB.PageTemplates;
 
 

@@ -1,6 +1,5 @@
 using System.Data.Common;
 using RenbeZo.Helium.DB.Helpers;
-using Imploded.Helpers;
 
 namespace RenbeZo.Helium.DB.Data
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using RenbeZo.Helium.DB.Data;
-using RenbeZo.Helium.Models;
-using RenbeZo.Helium.DB.Entities;
 using System.Data.Common;
 using RenbeZo.Helium.DB.Helpers;
 using RenbeZo.Helium.DB.PageTemplates;

@@ -8,7 +8,6 @@ namespace RenbeZo.Helium.DB.Data {
 	using RenbeZo.Helium.DB;
 	using RenbeZo.Helium.DB.Helpers;
 	using RenbeZo.Helium.DB.PageTemplates;
-	using RenbeZo.Helium.Models;
 	
 	/// <summary>
 	/// This class keeps its own clone of the connection, while the artist and track readers share

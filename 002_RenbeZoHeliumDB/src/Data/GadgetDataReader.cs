@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RenbeZo.Helium.DB.PageTemplates;
-using RenbeZo.Helium.Models;
-using RenbeZo.Helium.Helpers;
 
 namespace RenbeZo.Helium.DB.Data
 {

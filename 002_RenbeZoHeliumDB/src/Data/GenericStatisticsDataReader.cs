@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RenbeZo.Helium.DB.Classes;
 using System.Data.Common;
 using RenbeZo.Helium.DB.PageTemplates;
 

@@ -1,6 +1,5 @@
 using RenbeZo.Helium.DB.Helpers;
 using RenbeZo.Helium.DB.PageTemplates;
-using QueryInterface;
 using System;
 using System.Data.Common;
 using System.Collections.Generic;

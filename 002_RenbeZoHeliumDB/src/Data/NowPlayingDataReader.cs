@@ -6,7 +6,6 @@ using RenbeZo.Helium.DB;
 using System.Data.Common;
 using RenbeZo.Helium.DB.Helpers;
 using Microsoft.Win32;
-using RenbeZo.Helium.DB.Extensions;
 using System.IO;
 using RenbeZo.Helium.DB.PageTemplates;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Net;
 using System.Text;
-using RenbeZo.Helium.DB.Database.DAL;
 using RenbeZo.Helium.DB.Helpers;
 
 #endregion

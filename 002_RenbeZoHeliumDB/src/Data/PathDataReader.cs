@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data.Common;
 using RenbeZo.Helium.DB.Helpers;
-using RenbeZo.Helium.Helpers;
 
 namespace RenbeZo.Helium.DB.Data
 {

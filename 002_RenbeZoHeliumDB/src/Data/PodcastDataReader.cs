@@ -2,7 +2,6 @@
 
 using System.Collections.Generic;
 using System.Data.Common;
-using RenbeZo.Helium.DB.Database.DAL;
 using RenbeZo.Helium.DB.PageTemplates;
 
 #endregion

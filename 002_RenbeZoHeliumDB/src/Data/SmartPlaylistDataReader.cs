@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Linq;
 using RenbeZo.Helium.DB.Helpers;
 using RenbeZo.Helium.DB.PageTemplates;
-using QueryInterface;
 
 namespace RenbeZo.Helium.DB.Data
 {

@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Data.Common;
 
-using RenbeZo.Helium.DB.Database.DAL;
 using RenbeZo.Helium.DB.Helpers;
 using RenbeZo.Helium.DB.PageTemplates;
 

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.Common;
-using RenbeZo.Helium.DB.Classes;
-using RenbeZo.TagLib;
-using RenbeZo.Helium.Presentation.Data;
 using System.Xml.Linq;
 using RenbeZo.Helium.DB.PageTemplates;
 

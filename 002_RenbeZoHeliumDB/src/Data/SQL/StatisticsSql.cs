@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Linq;
 using System.Web;
-using RenbeZo.Helium.Helpers;
-using RenbeZo.Helium.Models;
 using MySql.Data.MySqlClient;
 
 namespace RenbeZo.Helium.DB.Data.SQL
