@@ -663,7 +663,7 @@ protected void WriteArtistPagingItemFluid(string tplPath, RenbeZo.Helium.DB.Data
 WriteArtistGenericFluid(tplPath, item.IsFavourite, item.Rating, item.ArtistName, item.ArtistID, item.PictureFilename, item.TotalItems);
 }
 
-protected void WriteArtistRelationItemNotInCollectionFluid(string tplPath, Lornevik.APIs.APIBase.Audio.DiscographyArtistItem item)
+protected void WriteArtistRelationItemNotInCollectionFluid(string tplPath, Imploded.APIs.APIBase.Audio.DiscographyArtistItem item)
 {
             this.Write("\r\n\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
             this.Write(this.EncodeHtml(item.Artist));
@@ -824,7 +824,7 @@ protected void WriteArtistRelationItemFluidUnavailable(string tplPath, RenbeZo.H
 WriteArtistGenericFluidUnavailable(tplPath, item.IsFavourite, item.Rating, item.Artist, item.ArtistID, item.PictureFilename, item.TotalItems);
 }
 
-protected void WriteOnlineAlbumFluid(string tplPath, Lornevik.APIs.APIBase.Audio.ReleaseItem7Digital item) {
+protected void WriteOnlineAlbumFluid(string tplPath, Imploded.APIs.APIBase.Audio.ReleaseItem7Digital item) {
             this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
             this.Write(this.EncodeHtml(item.AlbumName));
             this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum('");

@@ -736,7 +736,7 @@ Write(this.ToStringHelper.ToStringWithCulture(nc.Name));
             WriteArtistGenericFluid(tplPath, item.IsFavourite, item.Rating, item.ArtistName, item.ArtistID, item.PictureFilename, item.TotalItems);
         }
 
-        protected void WriteArtistRelationItemNotInCollectionFluid(string tplPath, Lornevik.APIs.APIBase.Audio.DiscographyArtistItem item)
+        protected void WriteArtistRelationItemNotInCollectionFluid(string tplPath, Imploded.APIs.APIBase.Audio.DiscographyArtistItem item)
         {
             Write("\r\n\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
 this.Write(HtmlValue(item.Artist));
@@ -888,7 +888,7 @@ this.Write(HtmlValue(item.Artist));
             WriteArtistGenericFluidUnavailable(tplPath, item.IsFavourite, item.Rating, item.Artist, item.ArtistID, item.PictureFilename, item.TotalItems);
         }
 
-        protected void WriteOnlineAlbumFluid(string tplPath, Lornevik.APIs.APIBase.Audio.ReleaseItem7Digital item)
+        protected void WriteOnlineAlbumFluid(string tplPath, Imploded.APIs.APIBase.Audio.ReleaseItem7Digital item)
         {
             Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a " +
                     "title=\"");
