@@ -1,4 +1,3 @@
-using System;
 using System.Data.Common;
 using System.Linq;
 using RenbeZo.Helium.DB;
@@ -33,40 +32,40 @@ namespace Helium.Tests
         {
             var settings = StartRunner.Settings(Database);
             var conn = new Connection(DatabaseType.MySQL, "", Database, settings["Server"], settings["User"], settings["Password"], int.Parse(settings["Port"]));
-            Execute(conn.GetActiveCreateConnection(), "DROP DATABASE IF EXISTS " + Database);
+            OnServer(conn, "DROP DATABASE IF EXISTS " + Database);
             // The start creates the database when it is missing; where it does not (yet), the
             // tables these lists read are made here.
             HeliumStart.Program.Connect(settings);
+            if (System.Convert.ToInt64(OnServer(conn, "SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = '" + Database + "'")) == 0)
+            {
+                OnServer(conn, "CREATE DATABASE " + Database);
+                Execute(conn, SqlManager.GetCreateTblCountries(DatabaseType.MySQL), SqlManager.GetCreateTblUsers(DatabaseType.MySQL),
+                    SqlManager.GetCreateTblArtists(DatabaseType.MySQL), SqlManager.GetCreateTblAlbums(DatabaseType.MySQL),
+                    SqlManager.GetCreateTblArtistRating(DatabaseType.MySQL), SqlManager.GetCreateTblAlbumRating(DatabaseType.MySQL));
+            }
+            Execute(conn, "DELETE FROM tblAlbumRating", "DELETE FROM tblArtistRating", "DELETE FROM tblAlbums", "DELETE FROM tblArtists", "DELETE FROM tblUser", "DELETE FROM tblCountries");
+            Execute(conn, Rows);
+            return conn;
+        }
+
+        private static object OnServer(Connection conn, string sql)
+        {
             using (DbConnection db = conn.GetActiveCreateConnection())
             {
                 db.Open();
                 DbCommand cmd = db.CreateCommand();
-                cmd.CommandText = "SELECT COUNT(*) FROM information_schema.TABLES WHERE TABLE_SCHEMA = '" + Database + "' AND TABLE_NAME = 'tblAlbumRating'";
-                if (Convert.ToInt64(cmd.ExecuteScalar()) == 0)
-                {
-                    Execute(conn.GetActiveCreateConnection(), "CREATE DATABASE IF NOT EXISTS " + Database);
-                    Execute(conn.GetActiveConnection(), SqlManager.GetCreateTblCountries(DatabaseType.MySQL), SqlManager.GetCreateTblUsers(DatabaseType.MySQL),
-                        SqlManager.GetCreateTblArtists(DatabaseType.MySQL), SqlManager.GetCreateTblAlbums(DatabaseType.MySQL),
-                        SqlManager.GetCreateTblArtistRating(DatabaseType.MySQL), SqlManager.GetCreateTblAlbumRating(DatabaseType.MySQL));
-                }
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
             }
-            Execute(conn.GetActiveConnection(), "DELETE FROM tblAlbumRating", "DELETE FROM tblArtistRating", "DELETE FROM tblAlbums", "DELETE FROM tblArtists", "DELETE FROM tblUser", "DELETE FROM tblCountries");
-            Execute(conn.GetActiveConnection(), Rows);
-            return conn;
         }
 
-        private static void Execute(DbConnection db, params string[] statements)
+        /// <summary>
+        /// Through Command, which writes the table names as the library's own SQL has them.
+        /// </summary>
+        private static void Execute(Connection conn, params string[] statements)
         {
-            using (db)
-            {
-                db.Open();
-                foreach (string sql in statements)
-                {
-                    DbCommand cmd = db.CreateCommand();
-                    cmd.CommandText = sql;
-                    cmd.ExecuteNonQuery();
-                }
-            }
+            foreach (string sql in statements)
+                new Command(conn).ExecuteNonQuery(sql);
         }
 
         private static string Albums(AlbumsPagingList pl)

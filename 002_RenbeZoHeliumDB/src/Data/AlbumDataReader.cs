@@ -37,7 +37,7 @@ namespace RenbeZo.Helium.DB.Data
             AlbumInfoHelper info = null;
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, SQL_GET_ALBUM_INFO, albumID, userID);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_ALBUM_INFO, albumID, userID);
                 if (reader.Read())
                 {
                     var basic = new AlbumPagingItem(reader);
@@ -56,13 +56,13 @@ namespace RenbeZo.Helium.DB.Data
                     return null;
 
                 info.CatalogID = string.Empty;
-                reader = PagingListHelper.ExecuteReader(conn, SQL_GET_CATALOG_ID, albumID);
+                reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_CATALOG_ID, albumID);
                 if (reader.Read())
                     info.CatalogID = reader.GetDbString(0);
                 reader.Close();
 
                 info.Review = string.Empty;
-                reader = PagingListHelper.ExecuteReader(conn, SQL_GET_ALBUM_REVIEW, albumID);
+                reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_ALBUM_REVIEW, albumID);
                 if (reader.Read())
                     info.Review = reader.GetDbString(0);
                 reader.Close();
@@ -107,7 +107,7 @@ namespace RenbeZo.Helium.DB.Data
             var tracks = new List<TrackHelper>();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, string.Format(SQL_GET_TRACKS, filter, order), id, userID);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, string.Format(SQL_GET_TRACKS, filter, order), id, userID);
                 while (reader.Read())
                 {
                     tracks.Add(new TrackHelper(reader, _conn));

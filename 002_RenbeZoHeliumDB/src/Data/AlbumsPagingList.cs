@@ -63,7 +63,7 @@ namespace RenbeZo.Helium.DB.Data
             AlbumList.Clear();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, sql, values);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, sql, values);
                 while (reader.Read())
                 {
                     if (PagingListHelper.LetterMatches(reader.GetDbString(11), filterChar))

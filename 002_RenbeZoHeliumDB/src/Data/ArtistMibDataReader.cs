@@ -33,7 +33,7 @@ namespace RenbeZo.Helium.DB.Data
             info.Artist = artist;
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, SQL_GET_ARTIST_INFO, artist, DataConsts.getUserID());
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_ARTIST_INFO, artist, DataConsts.getUserID());
                 if (reader.Read())
                 {
                     info.ArtistID = reader.GetInt32(0);
@@ -67,7 +67,7 @@ namespace RenbeZo.Helium.DB.Data
             last = 0;
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, SQL_GET_ACTIVE_YEARS, artist);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_ACTIVE_YEARS, artist);
                 if (reader.Read())
                 {
                     first = reader.GetDbInt(0);
@@ -84,7 +84,7 @@ namespace RenbeZo.Helium.DB.Data
             var relations = new List<ArtistRelationItem>();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, SQL_GET_RELATIONS, artist);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_RELATIONS, artist);
                 while (reader.Read())
                 {
                     relations.Add(new ArtistRelationItem(reader));

@@ -64,7 +64,7 @@ namespace RenbeZo.Helium.DB.Data
             var names = new List<string>();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, SQL_GET_DISTINCT_ALBUM_ARTISTS);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_DISTINCT_ALBUM_ARTISTS);
                 while (reader.Read())
                     names.Add(reader.GetDbString(0));
             }
@@ -80,7 +80,7 @@ namespace RenbeZo.Helium.DB.Data
             ArtistList.Clear();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, sql, values);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, sql, values);
                 while (reader.Read())
                 {
                     if (PagingListHelper.LetterMatches(reader.GetDbString(13), filterChar))

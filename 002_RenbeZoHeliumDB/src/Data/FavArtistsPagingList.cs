@@ -38,7 +38,7 @@ namespace RenbeZo.Helium.DB.Data
             ArtistList.Clear();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, sql, userID);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, sql, userID);
                 while (reader.Read())
                 {
                     if (PagingListHelper.LetterMatches(reader.GetDbString(10), filterChar))

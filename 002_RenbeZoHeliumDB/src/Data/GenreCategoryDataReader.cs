@@ -57,7 +57,7 @@ namespace RenbeZo.Helium.DB.Data
             string value = string.Empty;
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, sql, styleID);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, sql, styleID);
                 if (reader.Read())
                     value = reader.GetDbString(0);
             }
@@ -72,7 +72,7 @@ namespace RenbeZo.Helium.DB.Data
             var albums = new List<TopAlbumHelper>();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, string.Format(SQL_GET_ALBUMS_BY_GENRE, filter), filterValue, userID);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, string.Format(SQL_GET_ALBUMS_BY_GENRE, filter), filterValue, userID);
                 while (reader.Read() && albums.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
                 {
                     albums.Add(new TopAlbumHelper(reader, 1));

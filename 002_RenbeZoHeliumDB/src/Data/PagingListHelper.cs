@@ -11,15 +11,15 @@ namespace RenbeZo.Helium.DB.Data
     internal static class PagingListHelper
     {
         /// <summary>
-        /// Runs sql on the caller's connection (which the caller disposes), with values bound in
-        /// order to @p0, @p1, …
+        /// Runs sql, brought into the connection's dialect as Command does, on the caller's
+        /// DbConnection (which the caller disposes), with values bound in order to @p0, @p1, …
         /// </summary>
-        public static DbDataReader ExecuteReader(DbConnection conn, string sql, params object[] values)
+        public static DbDataReader ExecuteReader(Connection connection, DbConnection conn, string sql, params object[] values)
         {
             if (conn.State != ConnectionState.Open)
                 conn.Open();
             DbCommand cmd = conn.CreateCommand();
-            cmd.CommandText = sql;
+            cmd.CommandText = new Command(connection).PrepareSql(sql);
             for (int i = 0; i < values.Length; i++)
             {
                 DbParameter p = cmd.CreateParameter();

@@ -28,7 +28,7 @@ namespace RenbeZo.Helium.DB.Data
             PublisherList.Clear();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = PagingListHelper.ExecuteReader(conn, SQL_GET_PUBLISHERS_LIKE, searchArg);
+                DbDataReader reader = PagingListHelper.ExecuteReader(_conn, conn, SQL_GET_PUBLISHERS_LIKE, searchArg);
                 while (reader.Read())
                 {
                     PublisherList.Add(new PublisherPagingItem(reader));
