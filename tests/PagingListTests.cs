@@ -8,7 +8,7 @@ using Xunit;
 namespace Helium.Tests
 {
     /// <summary>
-    /// The album and artist paging lists on rows of two users: what each user's list holds, the
+    /// The album and artist paging lists on rows of two users (ids beside the created database's own): what each user's list holds, the
     /// filters and the sort orders the list pages ask for.
     /// </summary>
     public class PagingListTests
@@ -17,15 +17,15 @@ namespace Helium.Tests
 
         private static readonly string[] Rows =
         {
-            "INSERT INTO tblUser (User_ID, VisualName, UserName, DefaultUser) VALUES (1, 'one', 'one', 1), (2, 'two', 'two', 0)",
-            "INSERT INTO tblCountries (Country_ID, CountryName) VALUES (1, 'Sweden')",
+            "INSERT INTO tblUser (User_ID, VisualName, UserName, DefaultUser) VALUES (101, 'one', 'one', 0), (102, 'two', 'two', 0)",
+            "INSERT INTO tblCountries (Country_ID, CountryName) VALUES (101, 'Sweden')",
             "INSERT INTO tblArtists (Artist_ID, Country_ID, ArtistName, ArtistSortorder, Formed, IsArtist, TotalItems) VALUES " +
-                "(1, 1, 'ABBA', 'ABBA', 1972, 0, 10), (2, NULL, 'Bob Dylan', 'Dylan, Bob', 1941, 1, 22), (3, NULL, '10cc', '10cc', 1970, 0, 3), (4, NULL, 'Zed', 'Zed', 1990, 1, 0)",
-            "INSERT INTO tblArtistRating (Artist_ID, User_ID, Rating, isfavourite) VALUES (1, 1, 200, 1), (2, 1, 100, 0), (3, 1, 0, 0), (4, 1, 0, 0), (1, 2, 50, 0)",
+                "(1, 101, 'ABBA', 'ABBA', 1972, 0, 10), (2, NULL, 'Bob Dylan', 'Dylan, Bob', 1941, 1, 22), (3, NULL, '10cc', '10cc', 1970, 0, 3), (4, NULL, 'Zed', 'Zed', 1990, 1, 0)",
+            "INSERT INTO tblArtistRating (Artist_ID, User_ID, Rating, isfavourite) VALUES (1, 101, 200, 1), (2, 101, 100, 0), (3, 101, 0, 0), (4, 101, 0, 0), (1, 102, 50, 0)",
             "INSERT INTO tblAlbums (Album_ID, AlbumName, AlbumSortorder, AlbumArtist, TotalItems, TotalLength, Releasetype, ReleaseYear, Downloaded) VALUES " +
                 "(1, 'Arrival', 'Arrival', 'ABBA', 10, 2000, 1, 1976, 0), (2, 'Blonde on Blonde', 'Blonde on Blonde', 'Bob Dylan', 14, 4400, 1, 1966, 0), " +
                 "(3, '1979 Live', '1979 Live', 'Bob Dylan', 8, 3000, 2, 1979, 0), (4, 'Online Only', 'Online Only', 'ABBA', 5, 900, 1, 1980, 1), (5, 'Gold', 'Gold', 'ABBA', 19, 4000, 3, 1992, 0)",
-            "INSERT INTO tblAlbumRating (Album_ID, User_ID, Rating, isfavourite) VALUES (1, 1, 200, 1), (2, 1, 100, 0), (3, 1, 150, 0), (4, 1, 50, 0), (1, 2, 10, 0), (5, 2, 255, 0)"
+            "INSERT INTO tblAlbumRating (Album_ID, User_ID, Rating, isfavourite) VALUES (1, 101, 200, 1), (2, 101, 100, 0), (3, 101, 150, 0), (4, 101, 50, 0), (1, 102, 10, 0), (5, 102, 255, 0)"
         };
 
         private static Connection Fresh()
@@ -43,7 +43,6 @@ namespace Helium.Tests
                     SqlManager.GetCreateTblArtists(DatabaseType.MySQL), SqlManager.GetCreateTblAlbums(DatabaseType.MySQL),
                     SqlManager.GetCreateTblArtistRating(DatabaseType.MySQL), SqlManager.GetCreateTblAlbumRating(DatabaseType.MySQL));
             }
-            Execute(conn, "DELETE FROM tblAlbumRating", "DELETE FROM tblArtistRating", "DELETE FROM tblAlbums", "DELETE FROM tblArtists", "DELETE FROM tblUser", "DELETE FROM tblCountries");
             Execute(conn, Rows);
             return conn;
         }
@@ -83,37 +82,37 @@ namespace Helium.Tests
         {
             var pl = new AlbumsPagingList(Fresh());
 
-            pl.Populate(1, false, 0, false, "");
+            pl.Populate(101, false, 0, false, "");
             Assert.Equal("1979 Live,Arrival,Blonde on Blonde", Albums(pl));
             Assert.Equal(200, pl.AlbumList[1].Rating);
             Assert.True(pl.AlbumList[1].IsFavourite);
 
-            pl.Populate(2, false, 0, false, "");
+            pl.Populate(102, false, 0, false, "");
             Assert.Equal("Arrival,Gold", Albums(pl));
             Assert.Equal(10, pl.AlbumList[0].Rating);
 
-            pl.Populate(1, true, 0, false, "");
+            pl.Populate(101, true, 0, false, "");
             Assert.Equal("Online Only", Albums(pl));
 
-            pl.Populate(1, false, 1, false, "");
+            pl.Populate(101, false, 1, false, "");
             Assert.Equal("Arrival,Blonde on Blonde", Albums(pl));
 
-            pl.Populate(1, false, 0, false, "0-9");
+            pl.Populate(101, false, 0, false, "0-9");
             Assert.Equal("1979 Live", Albums(pl));
-            pl.Populate(1, false, 0, false, "b");
+            pl.Populate(101, false, 0, false, "b");
             Assert.Equal("Blonde on Blonde", Albums(pl));
 
             pl.AlbumListSort = AlbumListSort.Year;
             pl.sortYearAscending = false;
-            pl.Populate(1, false, 0, false, "");
+            pl.Populate(101, false, 0, false, "");
             Assert.Equal("1979 Live,Arrival,Blonde on Blonde", Albums(pl));
             pl.sortYearAscending = true;
-            pl.Populate(1, false, 0, false, "");
+            pl.Populate(101, false, 0, false, "");
             Assert.Equal("Blonde on Blonde,Arrival,1979 Live", Albums(pl));
 
             pl.AlbumListSort = AlbumListSort.Rating;
             pl.sortRatingAscending = false;
-            pl.PopulateSearch(1, "%l%", false);
+            pl.PopulateSearch(101, "%l%", false);
             Assert.Equal("Arrival,1979 Live,Blonde on Blonde", Albums(pl));
         }
 
@@ -122,29 +121,29 @@ namespace Helium.Tests
         {
             var pl = new ArtistsPagingList(Fresh());
 
-            pl.Populate(1, 0, "", false);
+            pl.Populate(101, 0, "", false);
             Assert.Equal("10cc,ABBA,Bob Dylan", Artists(pl));
             Assert.Equal("Sweden", pl.ArtistList[1].Country);
-            pl.Populate(2, 0, "", false);
+            pl.Populate(102, 0, "", false);
             Assert.Equal("ABBA", Artists(pl));
 
-            pl.Populate(1, 1, "", false);
+            pl.Populate(101, 1, "", false);
             Assert.Equal("Bob Dylan", Artists(pl));
-            pl.Populate(1, 2, "", false);
+            pl.Populate(101, 2, "", false);
             Assert.Equal("10cc,ABBA", Artists(pl));
 
-            pl.Populate(1, 0, "D", true);
+            pl.Populate(101, 0, "D", true);
             Assert.Equal("Bob Dylan", Artists(pl));
-            pl.Populate(1, 0, "B", true);
+            pl.Populate(101, 0, "B", true);
             Assert.Equal("", Artists(pl));
 
             pl.ArtistListSort = ArtistListSort.Formed;
             pl.sortFormedAscending = true;
-            pl.Populate(1, 0, "", false);
+            pl.Populate(101, 0, "", false);
             Assert.Equal("Bob Dylan,10cc,ABBA", Artists(pl));
 
             pl.AlbumArtistMode = true;
-            pl.Populate(1, 0, "", false);
+            pl.Populate(101, 0, "", false);
             Assert.Equal("Bob Dylan,ABBA", Artists(pl));
             Assert.Equal("ABBA,Bob Dylan", string.Join(",", pl.GetDistinctAlbumArtists()));
         }
