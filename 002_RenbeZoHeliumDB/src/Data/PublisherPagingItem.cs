@@ -6,15 +6,15 @@ namespace RenbeZo.Helium.DB.Data
     public class PublisherPagingItem
     {
         /// <summary>
-        /// Columns: name, country, label id (-1 when the publisher has no label row), number of
-        /// albums. The picture is looked up later by name.
+        /// Columns: name, country, number of albums. A publisher is known by its name (as the
+        /// picture lookup and ShowLabel take it), so the name is also its id.
         /// </summary>
         public PublisherPagingItem(DbDataReader reader)
         {
             PublisherName = DatabaseHelper.GetDbString(reader, 0);
+            PublisherID = PublisherName;
             Country = DatabaseHelper.GetDbString(reader, 1);
-            PublisherID = DatabaseHelper.GetDbInt(reader, 2, -1);
-            Count = DatabaseHelper.GetDbInt(reader, 3);
+            Count = DatabaseHelper.GetDbInt(reader, 2);
         }
 
         public PublisherPagingItem(PublisherPagingItem source)
@@ -27,7 +27,7 @@ namespace RenbeZo.Helium.DB.Data
             HasPicture = source.HasPicture;
         }
 
-        public int PublisherID { get; set; }
+        public string PublisherID { get; set; }
         public string PublisherName { get; set; }
         public string Country { get; set; }
         public int Count { get; set; }

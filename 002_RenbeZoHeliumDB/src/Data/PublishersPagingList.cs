@@ -10,7 +10,7 @@ namespace RenbeZo.Helium.DB.Data
     public class PublishersPagingList
     {
         // @p0 search pattern.
-        const string SQL_GET_PUBLISHERS_LIKE = "SELECT tbl1.LabelName, tbl1.CountryName, tbl1.Label_ID, Count(tbl1.Album_ID) AS Antal FROM (SELECT DISTINCT tblDetail.publisher AS LabelName, tblCountries.CountryName, tblLabels.Label_ID, tblDetail.Album_ID FROM tblCountries RIGHT JOIN (tblDetail LEFT JOIN tblLabels ON tblDetail.publisher = tblLabels.LabelName) ON tblCountries.Country_ID = tblLabels.Country_ID WHERE (tblDetail.publisher LIKE @p0)) AS tbl1 GROUP BY tbl1.LabelName, tbl1.CountryName, tbl1.Label_ID ORDER BY tbl1.LabelName";
+        const string SQL_GET_PUBLISHERS_LIKE = "SELECT tbl1.LabelName, tbl1.CountryName, Count(tbl1.Album_ID) AS Antal FROM (SELECT DISTINCT tblDetail.publisher AS LabelName, tblCountries.CountryName, tblDetail.Album_ID FROM tblCountries RIGHT JOIN (tblDetail LEFT JOIN tblLabels ON tblDetail.publisher = tblLabels.LabelName) ON tblCountries.Country_ID = tblLabels.Country_ID WHERE (tblDetail.publisher LIKE @p0)) AS tbl1 GROUP BY tbl1.LabelName, tbl1.CountryName ORDER BY tbl1.LabelName";
 
         private Connection _conn;
         public List<PublisherPagingItem> PublisherList = new List<PublisherPagingItem>();
