@@ -8,7 +8,7 @@ using Xunit;
 namespace Helium.Tests
 {
     /// <summary>
-    /// The album and artist paging lists on rows of two users (ids beside the created database's own): what each user's list holds, the
+    /// The album, artist and publisher paging lists on rows of two users (ids beside the created database's own): what each user's list holds, the
     /// filters and the sort orders the list pages ask for.
     /// </summary>
     public class PagingListTests
@@ -25,7 +25,11 @@ namespace Helium.Tests
             "INSERT INTO tblAlbums (Album_ID, AlbumName, AlbumSortorder, AlbumArtist, TotalItems, TotalLength, Releasetype, ReleaseYear, Downloaded) VALUES " +
                 "(1, 'Arrival', 'Arrival', 'ABBA', 10, 2000, 1, 1976, 0), (2, 'Blonde on Blonde', 'Blonde on Blonde', 'Bob Dylan', 14, 4400, 1, 1966, 0), " +
                 "(3, '1979 Live', '1979 Live', 'Bob Dylan', 8, 3000, 2, 1979, 0), (4, 'Online Only', 'Online Only', 'ABBA', 5, 900, 1, 1980, 1), (5, 'Gold', 'Gold', 'ABBA', 19, 4000, 3, 1992, 0)",
-            "INSERT INTO tblAlbumRating (Album_ID, User_ID, Rating, isfavourite) VALUES (1, 101, 200, 1), (2, 101, 100, 0), (3, 101, 150, 0), (4, 101, 50, 0), (1, 102, 10, 0), (5, 102, 255, 0)"
+            "INSERT INTO tblAlbumRating (Album_ID, User_ID, Rating, isfavourite) VALUES (1, 101, 200, 1), (2, 101, 100, 0), (3, 101, 150, 0), (4, 101, 50, 0), (1, 102, 10, 0), (5, 102, 255, 0)",
+            "INSERT INTO tblLibraries (Library_ID, LibraryName) VALUES (101, 'lib')",
+            "INSERT INTO tblVolumes (Volume_ID, Library_ID, VolumeName) VALUES (101, 101, 'vol')",
+            "INSERT INTO tblLabels (Label_ID, Country_ID, LabelName) VALUES (101, 101, 'Polar')",
+            "INSERT INTO tblDetail (Detail_ID, Volume_ID, Album_ID, publisher) VALUES (101, 101, 1, 'Polar'), (102, 101, 1, 'Polar'), (103, 101, 5, 'Polar'), (104, 101, 2, 'Columbia'), (105, 101, 3, '')"
         };
 
         private static Connection Fresh()
@@ -41,7 +45,9 @@ namespace Helium.Tests
                 OnServer(conn, "CREATE DATABASE " + Database);
                 Execute(conn, SqlManager.GetCreateTblCountries(DatabaseType.MySQL), SqlManager.GetCreateTblUsers(DatabaseType.MySQL),
                     SqlManager.GetCreateTblArtists(DatabaseType.MySQL), SqlManager.GetCreateTblAlbums(DatabaseType.MySQL),
-                    SqlManager.GetCreateTblArtistRating(DatabaseType.MySQL), SqlManager.GetCreateTblAlbumRating(DatabaseType.MySQL));
+                    SqlManager.GetCreateTblArtistRating(DatabaseType.MySQL), SqlManager.GetCreateTblAlbumRating(DatabaseType.MySQL),
+                    SqlManager.GetCreateTblLibraries(DatabaseType.MySQL), SqlManager.GetCreateTblVolumes(DatabaseType.MySQL),
+                    SqlManager.GetCreateTblLabels(DatabaseType.MySQL), SqlManager.GetCreateTblDetail(DatabaseType.MySQL));
             }
             Execute(conn, Rows);
             return conn;
@@ -146,6 +152,14 @@ namespace Helium.Tests
             pl.Populate(101, 0, "", false);
             Assert.Equal("Bob Dylan,ABBA", Artists(pl));
             Assert.Equal("ABBA,Bob Dylan", string.Join(",", pl.GetDistinctAlbumArtists()));
+        }
+
+        [Fact]
+        public void PublisherSearchCountsEachAlbumOnce()
+        {
+            var pl = new PublishersPagingList(Fresh());
+            pl.PopulateSearch(101, "%o%");
+            Assert.Equal("Columbia::1,Polar:Sweden:2", string.Join(",", pl.PublisherList.Select(p => p.PublisherName + ":" + p.Country + ":" + p.Count)));
         }
     }
 }
