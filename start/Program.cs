@@ -98,7 +98,9 @@ namespace HeliumStart
             DBConnection.Instance.Connection = connection;
             if (dbtype == DatabaseType.MySQL && !MySqlDatabaseExists(connection))
             {
-                // issue 3 brings CreateDatabaseHelper into the build: CreateMySqldb(connection, connection.DatabaseName, out error)
+                string error;
+                if (!CreateDatabaseHelper.CreateMySqldb(connection, connection.DatabaseName, out error))
+                    throw new InvalidOperationException(error);
             }
             return connection;
         }

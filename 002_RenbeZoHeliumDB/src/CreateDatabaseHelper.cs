@@ -220,16 +220,30 @@ namespace RenbeZo.Helium.DB
             c.ExecuteNonQuery(SqlManager.GetCreateTblID(connection.dbtype));
             c.ExecuteNonQuery(SqlManager.GetCreateTblUserTexts(connection.dbtype));
             c.ExecuteNonQuery(SqlManager.GetCreateTblUserMappings(connection.dbtype));
-            // tblServices was already created above, so this second create runs against an
-            // existing table.
-            string sqlCreateTblServices = SqlManager.GetCreateTblServices(connection.dbtype);
-            c.ExecuteNonQuery(sqlCreateTblServices);
+            // (tblServices was created above; a second create of it failed on every engine.)
             string sqlCreateTblFavPaths = SqlManager.GetCreateTblFavPaths(connection.dbtype);
             c.ExecuteNonQuery(sqlCreateTblFavPaths);
 
             // Create the tblBulk when we create the database
             string sqlCreatetblBulk = SqlManager.GetCreateTblBulk(connection.dbtype);
             c.ExecuteNonQuery(sqlCreatetblBulk);
+
+            // The create scripts above give the 10.x tables; the columns that the 11.x upgrade
+            // steps add come from the same statements, so that the new database is at 11.08.
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_00_AlterTblDetail_AddCustom6(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_00_AlterTblDetail_AddCustom7(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_00_AlterTblDetail_AddCustom8(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_00_AlterTblDetail_AddCustom9(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_00_AlterTblDetail_AddCustom10(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_01_AlterTblLabels_AddContactInfo(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_01_AlterTblLabels_AddParentLabel(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_00_AlterTblDetail_AddModifiedDate(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get1105AlterTblDetail_Publisher(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_06_AlterTblDetail_AddAlbumVersion(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_06_AlterTblAlbums_AddAlbumVersion(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_07_AlterTblLabels_AddFormed(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_07_AlterTblLabels_AddDisbanded(connection.dbtype));
+            c.ExecuteNonQuery(UpgradeSqlManager.Get11_08_AlterTblAlbums_AddRecYear(connection.dbtype));
 
             //CREATE THE VERSION
             c.ExecuteNonQuery(SqlManager.GetInsertVersionSQL("11.08"));

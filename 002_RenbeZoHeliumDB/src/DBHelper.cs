@@ -1,4 +1,3 @@
-using RenbeZo.Helium.Models;
 using Microsoft.Win32;
 using System.Web;
 using System.Xml.Serialization;

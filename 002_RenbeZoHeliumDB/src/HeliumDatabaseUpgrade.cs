@@ -264,10 +264,10 @@ namespace RenbeZo.Helium.DB
                     command.BeginTransaction(conn);
 
                     notifyCallback(0, "3.01: Detail (PUID)");
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get301AlterTblDetailPuid(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get301AlterTblDetailPUID(connection.dbtype), conn);
 
                     notifyCallback(0, "3.01: Detail (PUID Checked)");
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get301AlterTblDetailPuidChecked(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get301AlterTblDetailPUIDChecked(connection.dbtype), conn);
 
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.GetUpdateVersion("3.01"), conn);
 
@@ -357,7 +357,7 @@ namespace RenbeZo.Helium.DB
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get303AlterTblArtists_AddFavourite(connection.dbtype), conn);
 
                     notifyCallback(0, "3.03: Videos");
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get303AlterTblVideosOrderId(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get303AlterTblVideosOrderID(connection.dbtype), conn);
 
                     notifyCallback(0, "3.03: Old favourites");
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get303DropOldFavourites(connection.dbtype), conn);
@@ -434,34 +434,34 @@ namespace RenbeZo.Helium.DB
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblPlaylistFolders_AddUserID(connection.dbtype), conn);
                     // The UserID column is filled before the constraint on it is added, so that
                     // existing rows satisfy the key.
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblPlaylistFolders(connection.dbtype, DefaultUserId), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblPlaylistFolders(connection.dbtype, DefaultUserId), conn);
 
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblPlaylists_AddUserID(connection.dbtype), conn);
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblPlaylists_AddShared(connection.dbtype), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblPlaylists(connection.dbtype, DefaultUserId), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblPlaylists(connection.dbtype, DefaultUserId), conn);
                     // The picture column is dropped only after the user id has been set on the
                     // existing playlists.
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblPlaylists_DropPicture(connection.dbtype), conn);
 
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblHistory_AddUserID(connection.dbtype), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblHistory(connection.dbtype, DefaultUserId), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblHistory(connection.dbtype, DefaultUserId), conn);
                     // The constraint comes after Get304SetUserIdTblHistory so that no history row
                     // has an empty UserID when the key is enforced.
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblHistoryConstraint(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblHistoryConstraint(connection.dbtype), conn);
 				
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblPlsfConstraint(connection.dbtype), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblPlsConstraint(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblPlsfConstraint(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblPlsConstraint(connection.dbtype), conn);
 
                     notifyCallback(0, "3.04: Webradio");
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblWRFolders_AddUserID(connection.dbtype), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblWrFolders(connection.dbtype, DefaultUserId), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblWRFolders(connection.dbtype, DefaultUserId), conn);
 
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblWR_AddUserID(connection.dbtype), conn);
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304AlterTblWR_AddShared(connection.dbtype), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblWr(connection.dbtype, DefaultUserId), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblWrfConstraint(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblWR(connection.dbtype, DefaultUserId), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblWrfConstraint(connection.dbtype), conn);
 				
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIdTblWrConstraint(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get304SetUserIDTblWrConstraint(connection.dbtype), conn);
 
                     notifyCallback(0, "3.04: Smart Playlists");
                     command.ExecuteNonQueryTrans(SqlManager.GetCreateTblSmpFolders(connection.dbtype), conn);
@@ -727,8 +727,8 @@ namespace RenbeZo.Helium.DB
 
                     notifyCallback(0, "3.09: Categories");
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.Get309AlterTblCategories_AddUserID(connection.dbtype), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get309SetUserIdTblCategories(connection.dbtype, DefaultUserId), conn);
-                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get309SetUserIdTblCategoriesConstraint(connection.dbtype), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get309SetUserIDTblCategories(connection.dbtype, DefaultUserId), conn);
+                    command.ExecuteNonQueryTrans(UpgradeSqlManager.Get309SetUserIDTblCategoriesConstraint(connection.dbtype), conn);
 
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.GetUpdateVersion("3.09"), conn);
 

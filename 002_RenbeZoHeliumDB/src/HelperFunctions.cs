@@ -384,6 +384,16 @@ namespace RenbeZo.Helium.DB
             return string.Join(",", sList.ToArray());
         }
 
+        public static int GetDBInt(DbDataReader reader, int index)
+        {
+            return reader.GetDbInt(index);
+        }
+
+        public static string FormatTime(int time, bool includeHour)
+        {
+            return time.FormatTime(includeHour);
+        }
+
         public static string GetReleaseTypeText(ReleaseType releaseType)
         {
             switch (releaseType)

@@ -8,11 +8,8 @@ using System.Reflection;
 using System.Text;
 using System.Xml;
 using RenbeZo.Helium.DB.Helpers;
-using RenbeZo.Helium.Models;
-using RenbeZo.Helium.Models.Metadata;
 using MySql.Data.MySqlClient;
 using System.Linq;
-using RenbeZo.Helium.Models.Tables;
 using Helium.Models.Types;
 
 namespace RenbeZo.Helium.DB

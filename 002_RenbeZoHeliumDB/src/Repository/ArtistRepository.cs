@@ -608,19 +608,19 @@ namespace RenbeZo.Helium.DB.Repository
             switch (relationId)
             {
                 case 1:
-                    return RelationType.MemberOfBand;
+                    return RelationType.MemberOf;
                 case 2:
-                    return RelationType.BandMember;
+                    return RelationType.Member;
                 case 3:
-                    return RelationType.Collaboration;
+                    return RelationType.SeeAlso;
                 case 4:
-                    return RelationType.Collaborator;
+                    return RelationType.SeeAlso;
                 case 5:
-                    return RelationType.IsPerson;
+                    return RelationType.Alias;
                 case 6:
-                    return RelationType.Sibling;
+                    return RelationType.SeeAlso;
                 case 7:
-                    return RelationType.Parent;
+                    return RelationType.SeeAlso;
                 case 99:
                     return RelationType.Similar;
                 default:

@@ -13,6 +13,14 @@ namespace RenbeZo.Helium.DB.Repository
         private const string SQL_GET_ROOTS = "SELECT DISTINCT path FROM tblDetail WHERE path <> '' ORDER BY PATH";
         private const string SQL_SUB_FOLDERS = "SELECT DISTINCT path FROM tblDetail WHERE path LIKE '{0}%' ORDER BY PATH";
 
+        /// <summary>
+        /// The folder queries read no user column, so reading this property throws.
+        /// </summary>
+        protected override string UserIdWhereClause
+        {
+            get { throw new System.NotSupportedException(); }
+        }
+
         public FolderRepository(Connection conn, int userId) : base(conn, userId)
         {
         }

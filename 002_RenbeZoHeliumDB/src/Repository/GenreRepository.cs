@@ -14,6 +14,14 @@ namespace RenbeZo.Helium.DB.Repository
         private const string BASE_SINGLE_SQL = "SELECT tblGenres.Genre_ID, tblGenres.GenreName, Count(tblGenre_x_Detail.Genre_ID) as TotalItems FROM tblGenres INNER JOIN tblGenre_x_Detail on tblGenre_x_Detail.Genre_ID = tblGenres.Genre_ID WHERE tblGenres.Genre_ID = {0} GROUP BY tblGenres.GenreName, tblGenres.Genre_ID ";
         private const string BASE_SINGLE_BY_NAME_SQL = "SELECT tblGenres.Genre_ID, tblGenres.GenreName, Count(tblGenre_x_Detail.Genre_ID) as TotalItems FROM tblGenres INNER JOIN tblGenre_x_Detail on tblGenre_x_Detail.Genre_ID = tblGenres.Genre_ID WHERE tblGenres.GenreName = '{0}' GROUP BY tblGenres.GenreName, tblGenres.Genre_ID ";
 
+        /// <summary>
+        /// The genre queries read no user column, so reading this property throws.
+        /// </summary>
+        protected override string UserIdWhereClause
+        {
+            get { throw new System.NotSupportedException(); }
+        }
+
         public GenreRepository(Connection conn, int userId) : base(conn, userId)
         {
         }

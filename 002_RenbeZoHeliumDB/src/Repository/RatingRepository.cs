@@ -15,6 +15,11 @@ namespace RenbeZo.Helium.DB.Repository
                                          "GROUP BY tblRating.Rating " +
                                          "ORDER BY tblRating.Rating DESC";
 
+        protected override string UserIdWhereClause
+        {
+            get { return string.Format(" (tblRating.User_ID = {0}) ", _userId); }
+        }
+
         public RatingRepository(Connection conn, int userId) : base(conn, userId)
         {
             SQL_GET_RATINGS = string.Format(SQL_GET_RATINGS, _userId);

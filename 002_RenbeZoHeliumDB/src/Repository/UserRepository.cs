@@ -27,6 +27,11 @@ namespace RenbeZo.Helium.DB.Repository
                             " WHERE (tblUser.UserName = '{0}') ";
         
 
+        protected override string UserIdWhereClause
+        {
+            get { return String.Format(" (tblUser.User_ID = {0}) ", _userId); }
+        }
+
         public UserRepository(Connection conn, int userId) : base(conn, userId)
         {
         }

@@ -591,6 +591,20 @@ namespace RenbeZo.Helium.DB.Sql
                 ")";
 
         /// <summary>
+        /// The labels counterpart of tblGenre_x_Detail: links an item to each label of its
+        /// Publisher value. Label_ID may be NULL and duplicate pairs are accepted.
+        /// </summary>
+        private const string DB_CREATE_TBL_LABELS_X_DETAIL =
+            "CREATE TABLE tblLabels_x_Detail ( " +
+                    "Label_ID INT NULL, " +
+                    "Detail_ID INT  NOT NULL, " +
+                    "CONSTRAINT FK_tblLabels_x_Detail_tblLabels FOREIGN KEY(Label_ID) " +
+                    "REFERENCES tblLabels(Label_ID) ON DELETE CASCADE ON UPDATE CASCADE, " +
+                    "CONSTRAINT FK_tblLabels_x_Detail_tblDetail FOREIGN KEY(Detail_ID) " +
+                    "REFERENCES tblDetail(Detail_ID) ON DELETE CASCADE ON UPDATE CASCADE " +
+                ")";
+
+        /// <summary>
         /// Artist_ID may be NULL, while the artist text and OrderNumber are required, so a credit
         /// can exist as text alone. Rows cascade away with either the artist or the item.
         /// </summary>
@@ -2677,6 +2691,25 @@ namespace RenbeZo.Helium.DB.Sql
             "CONSTRAINT FK_tblGenre_x_Detail_tblDetail FOREIGN KEY(Detail_ID) " +
             "REFERENCES tblDetail(Detail_ID) ON DELETE CASCADE ON UPDATE CASCADE " +
         ")" + MYSQL_TABLEPROPERTIES;
+                default:
+                    return "";
+            }
+        }
+
+        /// <summary>
+        /// Needs tblLabels and tblDetail first. It is returned without formatting.
+        /// </summary>
+        public static string GetCreateTblLabels_x_Detail(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                case DatabaseType.SqlServer:
+                case DatabaseType.SQLite:
+                case DatabaseType.SqlServerCompact:
+                    return DB_CREATE_TBL_LABELS_X_DETAIL;
+                case DatabaseType.MySQL:
+                    return DB_CREATE_TBL_LABELS_X_DETAIL + MYSQL_TABLEPROPERTIES;
                 default:
                     return "";
             }

@@ -1,7 +1,7 @@
 using System;
 using RenbeZo.Helium.DB.Helpers;
-using RenbeZo.Helium.Models;
 using System.Text;
+using System.Globalization;
 
 namespace RenbeZo.Helium.DB.Sql
 {
@@ -364,6 +364,43 @@ namespace RenbeZo.Helium.DB.Sql
         /// this template.
         /// </summary>
         public const string UPG_325_ADD_PK_ARTIST_X_DETAIL = "ALTER TABLE tblPlaylists ADD {0} sync INT NULL";
+
+        #endregion
+
+        #region upgrade to version 11.x
+
+        /// <summary>
+        /// {1} is the number of the new custom field, 6 to 10, which take the same type as
+        /// custom1 to custom5.
+        /// </summary>
+        private const string UPG_11_00_ADD_CUSTOM = "ALTER TABLE tblDetail ADD {0} custom{1} NVARCHAR(255) NULL";
+        private const string UPG_11_00_ADD_MODIFIEDDATE = "ALTER TABLE tblDetail ADD {0} ModifiedDate {1} NULL";
+        /// <summary>
+        /// {1} is the long-text type, as for Profile.
+        /// </summary>
+        private const string UPG_11_01_ADD_CONTACTINFO = "ALTER TABLE tblLabels ADD {0} ContactInfo {1} NULL";
+        /// <summary>
+        /// Holds the Label_ID of the parent label; NULL for a label without parent.
+        /// </summary>
+        private const string UPG_11_01_ADD_PARENTLABEL = "ALTER TABLE tblLabels ADD {0} ParentLabel INT NULL";
+        /// <summary>
+        /// {0} is ALTER or MODIFY as in UPG302_ALTER_PATH_LENGTH, {1} the date type.
+        /// </summary>
+        private const string UPG_11_02_ALTER_MODIFIEDDATE = "ALTER TABLE tblDetail {0} COLUMN ModifiedDate {1} NULL";
+        /// <summary>
+        /// {0} is a date literal in the engine's form. Only rows without a date get it.
+        /// </summary>
+        private const string UPG_11_02_SET_MODIFIEDDATE = "UPDATE tblDetail SET ModifiedDate = {0} WHERE ModifiedDate IS NULL";
+        private const string UPG_1103_ADD_PK_LABELS_X_DETAIL = "ALTER TABLE tblLabels_x_Detail ADD {0} LabelXDetailPK {1} ";
+        private const string UPG_1103_ADD_LABELS_X_DETAIL_CONSTRAINT =
+            "ALTER TABLE tblLabels_x_Detail ADD CONSTRAINT PK_tblLabels_x_Detail PRIMARY KEY (LabelXDetailPK)";
+        private const string UPG_11_06_ADD_ALBUMVERSION = "ALTER TABLE {1} ADD {0} AlbumVersion NVARCHAR(128) NULL";
+        private const string UPG_11_07_ADD_LABEL_YEAR = "ALTER TABLE tblLabels ADD {0} {1} INT NULL";
+        private const string UPG_11_08_ADD_RECYEAR = "ALTER TABLE tblAlbums ADD {0} RecYear INT NULL";
+        /// <summary>
+        /// One row per album: the earliest recording year of its tracks.
+        /// </summary>
+        private const string UPG_11_08_GET_MAP_RECYEAR = "SELECT Album_ID, MIN(recyear) FROM tblDetail WHERE (Album_ID IS NOT NULL) AND (recyear > 0) GROUP BY Album_ID";
 
         #endregion
 
@@ -2183,6 +2220,332 @@ namespace RenbeZo.Helium.DB.Sql
                     return String.Format(UpgradeSqlManager.UPG_325_ADD_PK_ARTIST_X_DETAIL, "");
             }
             return "";
+        }
+
+        #endregion
+
+        #region upgrade to version 11.x
+
+        /// <summary>
+        /// Access takes ADD COLUMN; SQL Server, SqlServerCompact and MySQL take plain ADD.
+        /// </summary>
+        public static string Get11_00_AlterTblDetail_AddCustom6(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "COLUMN", "6");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "6");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "6");
+            }
+            return "";
+        }
+
+        public static string Get11_00_AlterTblDetail_AddCustom7(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "COLUMN", "7");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "7");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "7");
+            }
+            return "";
+        }
+
+        public static string Get11_00_AlterTblDetail_AddCustom8(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "COLUMN", "8");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "8");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "8");
+            }
+            return "";
+        }
+
+        public static string Get11_00_AlterTblDetail_AddCustom9(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "COLUMN", "9");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "9");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "9");
+            }
+            return "";
+        }
+
+        public static string Get11_00_AlterTblDetail_AddCustom10(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "COLUMN", "10");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "10");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_CUSTOM, "", "10");
+            }
+            return "";
+        }
+
+        public static string Get11_00_AlterTblDetail_AddModifiedDate(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_MODIFIEDDATE, "COLUMN", "DateTime");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_MODIFIEDDATE, "", "DateTime");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_00_ADD_MODIFIEDDATE, "", "DATETIME");
+            }
+            return "";
+        }
+
+        public static string Get11_01_AlterTblLabels_AddContactInfo(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_01_ADD_CONTACTINFO, "COLUMN", "NTEXT");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_01_ADD_CONTACTINFO, "", "NTEXT");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_01_ADD_CONTACTINFO, "", "LONGTEXT");
+            }
+            return "";
+        }
+
+        public static string Get11_01_AlterTblLabels_AddParentLabel(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_01_ADD_PARENTLABEL, "COLUMN");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_01_ADD_PARENTLABEL, "");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_01_ADD_PARENTLABEL, "");
+            }
+            return "";
+        }
+
+        public static string Get11_02_AlterTblDetailModified(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_02_ALTER_MODIFIEDDATE, "ALTER", "DateTime");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_02_ALTER_MODIFIEDDATE, "ALTER", "DateTime");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_02_ALTER_MODIFIEDDATE, "MODIFY", "DATETIME");
+            }
+            return "";
+        }
+
+        public static string Get11_02_AddDefaultValue(DatabaseType dbtype, DateTime date)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_02_SET_MODIFIEDDATE, "#" + date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "#");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_02_SET_MODIFIEDDATE, date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture).QuotedString());
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_02_SET_MODIFIEDDATE, date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture).QuotedString());
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// As Get324AlterTblGenreXDetail_AddGenreXDetailPK. MySQL accepts an AUTO_INCREMENT column
+        /// only as a key, so there the key comes with the column.
+        /// </summary>
+        public static string Get1103AlterTblLabelXDetail_AddLabelXDetailPK(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_1103_ADD_PK_LABELS_X_DETAIL, "COLUMN", "INT IDENTITY (1, 1) NOT NULL");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_1103_ADD_PK_LABELS_X_DETAIL, "", "INT IDENTITY (1, 1) NOT NULL");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_1103_ADD_PK_LABELS_X_DETAIL, "", "INT AUTO_INCREMENT NOT NULL PRIMARY KEY");
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Has to run after the LabelXDetailPK column is added. MySQL has its key already.
+        /// </summary>
+        public static string Get1103AlterTblLXDetail_AddLabelXDetailConstraint(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return UpgradeSqlManager.UPG_1103_ADD_LABELS_X_DETAIL_CONSTRAINT;
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Widens publisher to 255 characters, the width of genre, so that several labels fit.
+        /// </summary>
+        public static string Get1105AlterTblDetail_Publisher(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG302_ALTER_PATH_LENGTH, "tblDetail", "ALTER", "publisher", "255");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG302_ALTER_PATH_LENGTH, "tblDetail", "ALTER", "publisher", "255");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG302_ALTER_PATH_LENGTH, "tblDetail", "MODIFY", "publisher", "255");
+            }
+            return "";
+        }
+
+        public static string Get11_06_AlterTblDetail_AddAlbumVersion(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_06_ADD_ALBUMVERSION, "COLUMN", "tblDetail");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_06_ADD_ALBUMVERSION, "", "tblDetail");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_06_ADD_ALBUMVERSION, "", "tblDetail");
+            }
+            return "";
+        }
+
+        public static string Get11_06_AlterTblAlbums_AddAlbumVersion(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_06_ADD_ALBUMVERSION, "COLUMN", "tblAlbums");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_06_ADD_ALBUMVERSION, "", "tblAlbums");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_06_ADD_ALBUMVERSION, "", "tblAlbums");
+            }
+            return "";
+        }
+
+        public static string Get11_07_AlterTblLabels_AddFormed(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_07_ADD_LABEL_YEAR, "COLUMN", "Formed");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_07_ADD_LABEL_YEAR, "", "Formed");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_07_ADD_LABEL_YEAR, "", "Formed");
+            }
+            return "";
+        }
+
+        public static string Get11_07_AlterTblLabels_AddDisbanded(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_07_ADD_LABEL_YEAR, "COLUMN", "Disbanded");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_07_ADD_LABEL_YEAR, "", "Disbanded");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_07_ADD_LABEL_YEAR, "", "Disbanded");
+            }
+            return "";
+        }
+
+        public static string Get11_08_AlterTblAlbums_AddRecYear(DatabaseType dbtype)
+        {
+            switch (dbtype)
+            {
+                case DatabaseType.Access:
+                    return String.Format(UpgradeSqlManager.UPG_11_08_ADD_RECYEAR, "COLUMN");
+
+                case DatabaseType.SqlServer:
+                case DatabaseType.SqlServerCompact:
+                    return String.Format(UpgradeSqlManager.UPG_11_08_ADD_RECYEAR, "");
+
+                case DatabaseType.MySQL:
+                    return String.Format(UpgradeSqlManager.UPG_11_08_ADD_RECYEAR, "");
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// The same query on every engine.
+        /// </summary>
+        public static string Get11_08_GetMapRecYear(DatabaseType dbtype)
+        {
+            return UpgradeSqlManager.UPG_11_08_GET_MAP_RECYEAR;
         }
 
         #endregion
