@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Xml.Serialization;
 using MySql.Data.MySqlClient;
@@ -63,8 +64,12 @@ namespace HeliumStart
                 Type p = parameters[i].ParameterType;
                 if (p == typeof(Connection))
                     arguments[i] = connection;
+                else if (typeof(Delegate).IsAssignableFrom(p))
+                    arguments[i] = Printer(p, output);
+                else if (p == typeof(System.Data.Common.DbConnection))
+                    arguments[i] = connection.GetActiveConnection();
                 else if (!TakesArgument(parameters[i]))
-                    arguments[i] = p.IsByRef ? null : Activator.CreateInstance(p);
+                    arguments[i] = p.IsByRef ? null : Construct(p, connection, userId);
                 else
                     arguments[i] = Convert(values[next++], p);
             }
@@ -82,8 +87,28 @@ namespace HeliumStart
             if (result is string)
                 output.WriteLine(result);
             else if (result != null)
+            {
                 new XmlSerializer(result.GetType()).Serialize(output, result);
+                output.WriteLine();
+            }
+            for (int i = 0; i < parameters.Length; i++)
+                if (parameters[i].IsOut)
+                    output.WriteLine("{0}: {1}", parameters[i].Name, arguments[i]);
             return 0;
+        }
+
+        /// <summary>
+        /// A callback parameter (such as a progress notification) gets a delegate that prints
+        /// each call's arguments as one line.
+        /// </summary>
+        private static Delegate Printer(Type type, TextWriter output)
+        {
+            ParameterExpression[] ps = type.GetMethod("Invoke").GetParameters()
+                .Select(x => Expression.Parameter(x.ParameterType, x.Name)).ToArray();
+            Expression line = Expression.Call(typeof(string).GetMethod("Join", new[] { typeof(string), typeof(object[]) }),
+                Expression.Constant(" "), Expression.NewArrayInit(typeof(object), ps.Select(x => Expression.Convert(x, typeof(object)))));
+            Expression body = Expression.Call(Expression.Constant(output), typeof(TextWriter).GetMethod("WriteLine", new[] { typeof(string) }), line);
+            return Expression.Lambda(type, body, ps).Compile();
         }
 
         /// <summary>

@@ -128,13 +128,17 @@ namespace RenbeZo.Helium.DB
         {
             if (conn.State != System.Data.ConnectionState.Open)
                 conn.Open();
-            _errorMessage = null;
             _transaction = conn.BeginTransaction();
         }
 
+        /// <summary>
+        /// After a failure the rest of the transaction's statements are not run (until
+        /// ClearErrorMessage): the caller rolls back, and MySQL commits at each DDL statement, so
+        /// a later statement (the version row) would otherwise stay.
+        /// </summary>
         public int ExecuteNonQueryTrans(string sql, DbConnection conn)
         {
-            if (string.IsNullOrWhiteSpace(sql))
+            if (string.IsNullOrWhiteSpace(sql) || _errorMessage != null)
                 return 0;
             try
             {

@@ -2108,7 +2108,7 @@ namespace RenbeZo.Helium.DB.Sql
                     return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_ARTIST_X_DETAIL, "", "INT IDENTITY (1, 1) NOT NULL");
 
                 case DatabaseType.MySQL:
-                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_ARTIST_X_DETAIL, "", "INT AUTO_INCREMENT NOT NULL");
+                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_ARTIST_X_DETAIL, "", "INT AUTO_INCREMENT NOT NULL PRIMARY KEY");
             }
             return "";
         }
@@ -2119,6 +2119,8 @@ namespace RenbeZo.Helium.DB.Sql
         /// </summary>
         public static string Get324AlterTblArtistXDetail_AddArtistXDetailConstraint(DatabaseType dbtype)
         {
+            // MySQL takes an AUTO_INCREMENT column only as a key, so it got its key with the column.
+            if (dbtype == DatabaseType.MySQL) return "";
             return UpgradeSqlManager.UPG_324_ADD_ARTIST_X_DETAIL_CONSTRAINT;
         }
 
@@ -2134,7 +2136,7 @@ namespace RenbeZo.Helium.DB.Sql
                     return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_CATEGORY_X_DETAIL, "", "INT IDENTITY (1, 1) NOT NULL");
 
                 case DatabaseType.MySQL:
-                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_CATEGORY_X_DETAIL, "", "INT AUTO_INCREMENT NOT NULL");
+                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_CATEGORY_X_DETAIL, "", "INT AUTO_INCREMENT NOT NULL PRIMARY KEY");
             }
             return "";
         }
@@ -2144,6 +2146,8 @@ namespace RenbeZo.Helium.DB.Sql
         /// </summary>
         public static string Get324AlterTblCategoryXDetail_AddCategoryXDetailConstraint(DatabaseType dbtype)
         {
+            // MySQL takes an AUTO_INCREMENT column only as a key, so it got its key with the column.
+            if (dbtype == DatabaseType.MySQL) return "";
             return UpgradeSqlManager.UPG_324_ADD_CATEGORY_X_DETAIL_CONSTRAINT;
         }
 
@@ -2159,7 +2163,7 @@ namespace RenbeZo.Helium.DB.Sql
                     return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_GENRE_X_DETAIL, "", "INT IDENTITY (1, 1) NOT NULL");
 
                 case DatabaseType.MySQL:
-                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_GENRE_X_DETAIL, "", "INT AUTO_INCREMENT NOT NULL");
+                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_GENRE_X_DETAIL, "", "INT AUTO_INCREMENT NOT NULL PRIMARY KEY");
             }
             return "";
         }
@@ -2169,6 +2173,8 @@ namespace RenbeZo.Helium.DB.Sql
         /// </summary>
         public static string Get324AlterTblGenreXDetail_AddGenreXDetailConstraint(DatabaseType dbtype)
         {
+            // MySQL takes an AUTO_INCREMENT column only as a key, so it got its key with the column.
+            if (dbtype == DatabaseType.MySQL) return "";
             return UpgradeSqlManager.UPG_324_ADD_GENRE_X_DETAIL_CONSTRAINT;
         }
 
@@ -2184,7 +2190,7 @@ namespace RenbeZo.Helium.DB.Sql
                     return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_GENRESTYLEMAP, "", "INT IDENTITY (1, 1) NOT NULL");
 
                 case DatabaseType.MySQL:
-                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_GENRESTYLEMAP, "", "INT AUTO_INCREMENT NOT NULL");
+                    return String.Format(UpgradeSqlManager.UPG_324_ADD_PK_GENRESTYLEMAP, "", "INT AUTO_INCREMENT NOT NULL PRIMARY KEY");
             }
             return "";
         }
@@ -2194,6 +2200,8 @@ namespace RenbeZo.Helium.DB.Sql
         /// </summary>
         public static string Get324AlterTblGenreStyleMap_AddGenreStyleMapConstraint(DatabaseType dbtype)
         {
+            // MySQL takes an AUTO_INCREMENT column only as a key, so it got its key with the column.
+            if (dbtype == DatabaseType.MySQL) return "";
             return UpgradeSqlManager.UPG_324_ADD_GENRESTYLEMAP_CONSTRAINT;
         }
 
