@@ -81,6 +81,13 @@ namespace HeliumStart
             }
             if (result is string)
                 output.WriteLine(result);
+            else if (result is System.Collections.IDictionary)
+            {
+                // XmlSerializer refuses dictionaries: one "key=value" line each, ordered by key.
+                var dictionary = (System.Collections.IDictionary)result;
+                foreach (object key in dictionary.Keys.Cast<object>().OrderBy(k => k.ToString(), StringComparer.Ordinal))
+                    output.WriteLine("{0}={1}", key, dictionary[key]);
+            }
             else if (result != null)
                 new XmlSerializer(result.GetType()).Serialize(output, result);
             return 0;

@@ -129,7 +129,9 @@ namespace RenbeZo.Helium.DB.Repository
                 {
                     var query = string.Format("SELECT Playlist_ID FROM tblPlaylists WHERE System = 1 AND User_ID = {0}",
                                               _userId);
-                    HttpContext.Current.Trace.Warn(query);
+                    // Traced only inside a web request; elsewhere there is no HttpContext.
+                    if (HttpContext.Current != null)
+                        HttpContext.Current.Trace.Warn(query);
                     var id = ExecuteScalar(query);
                     if (id != null)
                     {

@@ -89,17 +89,9 @@ namespace RenbeZo.Helium.DB.Repository
                     {
                         while (reader.Read())
                         {
-                            var userIdOrdinal = reader.GetOrdinal("User_ID");
-                            var fullNameOrdinal = reader.GetOrdinal("VisualName");
-                            var usernameOrdinal = reader.GetOrdinal("UserName");
+                            var roleIdOrdinal = reader.GetOrdinal("RoleID");
 
-                            var dto = new UserDto
-                                          {
-                                              UserId = GetDbInteger(reader, userIdOrdinal),
-                                              FullName = GetDbString(reader, fullNameOrdinal, ""),
-                                              Username = GetDbString(reader, usernameOrdinal, ""),
-                                          };
-                            users.Add(dto);
+                            result.Add(GetRoleNameById(GetDbInteger(reader, roleIdOrdinal)));
                         }
                     }
                     finally

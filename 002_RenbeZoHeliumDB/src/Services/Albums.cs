@@ -1,14 +1,15 @@
 using System.Collections.Generic;
 using System.Data.Common;
-using Data = RenbeZo.Helium.DB.Data.WS;
 using WebService = RenbeZo.Helium.DB.WebService;
 using WsData = RenbeZo.Helium.DB.WebService.Data;
-using tags = RenbeZo.Helium.DB.WebService.Common.mp3Tag;
 using System.IO;
 using System.Drawing;
 
 namespace RenbeZo.Helium.DB.Services
 {
+    // Inside the namespace, so that Data names the WS readers and not RenbeZo.Helium.DB.Data.
+    using Data = RenbeZo.Helium.DB.Data.WS;
+
     /// <summary>
     /// Album calls for remote clients. Every public method takes its connection as an argument.
     /// _conn is set only by the constructor that takes one.
@@ -216,6 +217,9 @@ namespace RenbeZo.Helium.DB.Services
             WebService.Data.AlbumItem albumInfo = new WebService.Data.AlbumItem();
             var dataAlbums = new Data.WSAlbumDataReader(connection);
             var wsAlbumItem = dataAlbums.GetAlbumItem(albID, userId);
+            // An album the user has no row for gives an empty list.
+            if (wsAlbumItem == null)
+                return listItems;
 
             albumInfo.PopulateFromWSAlbumItem(wsAlbumItem, false);
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Data = RenbeZo.Helium.DB.Data.WS;
 using WebService = RenbeZo.Helium.DB.WebService;
 using WsData = RenbeZo.Helium.DB.WebService.Data;
 using System.Drawing;
@@ -8,6 +7,9 @@ using System.IO;
 
 namespace RenbeZo.Helium.DB.Services
 {
+    // Inside the namespace, so that Data names the WS readers and not RenbeZo.Helium.DB.Data.
+    using Data = RenbeZo.Helium.DB.Data.WS;
+
     /// <summary>
     /// Artist calls for remote clients. Every method takes its connection as an argument.
     /// </summary>
@@ -140,6 +142,9 @@ namespace RenbeZo.Helium.DB.Services
 
             var dataArtists = new Data.WSArtistListDataReader(connection);
             var wsItem = dataArtists.GetArtistInformation(userId, artID);
+            // An artist the user has no row for gives an empty list.
+            if (wsItem == null)
+                return listItems;
 
             var artistItem = new WsData.ArtistListItem();
             artistItem.PopulateFromWSArtistItem(wsItem, true);

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
-using Data = RenbeZo.Helium.DB.Data.WS;
 using WebService = RenbeZo.Helium.DB.WebService;
 using WsData = RenbeZo.Helium.DB.WebService.Data;
 
 namespace RenbeZo.Helium.DB.Services
 {
+    // Inside the namespace, so that Data names the WS readers and not RenbeZo.Helium.DB.Data.
+    using Data = RenbeZo.Helium.DB.Data.WS;
+
     public class Genres
     {
         #region " public methods "

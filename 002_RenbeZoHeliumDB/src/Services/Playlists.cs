@@ -1,12 +1,13 @@
 using System.Collections.Generic;
-using Data = RenbeZo.Helium.DB.Data.WS;
 using WebService = RenbeZo.Helium.DB.WebService;
 using WsData = RenbeZo.Helium.DB.WebService.Data;
-using tags = RenbeZo.Helium.DB.WebService.Common.mp3Tag;
 
 
 namespace RenbeZo.Helium.DB.Services
 {
+    // Inside the namespace, so that Data names the WS readers and not RenbeZo.Helium.DB.Data.
+    using Data = RenbeZo.Helium.DB.Data.WS;
+
     public class Playlists
     {
         /// <summary>

@@ -2,16 +2,8 @@ using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Web;
 using System.Runtime.Caching;
-using RenbeZo.Helium.Models;
-using Helium.Helpers.Extensions;
-using RenbeZo.Helium.DB.Exceptions;
 using RenbeZo.Helium.DB.Data.SQL;
 using Helium.Helpers;
-using RenbeZo.Helium.Models.EN;
-using Helium.Helpers.Helper;
-using RenbeZo.Helium.Models.API;
-using RenbeZo.Helium.Models.General;
-using RenbeZo.Helium.Services;
 using RenbeZo.Helium.DB.Data.WS;
 
 namespace RenbeZo.Helium.DB.Services
@@ -42,7 +34,7 @@ namespace RenbeZo.Helium.DB.Services
         public List<string> PublisherLetters(Connection connection, bool useSortOrder)
         {
             WSLetters ws = new WSLetters(connection);
-            return ws.GetPublisherLettersEx(useSortOrder);
+            return ws.GetPublisherLetters(useSortOrder);
         }
 
         /// <summary>

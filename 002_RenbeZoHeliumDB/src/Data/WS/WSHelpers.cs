@@ -46,6 +46,26 @@ namespace RenbeZo.Helium.DB.Data.WS
         /// </summary>
         private const string DB_PLS_GET_STATISTICS = "SELECT Count(tblDetail.Detail_ID), Avg(tblRating.Rating), Sum(tblDetail.SongLength), Sum(tblDetail.FileSize / 1048576) FROM (tblDetail INNER JOIN tblEntries ON tblDetail.Detail_ID = tblEntries.Detail_ID) INNER JOIN tblRating ON tblDetail.Detail_ID = tblRating.Detail_ID WHERE (tblEntries.playlist_id={0}) AND (tblRating.user_id = {1}) GROUP BY tblEntries.playlist_id";
 
+        /// <summary>
+        /// Runs sql with values bound to @p0, @p1, ... in the order given. The reader stays on conn,
+        /// which the caller disposes.
+        /// </summary>
+        internal static DbDataReader ExecuteReader(DbConnection conn, string sql, params object[] values)
+        {
+            if (conn.State != System.Data.ConnectionState.Open)
+                conn.Open();
+            DbCommand cmd = conn.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < values.Length; i++)
+            {
+                DbParameter parameter = cmd.CreateParameter();
+                parameter.ParameterName = "@p" + i;
+                parameter.Value = values[i];
+                cmd.Parameters.Add(parameter);
+            }
+            return cmd.ExecuteReader();
+        }
+
 		public static string GetGenreForDetailId(int id, Connection conn)
 		{
 			var sql = string.Format(SQL_GET_GENRE_FOR_ITEM, id);

@@ -179,6 +179,10 @@ namespace RenbeZo.Helium.DB.Data.WS {
                                                    " ) AS tbl1 " +
                                                    "GROUP BY  tbl1.LabelName, tbl1.CountryName, tbl1.Label_ID " +
                                                    " ORDER BY SubString(tbl1.LabelName, 1, 1); ";
+        /// <summary>
+        /// The names the publisher letters are taken from, so every letter has its items.
+        /// </summary>
+        private const string SQL_PUBLISHERITEMS = "SELECT DISTINCT tblDetail.publisher FROM tblDetail WHERE (tblDetail.publisher <> '') ORDER BY tblDetail.publisher";
         //Album Artists
         private const string SQL_ALBARTISTLETTER_COMPACT_SO = "SELECT SubString(tblAlbums.ArtistSortOrder, 1, 1) FROM tblAlbums " +
                                        "INNER JOIN tblDetail ON tblAlbums.Album_ID = tblDetail.Album_ID WHERE TotalItems > 0 " +
@@ -407,6 +411,57 @@ namespace RenbeZo.Helium.DB.Data.WS {
         /// </summary>
         public List<string> GetPublisherLetters(bool useSortOrder) {
             return GenericGetLetters(LetterType.PublisherLetters, false, 0);
+        }
+
+        /// <summary>
+        /// Returns the publisher names whose index key, as GetPublisherLetters gives it, is letter:
+        /// "B" lists "Blue Note", "0-9" the names starting with a digit and "@" the rest. An
+        /// unknown letter gives an empty list.
+        /// </summary>
+        public List<string> GetPublisherItems(string letter) {
+            List<string> items = new List<string>();
+
+            Command c = new Command(_conn);
+
+            DbConnection conn = _conn.GetActiveConnection();
+
+            try {
+                DbDataReader reader = c.ExecuteReader(SQL_PUBLISHERITEMS, conn);
+
+                while (reader.Read()) {
+                    string name = reader.GetDbString(0);
+
+                    if (string.Equals(GetLetter(name), letter, StringComparison.OrdinalIgnoreCase)) {
+                        items.Add(name);
+                    }
+                }
+            } finally {
+                conn.Dispose();
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// The index key of a name, by the same rule GenericGetLetters applies to the first
+        /// character: an ASCII letter upper-cased, "0-9" for a digit, "@" for anything else, and
+        /// an empty string when the first character is blank or the name is empty.
+        /// </summary>
+        internal static string GetLetter(string name) {
+            if (string.IsNullOrEmpty(name)) {
+                return string.Empty;
+            }
+            string letter = name.Substring(0, 1).Trim().ToUpper();
+            if (letter == string.Empty) {
+                return string.Empty;
+            }
+            int i = Convert.ToInt32(letter[0]);
+            if (i >= 65 && i <= 90) {
+                return letter;
+            }
+            if (i >= 48 && i <= 57) {
+                return "0-9";
+            }
+            return "@";
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using RenbeZo.Helium.DB.Data.Search;
 using RenbeZo.Helium.DB.Helpers;
 
 namespace RenbeZo.Helium.DB.Data.WS

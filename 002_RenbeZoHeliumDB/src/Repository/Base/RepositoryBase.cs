@@ -67,6 +67,9 @@ namespace RenbeZo.Helium.DB.Repository.Base
             conn.Open();
             var result = cmd.ExecuteScalar(query);
             conn.Dispose();
+            // MySQL gives Avg as a decimal, whose text ("204.0000") would not parse as an int.
+            if (result is decimal)
+                result = Math.Round((decimal)result);
             // Callers treat -1 as "no usable value"; UpdateArtistRatingByTrackId relies on this.
             return result.IntValueOrDefault(-1);
         }
