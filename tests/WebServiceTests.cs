@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using MySql.Data.MySqlClient;
+using RenbeZo.Helium.DB;
 using Xunit;
 
 namespace Helium.Tests
@@ -40,22 +41,16 @@ namespace Helium.Tests
         public WsDatabase()
         {
             var settings = StartRunner.Settings(Name);
-            string server = string.Format("Server={0};Port={1};Uid={2};Pwd={3};", settings["Server"], settings["Port"], settings["User"], settings["Password"]);
-            using (var conn = new MySqlConnection(server))
+            using (var conn = new MySqlConnection(string.Format("Server={0};Port={1};Uid={2};Pwd={3};", settings["Server"], settings["Port"], settings["User"], settings["Password"])))
             {
                 conn.Open();
                 new MySqlCommand("DROP DATABASE IF EXISTS " + Name, conn).ExecuteNonQuery();
             }
 
-            // The start creates the library database on its first run.
-            string output;
-            Assert.Equal(0, StartRunner.Run(Name, out output, "DateTimeHelper", "FormatTime", "1", "false"));
-
-            using (var conn = new MySqlConnection(server + "Database=" + Name))
-            {
-                conn.Open();
-                new MySqlCommand(Rows, conn).ExecuteNonQuery();
-            }
+            // The start creates the library database when it connects; the rows go in through the
+            // library's Command, in the table names' case the database was made with.
+            Connection connection = HeliumStart.Program.Connect(settings);
+            new Command(connection).ExecuteNonQuery(Rows);
         }
     }
 

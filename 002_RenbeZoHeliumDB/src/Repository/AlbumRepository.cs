@@ -53,7 +53,7 @@ namespace RenbeZo.Helium.DB.Repository
         {
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                return CreateCommand(conn, query, values).ExecuteScalar();
+                return CreateCommand(conn, new Command(_conn).PrepareSql(query), values).ExecuteScalar();
             }
         }
 
@@ -61,12 +61,13 @@ namespace RenbeZo.Helium.DB.Repository
         {
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                return CreateCommand(conn, query, values).ExecuteNonQuery();
+                return CreateCommand(conn, new Command(_conn).PrepareSql(query), values).ExecuteNonQuery();
             }
         }
 
         /// <summary>
-        /// Binds values to @p0, @p1, ... in the order given.
+        /// Binds values to @p0, @p1, ... in the order given; query is already in the connection's
+        /// dialect.
         /// </summary>
         private static DbCommand CreateCommand(DbConnection conn, string query, object[] values)
         {

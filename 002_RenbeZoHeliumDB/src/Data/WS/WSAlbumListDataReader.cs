@@ -57,7 +57,7 @@ namespace RenbeZo.Helium.DB.Data.WS
 
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = WSHelpers.ExecuteReader(conn, sql, values);
+                DbDataReader reader = WSHelpers.ExecuteReader(_conn, conn, sql, values);
                 while (reader.Read())
                 {
                     string name = reader.GetDbString(4);

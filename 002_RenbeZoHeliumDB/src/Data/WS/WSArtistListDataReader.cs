@@ -95,7 +95,7 @@ namespace RenbeZo.Helium.DB.Data.WS
 
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = WSHelpers.ExecuteReader(conn, sql, values);
+                DbDataReader reader = WSHelpers.ExecuteReader(_conn, conn, sql, values);
                 while (reader.Read())
                 {
                     if (letter != null && !string.Equals(WSLetters.GetLetter(reader.GetDbString(useSortOrder ? 12 : 1)), letter, System.StringComparison.OrdinalIgnoreCase))
@@ -125,7 +125,7 @@ namespace RenbeZo.Helium.DB.Data.WS
             List<WSAlbumItem> albums = new List<WSAlbumItem>();
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = WSHelpers.ExecuteReader(conn, string.Format(SQL_GET_ALBUMS, filter), values);
+                DbDataReader reader = WSHelpers.ExecuteReader(_conn, conn, string.Format(SQL_GET_ALBUMS, filter), values);
                 while (reader.Read())
                 {
                     albums.Add(new WSAlbumItem(reader));

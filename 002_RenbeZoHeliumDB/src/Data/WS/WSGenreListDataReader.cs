@@ -31,7 +31,7 @@ namespace RenbeZo.Helium.DB.Data.WS
 
             using (DbConnection conn = _conn.GetActiveConnection())
             {
-                DbDataReader reader = WSHelpers.ExecuteReader(conn, SQL_GET_GENRES, userId);
+                DbDataReader reader = WSHelpers.ExecuteReader(_conn, conn, SQL_GET_GENRES, userId);
                 while (reader.Read())
                 {
                     string name = reader.GetDbString(1);

@@ -47,15 +47,15 @@ namespace RenbeZo.Helium.DB.Data.WS
         private const string DB_PLS_GET_STATISTICS = "SELECT Count(tblDetail.Detail_ID), Avg(tblRating.Rating), Sum(tblDetail.SongLength), Sum(tblDetail.FileSize / 1048576) FROM (tblDetail INNER JOIN tblEntries ON tblDetail.Detail_ID = tblEntries.Detail_ID) INNER JOIN tblRating ON tblDetail.Detail_ID = tblRating.Detail_ID WHERE (tblEntries.playlist_id={0}) AND (tblRating.user_id = {1}) GROUP BY tblEntries.playlist_id";
 
         /// <summary>
-        /// Runs sql with values bound to @p0, @p1, ... in the order given. The reader stays on conn,
-        /// which the caller disposes.
+        /// Runs sql, brought into the dialect of connection as Command does, with values bound to
+        /// @p0, @p1, ... in the order given. The reader stays on conn, which the caller disposes.
         /// </summary>
-        internal static DbDataReader ExecuteReader(DbConnection conn, string sql, params object[] values)
+        internal static DbDataReader ExecuteReader(Connection connection, DbConnection conn, string sql, params object[] values)
         {
             if (conn.State != System.Data.ConnectionState.Open)
                 conn.Open();
             DbCommand cmd = conn.CreateCommand();
-            cmd.CommandText = sql;
+            cmd.CommandText = new Command(connection).PrepareSql(sql);
             for (int i = 0; i < values.Length; i++)
             {
                 DbParameter parameter = cmd.CreateParameter();
