@@ -252,7 +252,7 @@ namespace RenbeZo.Helium.DB.Data
             var playlists = GetPlaylists(folderId, userId);
             var path = GetPlaylistPath(folderId);
 
-            BSMIBPlaylistsRootPage p = new BSMIBPlaylistsRootPage();
+            BSMIBSMPRootPage p = new BSMIBSMPRootPage();
             p.Session = new Dictionary<string, object> { { "Folders", folders }, 
                                                          { "Playlists", playlists },
                                                          {"FolderPath",path} };
