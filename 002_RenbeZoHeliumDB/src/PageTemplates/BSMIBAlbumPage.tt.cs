@@ -5,15 +5,11 @@ using System.Runtime.Remoting.Messaging;
 using System.Security.Principal;
 using System.Collections.Generic;
 using RenbeZo.Helium.DB;
-using RenbeZo.Helium.DB.Resources;
-using RenbeZo.Helium.DB.Settings;
 using RenbeZo.Helium.DB.Data;
-using RenbeZo.Helium.DB.Database;
 using LastFMLib = Imploded.APIs.LastFM;
 using MusicBrainzLib = Imploded.APIs.MusicBrainz;
 using EchoNestLib = Imploded.APIs.EchoNest;
 using _7digitalLib = Imploded.APIs.APIBase.Audio;
-using RenbeZo.Helium.Helpers;
 using System.Linq;
 
 [GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "11.0.0.0")]

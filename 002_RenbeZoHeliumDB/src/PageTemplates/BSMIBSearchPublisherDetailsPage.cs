@@ -3,7 +3,6 @@ namespace RenbeZo.Helium.DB.PageTemplates {
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using Models = RenbeZo.Helium.Models;
     
     /// <summary>
     /// Class to produce the template output
