@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace RenbeZo.Helium.DB.PageTemplates
 {
     /// <summary>
-    /// One genre style: its category, its definition, the genres in it, the album highlights of
+    /// One genre style: its category, its definition (the profile text), the genres in it, the album highlights of
     /// the style and the albums of one spotlight genre. Written in the style of
     /// BSMIBGenreRootCatStylePage, which links here through ShowGenreStyle.
     /// </summary>
@@ -20,7 +20,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         private List<TopAlbumHelper> _AlbumSpotlightsField;
         private string _SpotlightGenreField;
         private List<NameIDClass> _GenreListField;
-        private GenreStyleCategoryHelper _ProfileField;
+        private string _ProfileField;
 
         public virtual string TransformText()
         {
@@ -44,9 +44,9 @@ namespace RenbeZo.Helium.DB.PageTemplates
         Write("\" onclick=\" window.external.ShowGenreStyle(this.id); return false; \">");
         Write(ToStringHelper.ToStringWithCulture(HtmlEncode(StyleName)));
         Write("</a></h1>\r\n");
- if (Profile != null && !string.IsNullOrEmpty(Profile.Definition)) { 
+ if (!string.IsNullOrEmpty(Profile)) { 
         Write("\t\t\t\t\t\t<p>");
-        Write(ToStringHelper.ToStringWithCulture(HtmlEncode(Profile.Definition)));
+        Write(ToStringHelper.ToStringWithCulture(HtmlEncode(Profile)));
         Write("</p>\r\n");
  } 
         Write("\t\t\t\t\t\t<h3>");
@@ -286,7 +286,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         private List<TopAlbumHelper> AlbumSpotlights { get { return _AlbumSpotlightsField; } }
         private string SpotlightGenre { get { return _SpotlightGenreField; } }
         private List<NameIDClass> GenreList { get { return _GenreListField; } }
-        private GenreStyleCategoryHelper Profile { get { return _ProfileField; } }
+        private string Profile { get { return _ProfileField; } }
         //--------------------------------------------------------------------------------------
         public virtual void Initialize()
         {
@@ -303,7 +303,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
             this.LoadParameter("AlbumSpotlights", "System.Collections.Generic.List<RenbeZo.Helium.DB.Data.TopAlbumHelper>", ref this._AlbumSpotlightsField);
             this.LoadParameter("SpotlightGenre", "System.String", ref this._SpotlightGenreField);
             this.LoadParameter("GenreList", "System.Collections.Generic.List<RenbeZo.Helium.DB.Data.NameIDClass>", ref this._GenreListField);
-            this.LoadParameter("Profile", "RenbeZo.Helium.DB.Data.GenreStyleCategoryHelper", ref this._ProfileField);
+            this.LoadParameter("Profile", "System.String", ref this._ProfileField);
         }
 
         private void LoadParameter<T>(string name, string typeName, ref T field)

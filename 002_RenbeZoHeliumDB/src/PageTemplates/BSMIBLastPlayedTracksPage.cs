@@ -1,5 +1,5 @@
 namespace RenbeZo.Helium.DB.PageTemplates {
-    
+    using System;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "11.0.0.0")]
     public class BSMIBLastPlayedTracksPage : BSMIBLastPlayedTracksPageBase {

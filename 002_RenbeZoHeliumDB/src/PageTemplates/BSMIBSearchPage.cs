@@ -866,14 +866,14 @@ Write(ToStringHelper.ToStringWithCulture(CountryResults));
  
         }
 
-        private static string HtmlText(object value)
+        private string HtmlText(object value)
         {
             if (value == null)
                 return string.Empty;
             return System.Net.WebUtility.HtmlEncode(ToStringHelper.ToStringWithCulture(value));
         }
 
-        private static string JsStringArg(object value)
+        private string JsStringArg(object value)
         {
             if (value == null)
                 return string.Empty;
