@@ -2462,7 +2462,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write("\" href=\"#\" id=\"");
         
         #line 643 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(item.PublisherID.ToString()); 
+ Write(item.PublisherID); 
         
         #line default
         #line hidden
@@ -2492,7 +2492,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write("\" href=\"#\" id=\"");
         
         #line 646 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(item.PublisherID.ToString()); 
+ Write(item.PublisherID); 
         
         #line default
         #line hidden

@@ -4035,7 +4035,7 @@ return this.GenerationEnvironment.ToString();
         #line hidden
         
         #line 680 "BSMIBDiscoverArtistsDetailsPage.tt"
- Write(WebUtility.HtmlEncode(item.PublisherID.ToString()));
+ Write(WebUtility.HtmlEncode(item.PublisherID));
 
         
         #line default
@@ -4091,7 +4091,7 @@ return this.GenerationEnvironment.ToString();
         #line hidden
         
         #line 684 "BSMIBDiscoverArtistsDetailsPage.tt"
- Write(WebUtility.HtmlEncode(item.PublisherID.ToString()));
+ Write(WebUtility.HtmlEncode(item.PublisherID));
 
         
         #line default
