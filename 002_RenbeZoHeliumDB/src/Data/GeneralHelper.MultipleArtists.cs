@@ -36,7 +36,7 @@ namespace RenbeZo.Helium.DB.Data
             {
                 con.Open();
                 DbCommand cmd = con.CreateCommand();
-                cmd.CommandText = sql;
+                cmd.CommandText = new Command(conn).PrepareSql(sql);
                 DbParameter p = cmd.CreateParameter();
                 p.ParameterName = name;
                 p.Value = value;
