@@ -48,7 +48,7 @@ this.Write("\r\n<html>\r\n<body>\r\n\t<table width=\"100%\">\r\n\t<tr>\r\n\t\t<t
 #line hidden
      
 #line 33 "C:\Users\builder\code\Helium\Helium.DB\PageTemplates\GadgetLyrics.tt"
-this.WriteLine(WebUtility.HtmlEncode(lyrics));
+this.WriteLine(lyrics);
  } 
 #line default
 #line hidden

@@ -92,7 +92,7 @@ this.Write("</a>\r\n\t\t</td>\r\n\t\t<td class=\"rating-cell\">\r\n\t\t\t<img wi
 #line default
 #line hidden
 #line 40 "C:\Users\builder\code\Helium\Helium.DB\PageTemplates\GadgetSuggested.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(item.AvgRating)));
+this.Write(this.ToStringHelper.ToStringWithCulture(item.AvgRating));
 
 #line default
 #line hidden
