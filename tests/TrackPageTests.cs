@@ -24,6 +24,7 @@ namespace Helium.Tests
             "(4,NULL,'Beta','Day','','Second',2,'Pop',2003,2003,150,'C:\\\\music','day.mp3',1,1344364544,1,2)," +
             "(5,NULL,'Alpha & Band','Morning','','Second',2,'Rock',2003,2003,201,'C:\\\\music','morning2.mp3',0,1344364544,1,3)," +
             "(6,1,'Alpha & Band','Intro','','',NULL,'Rock',2001,2001,30,'','',NULL,NULL,1,1);" +
+            "UPDATE tbldetail SET bitrate=320;" +
             "INSERT INTO tblrating (Detail_ID, User_ID, Rating, isfavourite) VALUES (1,1,204,1),(2,1,0,0),(3,1,255,0),(4,1,102,1),(5,1,153,0),(6,1,0,0),(1,2,51,0),(2,2,255,1);" +
             "INSERT INTO tblartist_x_detail (Artist_ID, Detail_ID, artist, OrderNumber) VALUES (1,1,'Alpha & Band',1),(1,2,'Alpha & Band',1),(2,3,'Beta',1),(2,4,'Beta',1),(1,5,'Alpha & Band',1),(1,6,'Alpha & Band',1);" +
             "INSERT INTO tblgenres (Genre_ID, GenreName) VALUES (1,'Rock'),(2,'Pop');" +
@@ -73,6 +74,16 @@ namespace Helium.Tests
             // user 1 played it twice (user 2 once more)
             Assert.Contains("<td>2. ", page);
             Assert.DoesNotContain("<td>3. ", page);
+        }
+
+        [Fact]
+        public void TrackPageHidesFileFieldsOnlyForSubtracks()
+        {
+            const string bitrate = "<td class=\"bold\">t18</td>";
+            Assert.Contains(bitrate, Run("MIBTrackDataReader", "GetMIBTrackDocument", "1", "1"));
+            string sub = Run("MIBTrackDataReader", "GetMIBTrackDocument", "6", "1");
+            Assert.Contains("<h1>Intro</h1>", sub);
+            Assert.DoesNotContain(bitrate, sub);
         }
 
         [Fact]

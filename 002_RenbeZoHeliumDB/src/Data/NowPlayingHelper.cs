@@ -122,8 +122,8 @@ namespace RenbeZo.Helium.DB.Data
         }
 
         /// <summary>
-        /// A row is a subtrack when parent_detail_id is present and not null. A DBNull value is not
-        /// null here, so only a field holding a real null counts as missing.
+        /// A row is a subtrack when parent_detail_id is present and not null (the reader gives
+        /// DBNull for a null column).
         /// </summary>
         public bool IsSubtrack
         {
@@ -133,7 +133,7 @@ namespace RenbeZo.Helium.DB.Data
                 {
                     if (data.Name == "parent_detail_id")
                     {
-                        return data.Data != null;
+                        return data.Data != null && !(data.Data is DBNull);
                     }
                 }
                 return false;
