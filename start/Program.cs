@@ -53,6 +53,11 @@ namespace HeliumStart
                 return 1;
             }
 
+            // The host's preferences key, which the readers open as present (values in it stay unset),
+            // and the online settings (App.config OnlineMIB, ShowArtistsNotInCollection; off when absent).
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RenbeZo.Helium.DB.Data.GeneralHelper.HMMRegistryPath).Close();
+            RenbeZo.Helium.DB.Data.GeneralHelper.OnlineMIB = bool.Parse(settings["OnlineMIB"] ?? "false");
+            RenbeZo.Helium.DB.Data.GeneralHelper.ShowArtistsNotInCollection = bool.Parse(settings["ShowArtistsNotInCollection"] ?? "false");
             Connection connection = Connect(settings);
             int userId = int.Parse(settings["UserId"] ?? "1", CultureInfo.InvariantCulture);
             object target = method.IsStatic ? null : Construct(type, connection, userId);
