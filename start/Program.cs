@@ -133,8 +133,6 @@ namespace HeliumStart
             var connection = new Connection(dbtype, settings["FileName"] ?? "", settings["Database"], settings["Server"],
                 settings["User"], settings["Password"], int.Parse(settings["Port"] ?? "3306", CultureInfo.InvariantCulture));
             DBConnection.Instance.Connection = connection;
-            // The host keeps the user's preferences key (readers open it and read its values).
-            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RenbeZo.Helium.DB.Data.GeneralHelper.HMMRegistryPath).Close();
             if (dbtype == DatabaseType.MySQL && !MySqlDatabaseExists(connection))
             {
                 string error;
