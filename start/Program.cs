@@ -95,8 +95,24 @@ namespace HeliumStart
             }
             else if (result != null)
             {
-                new XmlSerializer(result.GetType()).Serialize(output, result);
-                output.WriteLine();
+                XmlSerializer serializer = null;
+                try
+                {
+                    serializer = new XmlSerializer(result.GetType());
+                }
+                catch (InvalidOperationException)
+                {
+                    // A type XmlSerializer refuses (no parameterless constructor…): one line of
+                    // "property=value" pairs per item.
+                    foreach (object item in result as System.Collections.IEnumerable ?? new[] { result })
+                        output.WriteLine(string.Join("; ", item.GetType().GetProperties()
+                            .Where(x => x.GetIndexParameters().Length == 0).Select(x => x.Name + "=" + x.GetValue(item, null))));
+                }
+                if (serializer != null)
+                {
+                    serializer.Serialize(output, result);
+                    output.WriteLine();
+                }
             }
             for (int i = 0; i < parameters.Length; i++)
                 if (parameters[i].IsOut)

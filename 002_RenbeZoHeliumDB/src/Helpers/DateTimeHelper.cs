@@ -239,18 +239,8 @@ namespace RenbeZo.Helium.DB.Helpers
 
         public static int endOfMonthDate(DateTime date)
         {
-            DateTime newDate;
-            // For a day that is not the month's last, this gives the same day one month later, not
-            // the month end. For the last day it gives the last day of the next month.
-            if (date.Month == date.AddDays(1).Month)
-            {
-                newDate = date.AddMonths(1);
-            }
-            else
-            {
-                var curdate = date.AddDays(1);
-                newDate = curdate.AddMonths(1).AddDays(-1);
-            }
+            // The month's last day (the charts' BETWEEN includes it).
+            DateTime newDate = new DateTime(date.Year, date.Month, 1).AddMonths(1).AddDays(-1);
 
             return (int)newDate.ToOADate();
         }
@@ -266,9 +256,8 @@ namespace RenbeZo.Helium.DB.Helpers
         public static int endOfYearDate(DateTime date)
         {
             var thisDate = new DateTime(date.Year, 1, 1);
-            var newDate = thisDate.AddYears(1);
-            // The result is 1 January of the next year, one past the end of this year, so ranges
-            // should use less-than.
+            // 31 December, the year's last day (the charts' BETWEEN includes it).
+            var newDate = thisDate.AddYears(1).AddDays(-1);
             return (int)newDate.ToOADate();
         }
 
