@@ -54,6 +54,9 @@ namespace HeliumStart
             }
 
             Connection connection = Connect(settings);
+            // The host's log folder under the user's application data (the statistics reader
+            // writes its SQL log there and expects the folder to exist).
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RenbeZo", "Helium 10", "Logs"));
             int userId = int.Parse(settings["UserId"] ?? "1", CultureInfo.InvariantCulture);
             object target = method.IsStatic ? null : Construct(type, connection, userId);
             ParameterInfo[] parameters = method.GetParameters();
