@@ -53,6 +53,11 @@ namespace HeliumStart
                 return 1;
             }
 
+            // The host's preferences key, which the readers open as present (values in it stay unset),
+            // and the online settings (App.config OnlineMIB, ShowArtistsNotInCollection; off when absent).
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RenbeZo.Helium.DB.Data.GeneralHelper.HMMRegistryPath).Close();
+            RenbeZo.Helium.DB.Data.GeneralHelper.OnlineMIB = bool.Parse(settings["OnlineMIB"] ?? "false");
+            RenbeZo.Helium.DB.Data.GeneralHelper.ShowArtistsNotInCollection = bool.Parse(settings["ShowArtistsNotInCollection"] ?? "false");
             Connection connection = Connect(settings);
             // The host's log folder under the user's application data (the statistics reader
             // writes its SQL log there and expects the folder to exist).
