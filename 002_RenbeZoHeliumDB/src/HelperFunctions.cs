@@ -82,7 +82,9 @@ namespace RenbeZo.Helium.DB
                     var cleanName = CleanFileName(publisherId);
                     var finalPath = string.Format("{0}{1}_{2}.jpg", GeneralHelper.ImageCachePath, "cpub", cleanName);
                     //important: save cached pic file
-                    var inputPath = System.Drawing.Image.FromFile(path);
+                    // Read through a FileStream, as ImageResize does: Mono's native image loader
+                    // does not map the Windows separator in the template path.
+                    var inputPath = System.Drawing.Image.FromStream(new FileStream(path, FileMode.Open, FileAccess.Read));
                     // Resizes the placeholder to 256x256 so the cached file matches the size of
                     // other label images.
                     var thumb = ImageResize.ResizeImage(inputPath, new Size(256, 256), true);

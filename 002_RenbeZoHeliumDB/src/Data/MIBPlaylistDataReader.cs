@@ -209,6 +209,8 @@ namespace RenbeZo.Helium.DB.Data
                 // climbs from it. A NULL parent ends the walk.
                 while (cont)
                 {
+                    // A folder id without a row (an unknown id) ends the walk as a NULL parent does.
+                    cont = false;
                     while (dr.Read())
                     {
                         // A NULL parent marks a top-level folder and is not added to the trail.
@@ -219,6 +221,7 @@ namespace RenbeZo.Helium.DB.Data
                             f.Name = GetPlaylistFolderName(f.ID);
                             retList.Add(f);
                             lastParentId = f.ID;
+                            cont = true;
                             // Stops after the first row, so the next query moves up one level.
                             break;
                         }

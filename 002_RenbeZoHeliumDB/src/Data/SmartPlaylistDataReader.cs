@@ -182,6 +182,8 @@ namespace RenbeZo.Helium.DB.Data
                 // loop.
                 while (cont)
                 {
+                    // A folder id without a row (an unknown id) ends the walk as a NULL parent does.
+                    cont = false;
                     while (dr.Read())
                     {
                         if (!dr.IsDBNull(0))
@@ -191,6 +193,7 @@ namespace RenbeZo.Helium.DB.Data
                             f.Name = GetSMPFolderName(f.ID);
                             retList.Add(f);
                             lastParentId = f.ID;
+                            cont = true;
                             // Only the first row is used, and the next query moves up one level.
                             break;
                         }
