@@ -28,7 +28,7 @@ namespace HeliumStart
         {
             if (args.Length < 2)
             {
-                output.WriteLine("usage: HeliumStart <Class> <Method> [arguments]");
+                output.WriteLine("usage: HeliumStart <Class> <Method> [arguments] [+Name.Member=value]");
                 return 2;
             }
             Type type = FindType(args[0]);
@@ -37,7 +37,10 @@ namespace HeliumStart
                 output.WriteLine("error: unknown class '{0}'", args[0]);
                 return 1;
             }
-            string[] values = args.Skip(2).ToArray();
+            // "+Name.Member=value" arguments set a member of the class-type argument called Name, or a
+            // static member of the class Name (a host setting), for this call; the rest are the method's.
+            string[] sets = args.Skip(2).Where(a => a.StartsWith("+")).ToArray();
+            string[] values = args.Skip(2).Where(a => !a.StartsWith("+")).ToArray();
             MethodInfo[] named = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance)
                 .Where(m => m.Name == args[1]).ToArray();
             if (named.Length == 0)
@@ -55,6 +58,7 @@ namespace HeliumStart
 
             Connection connection = Connect(settings);
             int userId = int.Parse(settings["UserId"] ?? "1", CultureInfo.InvariantCulture);
+            RenbeZo.Helium.DB.Data.DataConsts.setUserID(userId);
             object target = method.IsStatic ? null : Construct(type, connection, userId);
             ParameterInfo[] parameters = method.GetParameters();
             object[] arguments = new object[parameters.Length];
@@ -74,15 +78,22 @@ namespace HeliumStart
                     arguments[i] = Convert(values[next++], p);
             }
 
+            var restore = new System.Collections.Generic.List<Action>();
             object result;
             try
             {
+                foreach (string set in sets)
+                    restore.Add(Assign(set.Substring(1), parameters, arguments));
                 result = method.Invoke(target, arguments);
             }
             catch (TargetInvocationException ex)
             {
                 output.WriteLine("error: {0}", ex.InnerException);
                 return 1;
+            }
+            finally
+            {
+                restore.ForEach(undo => undo());
             }
             if (result is string)
                 output.WriteLine(result);
@@ -176,6 +187,28 @@ namespace HeliumStart
                     return ctor.Invoke(ps.Select(p => p.ParameterType == typeof(Connection) ? (object)connection : userId).ToArray());
             }
             return Activator.CreateInstance(type);
+        }
+
+        /// <summary>
+        /// Sets "Name.Member=value" on the argument called Name or, failing that, on the static
+        /// member of the class Name; returns what puts a static member back after the call.
+        /// </summary>
+        private static Action Assign(string setting, ParameterInfo[] parameters, object[] arguments)
+        {
+            int eq = setting.IndexOf('=');
+            int dot = setting.LastIndexOf('.', eq);
+            string owner = setting.Substring(0, dot), name = setting.Substring(dot + 1, eq - dot - 1);
+            int index = Array.FindIndex(parameters, p => p.Name == owner);
+            object target = index >= 0 ? arguments[index] : null;
+            Type type = target != null ? target.GetType() : FindType(owner);
+            MemberInfo member = type.GetMember(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)[0];
+            var property = member as PropertyInfo;
+            var field = member as FieldInfo;
+            Type memberType = property != null ? property.PropertyType : field.FieldType;
+            object old = property != null ? property.GetValue(target) : field.GetValue(target);
+            Action<object> write = v => { if (property != null) property.SetValue(target, v); else field.SetValue(target, v); };
+            write(Convert(setting.Substring(eq + 1), memberType));
+            return target == null ? () => write(old) : (Action)(() => { });
         }
 
         private static object Convert(string value, Type type)

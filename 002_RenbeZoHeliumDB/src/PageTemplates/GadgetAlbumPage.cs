@@ -958,7 +958,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write("</td>\r\n\t<td width=\"208\">");
         
         #line 345 "GadgetAlbumPageBase.tt"
-        this.Write(HtmlText(artString));
+        this.Write(this.ToStringHelper.ToStringWithCulture(artString));
         
         #line default
         #line hidden
@@ -1097,7 +1097,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write(".&nbsp;\r\n\t</td>\r\n\t<td>\r\n\t\t");
         
         #line 372 "GadgetAlbumPageBase.tt"
-        this.Write(HtmlText(artString));
+        this.Write(this.ToStringHelper.ToStringWithCulture(artString));
         
         #line default
         #line hidden
