@@ -131,8 +131,8 @@ namespace Helium.Tests
         [Fact]
         public void DiscoverListsLibraryMatchesLeastPlayedFirst()
         {
-            string page = Run("DiscoverTrackDataReader", "GetDiscoverTrackDocument", "1", "1", "3");
-            Assert.Contains("<h1>", page);
+            // GetDiscoverTrackDocument asks the online service first; tests give its answer instead
+            string page = Run("DiscoverTrackDataReader", "GetDiscoverTrackDocumentAjax", "1", "<lfm><similartracks/></lfm>", "1", "3");
             Assert.Equal("5,2,1,3", Rows(page, "<tbody>"));
             Assert.Contains("<tr id=\"3\" class=\"ActiveTrackRow\">", page);
             string xml = "<lfm><similartracks><track><name>Day</name><artist><name>Beta</name></artist><mbid/><match>1</match></track>" +
