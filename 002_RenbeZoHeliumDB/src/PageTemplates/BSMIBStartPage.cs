@@ -158,32 +158,17 @@ this.Write(".png\"/></td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n");
 	}
             this.Write("\t\t\t\t\t\t\t\t</table>\r\n\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t</table>\r\n\t\t\t\t\t</div>\r\n\r\n" +
                     "\t\t\t\t\t<div class=\"row-fluid tab\" id=\"tab3\">\r\n");
-            this.Write("\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n");
-	foreach (RenbeZo.Helium.DB.Data.TopAlbumHelper item in RecentAlbums)
-	{
-		WriteAlbumItemFluid(tplPath, item);
-	}
-            this.Write("\t\t\t\t\t\t</ul>\r\n");
+	WriteAlbumList(tplPath, RecentAlbums);
 	// The never played albums come only with the cached start page.
 	if (NeverPlayed.Count > 0)
 	{
             this.Write("\t\t\t\t\t\t<h3>");
 GetTranslatedString(347);
             this.Write("</h3>\r\n");
-            this.Write("\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n");
-	foreach (RenbeZo.Helium.DB.Data.TopAlbumHelper item in NeverPlayed)
-	{
-		WriteAlbumItemFluid(tplPath, item);
-	}
-            this.Write("\t\t\t\t\t\t</ul>\r\n");
+	WriteAlbumList(tplPath, NeverPlayed);
 	}
             this.Write("\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t<div class=\"row-fluid tab\" id=\"tab4\">\r\n");
-            this.Write("\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n");
-	foreach (RenbeZo.Helium.DB.Data.TopArtistHelper item in ArtistList)
-	{
-		WriteArtistItemFluid(tplPath, item);
-	}
-            this.Write("\t\t\t\t\t\t</ul>\r\n");
+	WriteArtistList(tplPath, ArtistList);
             this.Write("\t\t\t\t\t\t<div class=\"tagcloud\">\r\n");
 	WriteTagCloud(ArtistsCloud, "ShowArtist");
             this.Write("\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t<div class=\"row-fluid tab\" id=\"tab5\">\r\n\t\t\t\t\t\t<div class=\"tagcloud\">\r\n");
@@ -235,7 +220,7 @@ PageFooter();
             }
         }
         
-        private string HtmlEncoded(object value)
+        protected string HtmlEncoded(object value)
         {
             return global::System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(value));
         }
@@ -704,6 +689,25 @@ this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
 
         }
         
+        /// <summary>
+        /// The albums of a tab as thumbnails; BSMIBStartDetailsPage writes them as a detail table.
+        /// </summary>
+        protected virtual void WriteAlbumList(string tplPath, System.Collections.Generic.List<RenbeZo.Helium.DB.Data.TopAlbumHelper> items)
+        {
+            this.Write("\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n");
+            foreach (RenbeZo.Helium.DB.Data.TopAlbumHelper item in items)
+                WriteAlbumItemFluid(tplPath, item);
+            this.Write("\t\t\t\t\t\t</ul>\r\n");
+        }
+
+        protected virtual void WriteArtistList(string tplPath, System.Collections.Generic.List<RenbeZo.Helium.DB.Data.TopArtistHelper> items)
+        {
+            this.Write("\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n");
+            foreach (RenbeZo.Helium.DB.Data.TopArtistHelper item in items)
+                WriteArtistItemFluid(tplPath, item);
+            this.Write("\t\t\t\t\t\t</ul>\r\n");
+        }
+
         protected void WriteAlbumItemFluid(string tplPath, RenbeZo.Helium.DB.Data.TopAlbumHelper item)
         {
 WriteAlbumItemGenericFluid(tplPath, item.IsFavourite, item.Rating, item.AlbumDisplayName, item.AlbumID, item.PictureFilename, item.AlbumArtist, item.ReleaseYear, true,"span2");

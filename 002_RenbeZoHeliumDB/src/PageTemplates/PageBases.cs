@@ -63,7 +63,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
     public class BSMIBSearchPublisherDetailsPageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBSearchPublisherPageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBSearchTracksPageBase : BSMIBAjaxAppearancesPageBase { }
-    public class BSMIBStartDetailsPageBase : BSMIBAjaxAppearancesPageBase { }
+    public class BSMIBStartDetailsPageBase : BSMIBStartPage { }
     public class BSMIBStartEmptyPageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBStartPageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBStatisticsPageBase : BSMIBAjaxAppearancesPageBase { }
