@@ -532,7 +532,7 @@ namespace RenbeZo.Helium.DB.Data.WS
 
             // The destination rectangle covers the whole bitmap and the source rectangle the whole
             // image, so the full picture is drawn scaled with no cropping.
-            using (var pic = new Bitmap(destWidth, destHeight, System.Drawing.Imaging.PixelFormat.Format48bppRgb))
+            using (var pic = new Bitmap(destWidth, destHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
             {       
                 using (var gfx = Graphics.FromImage(pic))
                 {
