@@ -121,6 +121,9 @@ namespace Helium.Tests
             Assert.Equal("Blue Records,Red Label", All(page, @"ShowLabel\(this.id\); return false;"">(\w[^<]*)<"));
             Assert.Matches("id=\"Norway\" onclick=\"window.external.ShowCountry\\(this.id\\); return false;\">Norway</a>\\s*</td>\\s*<td class=\"right\">\\s*1", page);
             Assert.DoesNotContain("Sweden", page);
+            Assert.EndsWith("albumIDList: 4,3", page.TrimEnd());
+            // a year sort marks the year direction, not the length's
+            Assert.Contains(GeneralHelper.GetSortChar(true), Run("MIBSearchDataReader", "GetMIBTrackSearchDocument", "1", "%r%", "0", "0", "+pl.TrackListSort=Year", "+pl.sortYearAscending=true"));
         }
 
         [Fact]

@@ -215,8 +215,8 @@ namespace RenbeZo.Helium.DB.Data
         }
 
         /// <summary>
-        /// Renders one page of album search results. albumIDList is always set to empty on every
-        /// return path shown here.
+        /// Renders one page of album search results. albumIDList is set to the shown albums' ids,
+        /// comma-separated, or empty when none match.
         /// </summary>
         public string GetMIBAlbumSearchDocument(int userID, string searchArg, AlbumsPagingList pl, int pageID, bool useSortOrder, out string albumIDList)
         {
@@ -270,6 +270,7 @@ namespace RenbeZo.Helium.DB.Data
                 pl2.Add(pi);
                 albumIDs.Add(pi.AlbumID.ToString());
             }
+            albumIDList = string.Join(",", albumIDs.ToArray());
 
             //Build paging
             PagingHelper pager = new PagingHelper();
@@ -597,8 +598,7 @@ namespace RenbeZo.Helium.DB.Data
                     SortTitle = GeneralHelper.GetSortChar(pl.sortTitleAscending);
                     break;
                 case TrackListSort.Year:
-                    // The Year column's marker is taken from the length sort direction.
-                    SortYear = GeneralHelper.GetSortChar(pl.sortLengthAscending);
+                    SortYear = GeneralHelper.GetSortChar(pl.sortYearAscending);
                     break;
                 default:
                     SortAlbum = GeneralHelper.GetSortChar(false);
