@@ -37,7 +37,7 @@ namespace RenbeZo.Helium.DB.Data
         /// </summary>
         public PathData(DbDataReader reader, bool isFolder)
         {
-            IsFolder = IsFolder;
+            IsFolder = isFolder;
             FillPathData(reader);
         }
 
@@ -211,14 +211,14 @@ namespace RenbeZo.Helium.DB.Data
                 // "Music\Rock\" becomes "Music\Rock". An empty startFolder throws
                 // ArgumentOutOfRangeException.
                 string sf = startFolder.Substring(0, startFolder.Length - 1);
-                // {0} receives the quoted folder and {1} the numeric user ID.
+                // {0} receives the escaped folder, which the SQL quotes, and {1} the numeric user ID.
                 string sql = string.Format(SQL_GET_FILES_IN_PATH,
-                                   DatabaseHelper.QuotedString(sf, true), userID);
+                                   DatabaseHelper.QuotedString(sf, false), userID);
                 DbDataReader dbReader = sqlCommand.ExecuteReader(sql, dbConn);
 
                 while (dbReader.Read())
                 {
-                    PathData pdd = new PathData(dbReader, true);
+                    PathData pdd = new PathData(dbReader, false);
 
                     lpd.Add(pdd);
                 }

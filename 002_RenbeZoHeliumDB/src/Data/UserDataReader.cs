@@ -168,10 +168,26 @@ namespace RenbeZo.Helium.DB.Data
         /// Gets a list of roles for a given user
         /// </summary>
         /// <param name="username">The client visual username</param>
-        /// <returns>Array of role names</returns>
+        /// <returns>Array of the user's Role_IDs, as strings</returns>
         public string[] GetRolesForUser(string username)
         {
             ArrayList roles = new ArrayList();
+            Command command = new Command(_conn);
+
+            using (DbConnection connObj = _conn.GetActiveConnection())
+            {
+                DbDataReader reader = command.ExecuteReader(String.Format(BASE_ROLE_SQL, EscapeSqlString(username)), connObj);
+                if (reader == null)
+                {
+                    this._errormessage = command.ErrorMessage;
+                    return new string[0];
+                }
+
+                while (reader.Read())
+                {
+                    roles.Add(reader.GetInt32(0).ToString());
+                }
+            }
 
             return roles.ToArray(typeof(string)) as string[];
         }
