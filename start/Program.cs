@@ -65,6 +65,9 @@ namespace HeliumStart
             // The host's log folder under the user's application data (the statistics reader
             // writes its SQL log there and expects the folder to exist).
             Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RenbeZo", "Helium 10", "Logs"));
+            // The artist page's panel caches hold no artist: the host drops them when it opens a page.
+            foreach (string cache in new[] { "artist_apperances.dat", "artist_remixes.dat", "artist_discography.dat", "artist_discographyonline.dat" })
+                File.Delete(Path.Combine(RenbeZo.Helium.DB.Data.GeneralHelper.TempPath(), cache));
             int userId = int.Parse(settings["UserId"] ?? "1", CultureInfo.InvariantCulture);
             RenbeZo.Helium.DB.Data.DataConsts.setUserID(userId);
             object target = method.IsStatic ? null : Construct(type, connection, userId);
@@ -102,6 +105,13 @@ namespace HeliumStart
             finally
             {
                 restore.ForEach(undo => undo());
+            }
+            if (result is Stream)
+            {
+                // XmlSerializer can't write a stream: its bytes print as a byte[] result does.
+                var bytes = new MemoryStream();
+                ((Stream)result).CopyTo(bytes);
+                result = bytes.ToArray();
             }
             if (result is string)
                 output.WriteLine(result);
@@ -240,6 +250,15 @@ namespace HeliumStart
             Type t = Nullable.GetUnderlyingType(type) ?? type;
             if (t.IsEnum)
                 return Enum.Parse(t, value, true);
+            // A collection (ICollection<int>, IEnumerable<string>…) takes its items separated by commas.
+            Type list = t.IsGenericType ? typeof(System.Collections.Generic.List<>).MakeGenericType(t.GetGenericArguments()[0]) : null;
+            if (list != null && t.IsAssignableFrom(list))
+            {
+                var items = (System.Collections.IList)Activator.CreateInstance(list);
+                foreach (string item in value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    items.Add(Convert(item, list.GetGenericArguments()[0]));
+                return items;
+            }
             return System.Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
         }
     }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -155,13 +154,11 @@ namespace Helium.Tests
         [Fact]
         public void ArtistPanels()
         {
-            File.Delete(Path.Combine(Path.GetTempPath(), "artist_apperances.dat"));
             string page = Page("AjaxArtistApperances", "GetAppearancesDocument", "ABBA", "1", "7");
             Assert.Contains("<tr id=\"7\" class=\"ActiveTrackRow\">", page);
             Assert.Contains("onclick=\"window.external.ShowTrack(this.id); return false;\">Waterloo</a>", page);
             Assert.DoesNotContain("Dancing Queen", page);
 
-            File.Delete(Path.Combine(Path.GetTempPath(), "artist_remixes.dat"));
             page = Page("AjaxArtistRemixes", "GetRemixesDocument", "DJ Mixer", "1", "0");
             Assert.Contains(">Strong Enough (DJ Mixer Remix)</a>", page);
             Assert.Contains("images/rating5.png", page);
@@ -175,6 +172,13 @@ namespace Helium.Tests
             Assert.Contains("id=\"discover_x\"", page);
             Assert.True(page.IndexOf("<tr id=\"2\" class=\"\">") < page.IndexOf("<tr id=\"7\" class=\"ActiveTrackRow\">"));
             Assert.True(page.IndexOf("<tr id=\"7\"") < page.IndexOf("<tr id=\"1\" class=\"\">"));
+        }
+
+        [Fact]
+        public void ArtistPanelShowsOnlyTheArtistAskedFor()
+        {
+            Assert.Contains("Strong Enough (DJ Mixer Remix)", Page("AjaxArtistRemixes", "GetRemixesDocument", "DJ Mixer", "1", "0"));
+            Assert.DoesNotContain("Strong Enough", Page("AjaxArtistRemixes", "GetRemixesDocument", "ABBA", "1", "0"));
         }
 
         [Fact]

@@ -71,8 +71,6 @@ namespace Helium.Tests
             string cache = Path.Combine(Path.GetTempPath(), "artist_discography.dat");
             foreach (bool online in new[] { false, true })
             {
-                File.Delete(cache);
-                File.Delete(Path.Combine(Path.GetTempPath(), "artist_discographyonline.dat"));
                 // no store releases to offer: the page says so
                 Assert.Equal("<h2>t376</h2>", Run(online, "AjaxArtistDiscography", "GetDiscographyDocument", "Alpha & Band", "1").Trim());
                 // the owned albums it kept: by release type down, newest first, this user's only

@@ -179,5 +179,21 @@ namespace Helium.Tests
             // The play queue is made on first use.
             Assert.Equal(new[] { "Now Playing" }, Ws("Name", "PlaylistRepository", "GetPlayQueue"));
         }
+
+        [Fact]
+        public void PlayQueueTakesTheTrackIdsSeparatedByCommas()
+        {
+            Run(1, "PlaylistRepository", "EnqueueNewToPlayQueue", "1,5,4");
+            string queue = Ws("Id", "PlaylistRepository", "GetPlayQueue")[0];
+            Assert.Equal(new[] { "1", "5", "4" }, Ws("TrackId", "TrackRepository", "GetTracksByPlaylistId", queue));
+        }
+
+        [Fact]
+        public void AvatarStreamPrintsItsBytes()
+        {
+            CoreDb.Exec(WsDatabase.Name, "UPDATE tbluser SET Avatar = X'89504E470D0A1A0A00FF' WHERE User_ID = 1");
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0x00, 0xFF },
+                System.Convert.FromBase64String(Ws("base64Binary", "UserRepository", "GetUserAvatarById", "1")[0]));
+        }
     }
 }
