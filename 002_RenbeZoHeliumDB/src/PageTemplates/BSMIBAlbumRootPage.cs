@@ -58,41 +58,28 @@ GetTranslatedString(347);
 this.Write("</a></h2></li> \r\n\t\t\t\t</ul>\r\n\t\t\t</div>\r\n\t\t\t");
             this.Write("\r\n            <div class=\"row-fluid\">\r\n\t\t\t\t<div id=\"tabbed-content-ex" +
                     "\" class=\"span12\">\r\n\r\n\t\t\t\t\t");
-            this.Write("\t\t\t\t\t<div class=\"row-fluid tab\" id=\"tab1\">\r\n\t\t\t\t\t\t<ul class=\"thumbn" +
-                    "ails span12\">\r\n\t\t\t\t\t\t");
+            this.Write("\t\t\t\t\t<div class=\"row-fluid tab\" id=\"tab1\">\r\n\t\t\t\t\t\t");
 
-	foreach (RenbeZo.Helium.DB.Data.AlbumPagingItem item in AlbumList)
-	{
-		WriteAlbumRecentItemFluid(tplPath, item, "span2");
-	}
-            this.Write("\t\t\t\t\t\t</ul> \r\n\t\t\t\t\t\t<p class=\"seemore\">\r\n\t\t\t\t\t\t\t<a href=\"JavaScri" +
+	WriteAlbumList(tplPath, AlbumList);
+            this.Write("\t\t\t\t\t\t<p class=\"seemore\">\r\n\t\t\t\t\t\t\t<a href=\"JavaScri" +
                     "pt: window.external.AlbumList_FilterByChar(\'\'); window.external.ShowAlbumDetailsE" +
                     "x(0, 0);\" class=\"btn btn-small\">");
 
 GetTranslatedString(357);
 
 this.Write("</a>\r\n       \t\t\t\t\t</p>\r\n\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t<div class=\"row-fluid tab\" id" +
-                    "=\"tab2\">\r\n\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n\t\t\t\t\t\t");
+                    "=\"tab2\">\r\n\t\t\t\t\t\t");
 
-	foreach (RenbeZo.Helium.DB.Data.TopAlbumHelper item in Albums3Month)
-	{
-		WriteAlbumItemFluid(tplPath, item);
-	}
-            this.Write("\t\t\t\t\t\t</ul> \r\n\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t<div class=\"row-fluid tab\" id=\"t" +
-                    "ab3\">\r\n\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n\t\t\t\t\t\t");
+	WriteAlbumList(tplPath, Albums3Month);
+            this.Write("\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t<div class=\"row-fluid tab\" id=\"t" +
+                    "ab3\">\r\n\t\t\t\t\t\t");
 
-	foreach (RenbeZo.Helium.DB.Data.TopAlbumHelper item in AlbumsYear)
-	{
-		WriteAlbumItemFluid(tplPath, item);
-	}
-            this.Write("\t\t\t\t\t\t</ul> \r\n\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t<div class=\"row-fluid tab\" id=\"" +
-                    "tab4\">\r\n\t\t\t\t\t\t<ul class=\"thumbnails span12\">\r\n\t\t\t\t\t\t");
+	WriteAlbumList(tplPath, AlbumsYear);
+            this.Write("\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t<div class=\"row-fluid tab\" id=\"" +
+                    "tab4\">\r\n\t\t\t\t\t\t");
 
-	foreach (RenbeZo.Helium.DB.Data.TopAlbumHelper item in AlbumsNeverPlayed)
-	{
-		WriteAlbumItemFluid(tplPath, item);
-	}
-            this.Write("\t\t\t\t\t\t</ul> \r\n\t\t\t\t\t</div>\r\n\t\t\t\t\t");
+	WriteAlbumList(tplPath, AlbumsNeverPlayed);
+            this.Write("\t\t\t\t\t</div>\r\n\t\t\t\t\t");
             this.Write("\t\t\t\t</div>\r\n\r\n\t\t\t</div>\r\n\t\t</div>\r\n\r\n\r\n    </div>\r\n");
  if(ActiveTab != "") WriteLine("<script>tabSwitchId = '" + ActiveTab + "';</script>"); 
             this.Write("\r\n");
@@ -102,7 +89,7 @@ PageFooter();
             return this.GenerationEnvironment.ToString();
         }
         
-        private string HtmlEncoded(object value)
+        protected string HtmlEncoded(object value)
         {
             return global::System.Net.WebUtility.HtmlEncode(this.ToStringHelper.ToStringWithCulture(value));
         }
@@ -302,6 +289,25 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
 
         }
         
+        /// <summary>
+        /// One tab's albums as thumbnails; BSMIBAlbumRootDetailsPage writes them as a detail table.
+        /// </summary>
+        protected virtual void WriteAlbumList(string tplPath, System.Collections.Generic.List<RenbeZo.Helium.DB.Data.AlbumPagingItem> items)
+        {
+            this.Write("<ul class=\"thumbnails span12\">\r\n\t\t\t\t\t\t");
+            foreach (RenbeZo.Helium.DB.Data.AlbumPagingItem item in items)
+                WriteAlbumRecentItemFluid(tplPath, item, "span2");
+            this.Write("\t\t\t\t\t\t</ul> \r\n");
+        }
+
+        protected virtual void WriteAlbumList(string tplPath, System.Collections.Generic.List<RenbeZo.Helium.DB.Data.TopAlbumHelper> items)
+        {
+            this.Write("<ul class=\"thumbnails span12\">\r\n\t\t\t\t\t\t");
+            foreach (RenbeZo.Helium.DB.Data.TopAlbumHelper item in items)
+                WriteAlbumItemFluid(tplPath, item);
+            this.Write("\t\t\t\t\t\t</ul> \r\n");
+        }
+
         protected void WriteAlbumItemGenericFluid(string tplPath, bool IsFavourite, int Rating, string AlbumName, int AlbumId, string PictureFilename, string AlbumArtist, int ReleaseYear, bool writeArtist, string spanClass)
         {
 

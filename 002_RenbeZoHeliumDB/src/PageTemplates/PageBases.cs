@@ -12,7 +12,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
     public class BSMIBAlbumDetailsListPageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBAlbumDetailsPageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBAlbumPageBase : BSMIBAjaxAppearancesPageBase { }
-    public class BSMIBAlbumRootDetailsPageBase : BSMIBAjaxAppearancesPageBase { }
+    public class BSMIBAlbumRootDetailsPageBase : BSMIBAlbumRootPage { }
     public class BSMIBAlbumRootPageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBArtistChartByDatePageBase : BSMIBAjaxAppearancesPageBase { }
     public class BSMIBArtistChartPageBase : BSMIBAjaxAppearancesPageBase { }
