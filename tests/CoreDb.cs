@@ -26,17 +26,23 @@ namespace Helium.Tests
             StartRunner.Run(database, out output, "DateTimeHelper", "FormatTime", "1", "false");
         }
 
-        public static object Scalar(string database, string sql)
+        /// <summary>
+        /// An open connection to the test database (to the server alone when database is null).
+        /// </summary>
+        public static MySqlConnection Open(string database)
         {
             var s = StartRunner.Settings(database);
-            string cs = string.Format("SERVER={0};PORT={1};USER ID={2};PASSWORD={3}{4}", s["Server"], s["Port"], s["User"], s["Password"],
-                database == null ? "" : ";DATABASE=" + database);
-            using (var conn = new MySqlConnection(cs))
+            var conn = new MySqlConnection(string.Format("SERVER={0};PORT={1};USER ID={2};PASSWORD={3}{4}", s["Server"], s["Port"], s["User"], s["Password"],
+                database == null ? "" : ";DATABASE=" + database));
+            conn.Open();
+            return conn;
+        }
+
+        public static object Scalar(string database, string sql)
+        {
+            using (var conn = Open(database))
             using (var cmd = new MySqlCommand(sql, conn))
-            {
-                conn.Open();
                 return cmd.ExecuteScalar();
-            }
         }
 
         public static void Exec(string database, string sql)

@@ -49,14 +49,12 @@ namespace Helium.Tests
         public void AlbumAndArtistPicturesComeBackScaledToFit()
         {
             CoreDb.Create(Db);
-            var s = StartRunner.Settings(Db);
-            using (var conn = new MySqlConnection(string.Format("SERVER={0};PORT={1};USER ID={2};PASSWORD={3};DATABASE={4}", s["Server"], s["Port"], s["User"], s["Password"], Db)))
+            using (var conn = CoreDb.Open(Db))
             using (var cmd = new MySqlCommand("INSERT INTO tblalbums (Album_ID, AlbumName, AlbumPicture) VALUES (1,'Abbey Road',@album);" +
                 "INSERT INTO tblartists (Artist_ID, ArtistName, ArtistPicture) VALUES (1,'The Beatles',@artist)", conn))
             {
                 cmd.Parameters.AddWithValue("@album", Picture(640, 480, ImageFormat.Jpeg));
                 cmd.Parameters.AddWithValue("@artist", Picture(200, 500, ImageFormat.Png));
-                conn.Open();
                 cmd.ExecuteNonQuery();
             }
 

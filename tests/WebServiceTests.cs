@@ -2,7 +2,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
-using MySql.Data.MySqlClient;
 using RenbeZo.Helium.DB;
 using Xunit;
 
@@ -41,11 +40,7 @@ namespace Helium.Tests
         public WsDatabase()
         {
             var settings = StartRunner.Settings(Name);
-            using (var conn = new MySqlConnection(string.Format("Server={0};Port={1};Uid={2};Pwd={3};", settings["Server"], settings["Port"], settings["User"], settings["Password"])))
-            {
-                conn.Open();
-                new MySqlCommand("DROP DATABASE IF EXISTS " + Name, conn).ExecuteNonQuery();
-            }
+            CoreDb.Exec(null, "DROP DATABASE IF EXISTS " + Name);
 
             // The start creates the library database when it connects; the rows go in through the
             // library's Command, in the table names' case the database was made with.
