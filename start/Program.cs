@@ -106,6 +106,25 @@ namespace HeliumStart
             {
                 restore.ForEach(undo => undo());
             }
+            Print(result, output);
+            // An out parameter of a simple type prints as "name: value", any other as a "name:" line
+            // followed by its value printed as a result of its type is.
+            for (int i = 0; i < parameters.Length; i++)
+                if (parameters[i].IsOut && IsSimple(parameters[i].ParameterType.GetElementType()))
+                    output.WriteLine("{0}: {1}", parameters[i].Name, arguments[i]);
+                else if (parameters[i].IsOut)
+                {
+                    output.WriteLine("{0}:", parameters[i].Name);
+                    Print(arguments[i], output);
+                }
+            return 0;
+        }
+
+        /// <summary>
+        /// Prints a result, or the value of an out parameter that is not of a simple type.
+        /// </summary>
+        private static void Print(object result, TextWriter output)
+        {
             if (result is Stream)
             {
                 // XmlSerializer can't write a stream: its bytes print as a byte[] result does.
@@ -143,10 +162,6 @@ namespace HeliumStart
                     output.WriteLine();
                 }
             }
-            for (int i = 0; i < parameters.Length; i++)
-                if (parameters[i].IsOut)
-                    output.WriteLine("{0}: {1}", parameters[i].Name, arguments[i]);
-            return 0;
         }
 
         /// <summary>
@@ -203,13 +218,23 @@ namespace HeliumStart
         }
 
         /// <summary>
-        /// A Connection, an out parameter or a class other than string is filled by the host,
-        /// not by a typed argument.
+        /// A Connection, an out parameter or a class other than string and a List of a simple type
+        /// is filled by the host, not by a typed argument.
         /// </summary>
         private static bool TakesArgument(ParameterInfo p)
         {
             Type t = p.ParameterType;
-            return !(t == typeof(Connection) || p.IsOut || (t.IsClass && t != typeof(string)));
+            return !(t == typeof(Connection) || p.IsOut || (t.IsClass && t != typeof(string)
+                && !(t.IsGenericType && t.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>) && IsSimple(t.GetGenericArguments()[0]))));
+        }
+
+        /// <summary>
+        /// A string, number, bool, enum or date: typed as one argument and printed as one value.
+        /// </summary>
+        private static bool IsSimple(Type type)
+        {
+            Type t = Nullable.GetUnderlyingType(type) ?? type;
+            return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime);
         }
 
         private static object Construct(Type type, Connection connection, int userId)

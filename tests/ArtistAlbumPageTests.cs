@@ -62,24 +62,27 @@ namespace Helium.Tests
 
         private static string Artists(params string[] args)
         {
-            return Out(Page(new[] { "ArtistListDataReader", "GetMIBArtistListDocument" }.Concat(args).ToArray()), "artistIDList");
+            return Out(Page(new[] { "ArtistListDataReader", "GetMIBArtistListDocument" }.Concat(args).Concat(new[] { "" }).ToArray()), "artistIDList");
         }
 
         private static string Albums(params string[] args)
         {
-            return Out(Page(new[] { "AlbumListDataReader", "GetMIBAlbumListDocument" }.Concat(args).ToArray()), "resultingIDList");
+            return Out(Page(new[] { "AlbumListDataReader", "GetMIBAlbumListDocument" }.Concat(args).Concat(new[] { "" }).ToArray()), "resultingIDList");
         }
 
         [Fact]
         public void ArtistListShowsTheUsersArtistsWithItems()
         {
-            string page = Page("ArtistListDataReader", "GetMIBArtistListDocument", "0", "1", "true", "0", "false", "");
+            string page = Page("ArtistListDataReader", "GetMIBArtistListDocument", "0", "1", "true", "0", "false", "", "");
             Assert.Equal("4,1,3,6,2", Out(page, "artistIDList"));
             Assert.Contains("<td class=\"favourite\"><div class=\"favourite\"></div></td>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist('id_1');\">ABBA</a></td>", page);
             Assert.Contains("onclick=\"window.external.ShowCountry(this.id); return false;\">Sweden</a>", page);
             // tiles: user 2's rating and favourite
-            page = Page("ArtistListDataReader", "GetMIBArtistListDocument", "0", "2", "false", "0", "false", "C");
+            page = Page("ArtistListDataReader", "GetMIBArtistListDocument", "0", "2", "false", "0", "false", "C", "A,B,C");
             Assert.Equal("3", Out(page, "artistIDList"));
+            // the letter bar: "*", then the letters the host hands in, the filter's one active
+            Assert.Contains("ArtistList_FilterByChar('B'); window.external.ShowArtistDetailsEx(0, 0);\">B</a></li>", page);
+            Assert.Contains("<li class=\"span2 active\"><a href=\"JavaScript: window.external.ArtistList_FilterByChar('C');", page);
             Assert.Contains("images/rating5.png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"favourite\"></span>", page);
             Assert.Contains("title=\"Filtered on: letter: C, type: t328, sorted on: name\"", page);
         }
@@ -134,7 +137,7 @@ namespace Helium.Tests
             Assert.Contains("<a title=\"Abbey Road [Remaster]\" href=\"JavaScript: window.external.ShowAlbumLink('2')\">", page);
             Assert.Equal("3,4", Out(Page("AlbumRootDataReader", "GetMIBCachedAlbumRootDocument", "1", "false", ""), "albList2"));
 
-            page = Page("AlbumListDataReader", "GetMIBAlbumListDocument", "0", "1", "false", "2", "false", "", "+pl.AlbumListSort=Year");
+            page = Page("AlbumListDataReader", "GetMIBAlbumListDocument", "0", "1", "false", "2", "false", "", "", "+pl.AlbumListSort=Year");
             Assert.Equal("1,2", Out(page, "resultingIDList"));
             Assert.Contains("title=\"Filtered on: release type: t2, sorted on: year\"", page);
         }
@@ -214,10 +217,10 @@ namespace Helium.Tests
                 "INSERT INTO tblartistrating (Artist_ID, User_ID, Rating, isfavourite) VALUES " +
                 string.Join(",", Enumerable.Range(1, 22).Select(i => string.Format("({0},1,0,0)", i))) + ";");
             string output;
-            Assert.Equal(0, StartRunner.Run(db, out output, "ArtistListDataReader", "GetMIBArtistListDocument", "1", "1", "true", "0", "false", "", "+pl.ArtistListSort=Name", "+pl.sortNameAscending=true"));
+            Assert.Equal(0, StartRunner.Run(db, out output, "ArtistListDataReader", "GetMIBArtistListDocument", "1", "1", "true", "0", "false", "", "", "+pl.ArtistListSort=Name", "+pl.sortNameAscending=true"));
             Assert.Equal("21,22", Out(output, "artistIDList"));
             Assert.Contains("<li><a href=\"JavaScript: window.external.ShowArtistDetailsEx('0', '0');\">A01-A20</a></li><li class=\"active\"><a href=\"JavaScript: window.external.ShowArtistDetailsEx('1', '0');\">A21-A22</a></li>", output);
-            Assert.Equal(0, StartRunner.Run(db, out output, "ArtistListDataReader", "GetMIBArtistListDocument", "5", "1", "true", "0", "false", "", "+pl.ArtistListSort=Name", "+pl.sortNameAscending=true"));
+            Assert.Equal(0, StartRunner.Run(db, out output, "ArtistListDataReader", "GetMIBArtistListDocument", "5", "1", "true", "0", "false", "", "", "+pl.ArtistListSort=Name", "+pl.sortNameAscending=true"));
             Assert.Equal("21,22", Out(output, "artistIDList"));
         }
     }

@@ -139,16 +139,16 @@ namespace Helium.Tests
         [Fact]
         public void FavouritesAreTheUsersOwnByLetter()
         {
-            Assert.Equal("4,1,3", All(Run("FavouriteAlbumsDataReader", "GetMIBFavouriteAlbumsDocument", "0", "1", "", "false"), BrowserLibrary.Albums));
-            Assert.Equal("4,1", All(Run("FavouriteAlbumsDataReader", "GetMIBFavouriteAlbumsDocument", "0", "1", "A", "false"), BrowserLibrary.Albums));
-            Assert.Equal("2", All(Run("FavouriteAlbumsDataReader", "GetMIBFavouriteAlbumsDocument", "0", "2", "", "false"), BrowserLibrary.Albums));
-            Assert.Equal("1,4,3", All(Run("FavouriteArtistsDataReader", "GetMIBFavouriteArtistsDocument", "0", "1", "", "false"), BrowserLibrary.Artists));
-            Assert.Equal("3", All(Run("FavouriteArtistsDataReader", "GetMIBFavouriteArtistsDocument", "0", "1", "G", "false"), BrowserLibrary.Artists));
-            Assert.Contains("<h2>0 (0)", Run("FavouriteArtistsDataReader", "GetMIBFavouriteArtistsDocument", "0", "3", "", "false"));
-            string tracks = Run("FavouriteTracksDataReader", "GetMIBFavouriteTracksDocument", "0", "1", "6", "", "false");
+            Assert.Equal("4,1,3", All(Run("FavouriteAlbumsDataReader", "GetMIBFavouriteAlbumsDocument", "0", "1", "", "", "false"), BrowserLibrary.Albums));
+            Assert.Equal("4,1", All(Run("FavouriteAlbumsDataReader", "GetMIBFavouriteAlbumsDocument", "0", "1", "A", "", "false"), BrowserLibrary.Albums));
+            Assert.Equal("2", All(Run("FavouriteAlbumsDataReader", "GetMIBFavouriteAlbumsDocument", "0", "2", "", "", "false"), BrowserLibrary.Albums));
+            Assert.Equal("1,4,3", All(Run("FavouriteArtistsDataReader", "GetMIBFavouriteArtistsDocument", "0", "1", "", "", "false"), BrowserLibrary.Artists));
+            Assert.Equal("3", All(Run("FavouriteArtistsDataReader", "GetMIBFavouriteArtistsDocument", "0", "1", "G", "", "false"), BrowserLibrary.Artists));
+            Assert.Contains("<h2>0 (0)", Run("FavouriteArtistsDataReader", "GetMIBFavouriteArtistsDocument", "0", "3", "", "", "false"));
+            string tracks = Run("FavouriteTracksDataReader", "GetMIBFavouriteTracksDocument", "0", "1", "6", "", "", "false");
             Assert.Equal("2,1,7,5,6", All(tracks, BrowserLibrary.Tracks));
             Assert.Contains("<tr id=\"6\" class=\"ActiveTrackRow\">", tracks);
-            Assert.Equal("4", All(Run("FavouriteTracksDataReader", "GetMIBFavouriteTracksDocument", "0", "2", "0", "", "false"), BrowserLibrary.Tracks));
+            Assert.Equal("4", All(Run("FavouriteTracksDataReader", "GetMIBFavouriteTracksDocument", "0", "2", "0", "", "", "false"), BrowserLibrary.Tracks));
         }
 
         [Fact]

@@ -104,6 +104,11 @@ namespace Helium.Tests
             // the week runs Monday 11 to Sunday 17 March, both whole days
             page = Run("AlbumChartDataReader", "GetAlbumChartsByDateDocument", "1", "WeeklyCharts", Wednesday);
             Assert.Equal("Rainfall=3 First Light=2", Rows(page, "ShowAlbumLink"));
+            // the chart's out parameters: the album ids as a list, the week's statistics as an object
+            string chart;
+            Assert.Equal(0, StartRunner.Run(Db, out chart, "AlbumChartDataReader", "GetAlbumChartsByDate", "1", "WeeklyCharts", "2019-03-13"));
+            Assert.Matches(@"albumList:\s+<\?xml[^>]+>\s+<ArrayOfString[^>]*>\s+<string>2</string>\s+<string>1</string>\s+</ArrayOfString>\s+stats:", chart);
+            Assert.Contains("<TotalPlays>5</TotalPlays>", chart);
             Assert.Contains("<b>t190: </b>2<br/>", page);
             Assert.Contains("<b>t191: </b>2<br/>", page);
             Assert.Contains("<b>t192: </b>5<br/>", page);

@@ -22,7 +22,7 @@ namespace Helium.Tests
         {
             string output;
             // 45 items at 20 a page: pages 0..2, page 1 active, the verb called with the page.
-            Assert.Equal(0, StartRunner.Run("helium_t_general", out output, "GeneralHelper", "PagingStringEx", "1", "2", "45", "20", "", "MIBAjax.GetArtistSearchEx('P',{0});"));
+            Assert.Equal(0, StartRunner.Run("helium_t_general", out output, "GeneralHelper", "PagingStringEx", "1", "2", "45", "20", "", "MIBAjax.GetArtistSearchEx('P',{0});", ""));
             Assert.Contains("<li class=\"active\"><a href=\"JavaScript: MIBAjax.GetArtistSearchEx('P',1);\">2</a></li>", output);
             Assert.Contains("GetArtistSearchEx('P',2);\">3</a>", output);
         }
