@@ -346,8 +346,8 @@ namespace RenbeZo.Helium.DB
             //CREATE THE SNAPSHOT
             if (connection.dbtype == DatabaseType.SqlServer)
             {
-                // The database name is put inside square brackets without escaping.
-                c.ExecuteNonQuery(string.Format(SqlConstants.SqlCreateSnapshot, connection.DatabaseName));
+                // Closing brackets in the database name are doubled so it stays inside the square brackets.
+                c.ExecuteNonQuery(string.Format(SqlConstants.SqlCreateSnapshot, connection.DatabaseName.Replace("]", "]]")));
             }
 
             return 0;
