@@ -31,6 +31,7 @@ namespace RenbeZo.Helium.DB.Data
         /// </summary>
         private const String SQL_GET_APPERANCES_FOR_ARTIST_ST = "SELECT tblDetail.Album, tblDetail.Album_ID, tblDetail.relyear, tblDetail.publisher, tblRating.Rating, tblDetail.title, tblArtist_x_Detail.artist,  tblArtist_x_Detail.Artist_ID, tblDetail.Detail_ID, tblDetail.path, tblDetail.filename, '', '', tblDetail.current_track, 0, tblDetail.remix, '', tblRating.IsFavourite FROM tblDetail INNER JOIN tblDetail AS tblSubtracks ON tblDetail.Detail_ID = tblSubtracks.Parent_Detail_ID  INNER JOIN tblRating ON tblRating.Detail_ID = tblSubtracks.Detail_ID INNER JOIN tblArtist_x_Detail ON tblArtist_x_Detail.Detail_ID = tblSubtracks.Detail_ID WHERE tblSubtracks.Artist = {0} AND tblRating.User_ID = {1} ORDER BY tblDetail.RelYear DESC, tblDetail.Album";
         private const String APPERANCES_NAME = "artist_apperances.dat";
+        private static String _cachedKey;
         private Connection _conn;
 
         public AjaxArtistApperances(Connection conn)
@@ -87,9 +88,10 @@ namespace RenbeZo.Helium.DB.Data
             List<ArtistApperancesItem> res = new List<ArtistApperancesItem>();
 
             String path = GeneralHelper.TempPath() + APPERANCES_NAME;
-            // The cache file name contains neither artist nor user, so an existing file is
-            // returned whatever artist is asked for.
-            if (System.IO.File.Exists(path))
+            // The cache file holds one list, read again only for the artist and user it was written
+            // for in this process.
+            String key = userID + "|" + artist;
+            if (System.IO.File.Exists(path) && key == _cachedKey)
             {
                 try
                 {
@@ -105,6 +107,7 @@ namespace RenbeZo.Helium.DB.Data
             else
             {
                 res = GetArtistApperances(artist, userID, true);
+                _cachedKey = null;
 
                 try
                 {
@@ -113,6 +116,7 @@ namespace RenbeZo.Helium.DB.Data
                         DataContractSerializer serializer = new DataContractSerializer(typeof(List<ArtistApperancesItem>));
                         serializer.WriteObject(stream, res);
                     }
+                    _cachedKey = key;
                 }
                 catch (System.IO.IOException) { }
             }
