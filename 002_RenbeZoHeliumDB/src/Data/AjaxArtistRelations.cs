@@ -423,7 +423,7 @@ namespace RenbeZo.Helium.DB.Data
         {
             RegistryKey baseKey = Registry.CurrentUser;
             baseKey = baseKey.OpenSubKey(GeneralHelper.HMMRegistryPath);
-            object regItem = baseKey.GetValue("StoreSimilarRelationsToDB");
+            object regItem = baseKey == null ? null : baseKey.GetValue("StoreSimilarRelationsToDB");
             bool returnValue = false;
             if (regItem != null)
             {
