@@ -36,6 +36,7 @@ namespace RenbeZo.Helium.DB.Data
 " WHERE  tblDetail_1.Remix like {0} and tblRating.User_ID = {1}";
 
         private const string REMIXES_NAME = "artist_remixes.dat";
+        private static string _cachedKey;
         Connection _conn;
         public AjaxArtistRemixes(Connection conn)
         {
@@ -152,17 +153,18 @@ namespace RenbeZo.Helium.DB.Data
         }
 
         /// <summary>
-        /// Remixes are read from a single temp cache file when it exists; the file is not keyed by
-        /// artist or user, so any existing file is used as it stands.
+        /// Remixes are read from a single temp cache file when it exists and was written for the
+        /// same artist and user in this process.
         /// </summary>
         public string GetRemixesDocument(string artist, int userID, int activeTrack)
         {
 
             List<ArtistApperancesItem> remixes = new List<ArtistApperancesItem>();
             string remixPath = GeneralHelper.TempPath() + REMIXES_NAME;
+            string key = userID + "|" + artist;
             DataContractSerializer serializer = new DataContractSerializer(typeof(List<ArtistApperancesItem>));
             // load the list from the cache file if it got created
-            if (File.Exists(remixPath))
+            if (File.Exists(remixPath) && key == _cachedKey)
             {
                 // A locked or unreadable cache file leaves an empty list rather than failing the
                 // page.
@@ -185,12 +187,14 @@ namespace RenbeZo.Helium.DB.Data
                 // Built with the secondary text search only, then written to the cache; write
                 // failures are ignored and the list is still shown.
                 remixes = GetArtistRemixes(artist, userID, false);
+                _cachedKey = null;
                 try
                 {
                     using (Stream stream = File.Open(remixPath, FileMode.Create))
                     {
                         serializer.WriteObject(stream, remixes);
                     }
+                    _cachedKey = key;
                 }
                 catch (IOException)
                 {
