@@ -39,8 +39,9 @@ namespace RenbeZo.Helium.DB.Data
                     item.String1 = DatabaseHelper.GetDbString(reader, 0); //Title
                     String url = DatabaseHelper.GetDbString(reader, 1);
                     // Keeps the text after "?v=": "watch?v=abc123" gives "abc123". Without "?v=",
-                    // IndexOf returns -1, so the substring starts at index 2.
-                    item.String2 = url.Substring( url.IndexOf("?v=")+3 );
+                    // the stored value is kept as it is.
+                    int idPos = url.IndexOf("?v=");
+                    item.String2 = idPos >= 0 ? url.Substring( idPos+3 ) : url;
                     res.Add(item);
                 }
             }
