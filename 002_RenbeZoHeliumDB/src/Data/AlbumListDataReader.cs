@@ -74,20 +74,19 @@ namespace RenbeZo.Helium.DB.Data
 
             //determine whether we are passed the end of the list of max pages: reset to the final page if so
             int pageCount = pl.AlbumList.Count / numItems;
-            // Clamping uses the whole-page count before the remainder is added: with 45 albums and
-            // 20 per page pageCount is 2, so page 5 becomes page 2, which holds items 40 to 44.
-            if (pageID > pageCount)
-            {
-                pageID = pageCount;
-            }
 
             //account for remainder
             int remainder = (pl.AlbumList.Count) - (pageCount * numItems);
-            // With an exact multiple, such as 40 albums at 20 per page, a clamped page 2 starts at
-            // 40 and shows nothing.
+            // With an exact multiple, such as 40 albums at 20 per page, there is no partial page.
             if (remainder > 0)
             {
                 pageCount++;
+            }
+            // Clamping uses the page count after the remainder is added: with 45 albums and
+            // 20 per page pageCount is 3, so page 5 becomes page 2, which holds items 40 to 44.
+            if (pageID >= pageCount)
+            {
+                pageID = Math.Max(pageCount - 1, 0);
             }
 
             //build the range of items to show
