@@ -135,11 +135,10 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
                             al.Add(item.Id);
                         }
                         dbdt = string.Join(",", al.ToArray<int>());
-                        // With no played albums at all the method returns an empty list, so no NOT
-                        // IN () clause is built, which would be invalid SQL; the "never played"
-                        // list is then empty rather than all albums.
-                        if (string.IsNullOrEmpty(dbdt)) return idList;                        
-                        sql = string.Format(SQL_ALBUM_ID_NOT_PLAYED, dbdt);
+                        // With no played albums at all no NOT IN () clause is built, which would be
+                        // invalid SQL; every album with items is then listed as never played.
+                        if (string.IsNullOrEmpty(dbdt)) sql = "SELECT tblAlbums.Album_ID FROM tblAlbums WHERE (tblAlbums.TotalItems > 0)";
+                        else sql = string.Format(SQL_ALBUM_ID_NOT_PLAYED, dbdt);
                     }
 
                     DbDataReader dr = sc.ExecuteReader(sql, dbconn);
