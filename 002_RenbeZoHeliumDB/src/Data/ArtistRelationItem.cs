@@ -48,9 +48,9 @@ namespace RenbeZo.Helium.DB.Data
                 if (reader.FieldCount > 5)
                 {
                     TotalItems = DatabaseHelper.GetDbInt(reader, 5);
-                    // Column 5 is read with GetInt32, so a null there throws even though the line
-                    // above tolerates it.
-                    Available = reader.GetInt32(5) > 0;
+                    // Availability follows the item count read above, so a null there counts as
+                    // unavailable.
+                    Available = TotalItems > 0;
                 }
 
                 // With seven or more columns, the picture is resolved from column 6 with column 4
