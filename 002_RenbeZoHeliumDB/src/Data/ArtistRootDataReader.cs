@@ -337,11 +337,14 @@ namespace RenbeZo.Helium.DB.Data
 
                     if (string.IsNullOrEmpty(strIDs))
                     {
-                        return jsArtistIds;
+                        query = "select tblArtists.Artist_ID from tblArtists where (tblArtists.TotalItems > 0)";
                     }
+                    else
+                    {
 
                     // now invert 
-                    query = string.Format(SQL_ARTISTS_ID_NOT_PLAYED, strIDs);
+                        query = string.Format(SQL_ARTISTS_ID_NOT_PLAYED, strIDs);
+                    }
 
                     DbDataReader dr = cmd.ExecuteReader(query, conn);
 
