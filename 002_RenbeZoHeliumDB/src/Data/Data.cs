@@ -902,8 +902,8 @@ namespace RenbeZo.Helium.DB.Data
 
             // The clamp runs before the remainder page is counted. With 45 artists and a page size
             // of 20, a request for page 5 becomes page 2, which is the last page holding 5 items.
-            // With exactly 40 artists it also becomes 2, which gives an empty range because start
-            // and end are both 40.
+            // With exactly 40 artists it also becomes 2 here, and is brought back to page 1 once
+            // the page count is known.
             if (pageID > numberOfPages)
                 pageID = numberOfPages;
 
@@ -914,6 +914,9 @@ namespace RenbeZo.Helium.DB.Data
 
             if (remainder > 0)
                 numberOfPages++;
+
+            if (numberOfPages > 0 && pageID >= numberOfPages)
+                pageID = numberOfPages - 1;
 
             // The page index is zero-based, so page 2 at a page size of 20 starts at item 40.
             int start = pageID * pageSize;
