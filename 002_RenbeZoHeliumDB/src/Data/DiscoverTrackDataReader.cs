@@ -178,7 +178,7 @@ namespace RenbeZo.Helium.DB.Data
 
                     rdr = cmd.ExecuteReader(strSql, cn);
 
-                    while (rdr.Read())
+                    while (thisTrack != null && rdr.Read())
                     {
                         string rawTitle = DatabaseHelper.GetDbString(rdr, 0);
                         string subTitle = DatabaseHelper.GetDbString(rdr, 1);
@@ -203,8 +203,7 @@ namespace RenbeZo.Helium.DB.Data
             }
 
             // Null is returned when no row matches the track and user, such as a track with no
-            // rating row for this user. GetSimilarTracks reads Artists from the result without a
-            // check.
+            // rating row for this user. GetSimilarTracks then returns an empty list.
             return null;
 
         }
@@ -232,6 +231,7 @@ namespace RenbeZo.Helium.DB.Data
         public List<TrackHelper> GetSimilarTracks(int detailId, int userId, string xmlData)
         {
             var mainTrack = GetMainTrackInfo(detailId, userId);
+            if (mainTrack == null) return new List<TrackHelper>();
  
             // The first listed artist is the one used for the online lookup.
             var artist = mainTrack.Artists[0].Name;
