@@ -310,6 +310,7 @@ namespace RenbeZo.Helium.DB.Data {
 			this.ArtistID = sourceItem.ArtistID;
 			this.Rating = sourceItem.Rating;
 			this.TotalItems = sourceItem.TotalItems;
+			this.PictureFilename = sourceItem.PictureFilename;
 			this.IsFavourite = sourceItem.IsFavourite;
 			this.Formed = sourceItem.Formed;
 			this.Disbanded = sourceItem.Disbanded;
