@@ -369,13 +369,13 @@ namespace RenbeZo.Helium.DB.Data
 
                 Int32 isFavourite = guiHelper.GetValue("isfavourite");
 
-                // OpenSubKey returns null when the key is missing, and the GetValue calls below
-                // assume it exists. The values are read as DWORDs; a non-int value throws on the
+                // OpenSubKey returns null when the key is missing, and every value then falls back
+                // to its default. The values are read as DWORDs; a non-int value throws on the
                 // cast.
                 RegistryKey regKey = Registry.CurrentUser;
                 regKey = regKey.OpenSubKey("Software\\RenbeZo\\Helium 10\\Preferences");
 
-                object item = regKey.GetValue("SuggestedItemsInNowPlaying");
+                object item = regKey != null ? regKey.GetValue("SuggestedItemsInNowPlaying") : null;
                 // Default of 10 suggested tracks when the value is not set.
                 int maxSuggestedCount = 10;
                 if (item != null)
@@ -383,39 +383,39 @@ namespace RenbeZo.Helium.DB.Data
                     maxSuggestedCount = (int)item;
                 }
 
-                item = regKey.GetValue("FavItemsInNowPlaying");
+                item = regKey != null ? regKey.GetValue("FavItemsInNowPlaying") : null;
                 int maxFavCount = 10;
                 if (item != null)
                     maxFavCount = (int)item;
 
                 // Each section shows unless its value is set to something other than 1.
                 bool renderTasks = true;
-                item = regKey.GetValue("NPRenderTasks");
+                item = regKey != null ? regKey.GetValue("NPRenderTasks") : null;
                 if (item != null)
                     renderTasks = (int)item == 1;
 
                 bool renderSuggested = true;
-                item = regKey.GetValue("NPRenderSuggested");
+                item = regKey != null ? regKey.GetValue("NPRenderSuggested") : null;
                 if (item != null)
                     renderSuggested = (int)item == 1;
 
                 bool renderFavourites = true;
-                item = regKey.GetValue("NPRenderFavourites");
+                item = regKey != null ? regKey.GetValue("NPRenderFavourites") : null;
                 if (item != null)
                     renderFavourites = (int)item == 1;
 
                 bool renderRecentReleases = true;
-                item = regKey.GetValue("NPRenderRecentReleases");
+                item = regKey != null ? regKey.GetValue("NPRenderRecentReleases") : null;
                 if (item != null)
                     renderRecentReleases = (int)item == 1;
 
                 bool renderLyrics = true;
-                item = regKey.GetValue("NPRenderLyrics");
+                item = regKey != null ? regKey.GetValue("NPRenderLyrics") : null;
                 if (item != null)
                     renderLyrics = (int)item == 1;
 
                 bool renderBiography = true;
-                item = regKey.GetValue("NPRenderBiography");
+                item = regKey != null ? regKey.GetValue("NPRenderBiography") : null;
                 if (item != null)
                     renderBiography = (int)item == 1;
 
