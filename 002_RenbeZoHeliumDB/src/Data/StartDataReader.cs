@@ -472,8 +472,11 @@ namespace RenbeZo.Helium.DB.Data
             {
                 retString = retString + num + ",";
             }
-            // IdList must not be empty here: with no ids the string is empty and Substring is
-            // called with length -1, which throws.
+            // With no ids the string is empty and is returned as it is.
+            if (retString.Length == 0)
+            {
+                return retString;
+            }
             return retString.Substring(0, retString.Length - 1);
         }
 
@@ -485,6 +488,10 @@ namespace RenbeZo.Helium.DB.Data
             // that have a rating row for this user.
             string sql = string.Format(SQL_GET_ARTISTS, inString, userId);
             _artistList.Clear();
+            if (inString == string.Empty)
+            {
+                return;
+            }
             int record = 0;
 
             //Create Command object
