@@ -169,8 +169,9 @@ namespace RenbeZo.Helium.DB.Data
 				this.TrackLength = reader.GetInt32(lengthOrd);
 			if (this.TrackLength == 0)
 				this.TrackLength = -1;
-			// The year is read without a null check, so a null relyear throws here.
-			this.ReleaseYear = reader.GetInt16(yearOrd);
+			// A null relyear leaves the year at its current value.
+			if (!reader.IsDBNull(yearOrd))
+				this.ReleaseYear = reader.GetInt16(yearOrd);
 			if (reader.IsDBNull(remixOrd))
 				this.Remix = "";
 			else
