@@ -154,7 +154,7 @@ namespace RenbeZo.Helium.DB.Data
             }
             // The remaining lookups run after the first connection is closed, and each reader gets
             // the shared connection object.
-            if (fileFound)
+            if (fileFound && np != null)
             {
                 // The album picture path comes from the album_id column of the track row read
                 // above.
@@ -235,7 +235,7 @@ namespace RenbeZo.Helium.DB.Data
             }
             else
             {
-                // Reached only when the query returned no row for this track and user pair.
+                // Reached when no track row was read for this track and user pair.
                 return GetSummaryTrackEmptyDocument();
             }
 
