@@ -122,9 +122,13 @@ namespace Helium.Tests
         {
             string page = Page("TopArtistsDataReader", "GetTopArtistsDocument", "1", "true");
             Assert.Contains("id=\"ABBA\" onclick=\"window.external.ShowArtist(this.id); return false;\">ABBA</a>\t\t\r\n\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t<div class=\"stapel-ex-large\" style=\"width: 99%;\"><span>2</span>", page);
+            Assert.Contains("<div class=\"stapel-ex-large\" style=\"width: 2%;\"><span>1</span>", page);
             Assert.DoesNotContain(">Cher</a>", page);
+            // a single artist fills the bar; a user with no plays gets the page without pictures
+            Assert.Contains("<div class=\"stapel-ex-large\" style=\"width: 99%;\"><span>2</span>", Page("TopArtistsDataReader", "GetTopArtistsDocument", "2", "true"));
+            Page("TopArtistsDataReader", "GetTopArtistsDocument", "9", "true");
             page = Page("TopArtistsDataReader", "GetTopArtistsDocument", "1", "false");
-            Assert.Contains("<div class=\"stapel-ex-large\" style=\"width: 50%;\"><span>1</span>", page);
+            Assert.Contains("<div class=\"stapel-ex-large\" style=\"width: 2%;\"><span>1</span>", page);
             Assert.Contains("alt=\"DJ Mixer\" src=\"", page);
         }
 

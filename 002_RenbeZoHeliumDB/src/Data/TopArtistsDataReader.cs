@@ -105,9 +105,9 @@ namespace RenbeZo.Helium.DB.Data
 		}
 		
 
-		// An empty artist list produces an empty IN list.
+		// An empty artist list would produce an empty IN list, so the picture query is skipped then.
 		string artistArg = string.Join(",", names.ToArray());
-		List<TopArtistHelper> pics = GetChartImages(artistArg);
+		List<TopArtistHelper> pics = names.Count > 0 ? GetChartImages(artistArg) : new List<TopArtistHelper>();
 		int smallestID = 9999999;
 		int largestID = 0;
 
@@ -121,11 +121,11 @@ namespace RenbeZo.Helium.DB.Data
 		int diff = largestID - smallestID;
 		foreach (NameIDClass nc in artists)
 		{
-			// Each ID is divided by the spread of IDs and scaled to a percent, then clamped to 2
-			// to 99. Example: IDs 10 to 60 give a spread of 50, so ID 30 yields 0.6, or 60. If all
-			// IDs are equal the spread is 0 and the division gives infinity or NaN before the
-			// clamp.
-			double percent = (double)nc.ID / (double)diff;
+			// Each ID's offset from the smallest ID is divided by the spread of IDs and scaled to a
+			// percent, then clamped to 2 to 99. Example: IDs 10 to 60 give a spread of 50, so ID 30
+			// yields 0.4, or 40. If all IDs are equal the spread is 0 and every entry gets the full
+			// percent before the clamp.
+			double percent = diff > 0 ? (double)(nc.ID - smallestID) / (double)diff : 1.0;
 			nc.Count = (int)(percent * 100.0f);
 			if (nc.Count < 2)
 				nc.Count = 2;
