@@ -189,9 +189,8 @@ namespace RenbeZo.Helium.DB.Data
                     graphBar = (int)(((double)thecounter / (double)maxPlayCount) * 120);
                     if (isMostPlayed)
                     {
-                        // Most-played lists ignore ties and number each row as its position plus
-                        // one.
-                        prevPlayCount = rank + 1;
+                        // Most-played lists ignore ties and number each row by its position.
+                        prevPlayCount = rank;
                     }
                     TrackChartItem item = new TrackChartItem(reader, prevPlayCount, thecounter, graphBar, _conn);
                     if (chartType == TrackChartType.LastPlayed)
