@@ -39,10 +39,10 @@ namespace RenbeZo.Helium.DB.Data
             string remix = DatabaseHelper.GetDbString(reader, 3);
             string subtitle = DatabaseHelper.GetDbString(reader, 4);
             // The rating column type differs between the database engines: an "int" column gives
-            // 0, a "bigint" is cast down, and anything else is read as a byte.
+            // its value, a "bigint" is cast down, and anything else is read as a byte.
             if (reader.GetDataTypeName(6).ToLower() == @"int")
             {
-                Rating = 0;
+                Rating = reader.GetInt32(6);
             }
             else if (reader.GetDataTypeName(6).ToLower() == @"bigint")
             {
