@@ -385,7 +385,7 @@ namespace RenbeZo.Helium.DB.Data
                     {
                         int x = r.Next(c); //get random id
                         TrackData t = GetTrackById(ids[x], UserID);
-                        l.Add(t);
+                        if (t != null) l.Add(t);
                         ids.RemoveAt(x);
                     }
                 }
