@@ -194,7 +194,7 @@ namespace RenbeZo.Helium.DB.Data
 
                     this._avatarImg = stream.ToArray();
 
-                    this.Avatar = Image.FromStream(stream);
+                    this.Avatar = Image.FromStream(new MemoryStream(this._avatarImg));
                     
                     writer.Close();
                     stream.Close();
