@@ -96,7 +96,7 @@ namespace RenbeZo.Helium.DB.Data
         {
             return
                 GetUserInternal(
-                    String.Format("{0} {1}", BASE_SQL,
+                    String.Format("{0} {1}", SERVICES_BASE_SQL,
                                   String.Format(GET_USER_WHERE_CLAUSE_SQL, EscapeSqlString(username))), true);
         }
 
@@ -309,7 +309,7 @@ namespace RenbeZo.Helium.DB.Data
 
                 while (reader.Read())
                 {
-                    user = new UserData(reader);
+                    user = extended ? new UserData(reader, UserData.UserDataType.Extended) : new UserData(reader);
                 }
 
             }
