@@ -56,6 +56,10 @@ namespace RenbeZo.Helium.DB.Data.WS
                 // The first reader must be closed before the second query runs on the same open
                 // connection.
                 reader.Close();
+                if (result == null)
+                {
+                    return null;
+                }
                 sql = string.Format(SQL_TRACKS,albumId,userId);
 
                 reader = objCommand.ExecuteReader(sql, objCon);
