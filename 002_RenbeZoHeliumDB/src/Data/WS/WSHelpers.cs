@@ -526,6 +526,7 @@ namespace RenbeZo.Helium.DB.Data.WS
             if (destWidth == 0 && destHeight == 0)
             {
                 img.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                img.Dispose();
                 ms.Position = 0;
                 return ms;
             }
@@ -542,6 +543,8 @@ namespace RenbeZo.Helium.DB.Data.WS
                 // save the image into the memory stream
                 pic.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
+
+            img.Dispose();
 
             // rewind the memory stream
             ms.Position = 0;
