@@ -53,7 +53,7 @@ namespace RenbeZo.Helium.DB.Data
                                                         "tblAlbumRating.IsFavourite, tblAlbumRating.rating, tblAlbums.ReleaseYear, tblAlbums.AlbumPicturePath, tblAlbums.AlbumSubtitle, tblAlbums.ReleaseType, tblAlbums.TotalItems " +
                                                         "FROM tblAlbums INNER JOIN tblAlbumRating ON tblAlbums.Album_ID = tblAlbumRating.Album_ID " +
                                                         "WHERE (tblAlbums.ReleaseYear={1}) AND (tblAlbums.Downloaded=0) AND (tblAlbumRating.User_ID={2}) " +
-                                                        "ORDER BY tblAlbumRating.Rating {3}";
+                                                        "ORDER BY tblAlbumRating.Rating DESC {3}";
 
         /// <summary>
         /// Counts plays per track from the user's history, matching the year against relyear only.
@@ -154,9 +154,9 @@ namespace RenbeZo.Helium.DB.Data
                 {
                     var artistName = reader.GetString(0);
                     var artistId = reader.GetInt32(1);
-                    // Dictionary.Add throws on a duplicate key, so two artists with the same name
-                    // formed in the same year make this method fail.
-                    artistsList.Add(artistName, artistId);
+                    // Two artists with the same name formed in the same year share one key, so
+                    // the later row replaces the earlier one.
+                    artistsList[artistName] = artistId;
                 }
             }
             finally
