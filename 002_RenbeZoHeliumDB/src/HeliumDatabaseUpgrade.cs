@@ -923,9 +923,18 @@ namespace RenbeZo.Helium.DB
                     }
 
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.GetUpdateVersion("3.14"), conn);
-                    notifyCallback(0, "3.14: Updating version");
 
-                    command.CommitTransaction();
+                    if (command.ErrorMessage == null)
+                    {
+                        notifyCallback(0, "3.14: Updating version");
+                        command.CommitTransaction();
+                    }
+                    else
+                    {
+                        notifyCallback(0, "3.14: Error upgrading database");
+                        errorMessage = command.ErrorMessage;
+                        command.RollbackTransaction();
+                    }
                 }
                 finally
                 {
@@ -1135,13 +1144,16 @@ namespace RenbeZo.Helium.DB
                 }
                 else if (sGenre != String.Empty && iDetailID != -1)
                 {
-                    iGenreID = GetGenreOrLabelId(existingList, sGenre);
+                    iGenreID = GetGenreOrLabelId(existingList, sGenre.Trim());
 
-                    GenreXDetailHelper m = new GenreXDetailHelper();
-                    m.DetailId = iDetailID;
-                    m.GenreId = iGenreID;
+                    if (iGenreID != -1)
+                    {
+                        GenreXDetailHelper m = new GenreXDetailHelper();
+                        m.DetailId = iDetailID;
+                        m.GenreId = iGenreID;
 
-                    mappings.Add(m);
+                        mappings.Add(m);
+                    }
                 }
             }
             reader.Close();
@@ -2011,11 +2023,16 @@ namespace RenbeZo.Helium.DB
 
                     // Setting the default value may fail without blocking the upgrade. The error
                     // is cleared so that the version can still be committed.
+                    string priorError = command.ErrorMessage;
                     try
                     {
                         command.ExecuteNonQueryTrans(UpgradeSqlManager.Get11_02_AddDefaultValue(connection.dbtype, now), conn);
                     }
                     catch { command.ClearErrorMessage(); } // reset any error
+                    if (priorError == null)
+                    {
+                        command.ClearErrorMessage();
+                    }
 
                     command.ExecuteNonQueryTrans(UpgradeSqlManager.GetUpdateVersion("11.02"), conn);
 
