@@ -1854,6 +1854,16 @@ namespace RenbeZo.Helium.DB.PageTemplates
         
         #line 515 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
 
+	private static string JsEncode(string value) {
+		if (value == null) return string.Empty;
+		System.Text.StringBuilder sb = new System.Text.StringBuilder();
+		foreach (char c in value) {
+			if (c < 128 && char.IsLetterOrDigit(c)) sb.Append(c);
+			else sb.Append("\\u").Append(((int)c).ToString("x4"));
+		}
+		return sb.ToString();
+	}
+
 	protected void WriteArtistRelationItemNotInCollectionFluid(string tplPath, DiscographyArtistItem item) {
         
         #line default
@@ -1861,14 +1871,14 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write("\r\n\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
         
         #line 518 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(item.Artist); 
+ Write(System.Net.WebUtility.HtmlEncode(item.Artist)); 
         
         #line default
         #line hidden
         this.Write("\" href=\"JavaScript: window.external.ViewOnlineArtist(\'");
         
         #line 518 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(item.MBID); 
+ Write(JsEncode(item.MBID)); 
         
         #line default
         #line hidden
@@ -1882,7 +1892,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write("\" alt=\"");
         
         #line 519 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(item.Artist); 
+ Write(System.Net.WebUtility.HtmlEncode(item.Artist)); 
         
         #line default
         #line hidden
@@ -1890,14 +1900,14 @@ namespace RenbeZo.Helium.DB.PageTemplates
                 " href=\"JavaScript: window.external.ViewOnlineArtist(\'");
         
         #line 521 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(item.MBID); 
+ Write(JsEncode(item.MBID)); 
         
         #line default
         #line hidden
         this.Write("\'); \">");
         
         #line 521 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(item.Artist); 
+ Write(System.Net.WebUtility.HtmlEncode(item.Artist)); 
         
         #line default
         #line hidden
@@ -2176,21 +2186,21 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
         
         #line 589 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(AlbumArtist); 
+ Write(System.Net.WebUtility.HtmlEncode(AlbumArtist)); 
         
         #line default
         #line hidden
         this.Write("\" href=\"#\" id=\"");
         
         #line 589 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(AlbumArtist); 
+ Write(System.Net.WebUtility.HtmlEncode(AlbumArtist)); 
         
         #line default
         #line hidden
         this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
         
         #line 589 ".\Data\PreCompiledTemplates\BSMIBPageBase.tt"
- Write(AlbumArtist); 
+ Write(System.Net.WebUtility.HtmlEncode(AlbumArtist)); 
         
         #line default
         #line hidden
