@@ -912,6 +912,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture( RenbeZo.Helium.DB.Data.Gener
 	protected void WriteAlbumItemGenericFluid(string tplPath, bool IsFavourite, int Rating, string AlbumName, int AlbumId, string PictureFilename, string AlbumArtist, int ReleaseYear, bool writeArtist, string spanClass)
 	{
 		AlbumArtist = System.Net.WebUtility.HtmlEncode(AlbumArtist);
+		AlbumName = System.Net.WebUtility.HtmlEncode(AlbumName);
 		string favClass = "favourite";
 		if (IsFavourite == false)
 		{
@@ -1016,19 +1017,19 @@ this.Write(this.ToStringHelper.ToStringWithCulture( RenbeZo.Helium.DB.Data.Gener
 	protected void WriteOnlineAlbumFluid(string tplPath, Imploded.APIs.APIBase.Audio.ReleaseItem7Digital item)
 	{
 		this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.AlbumName)));
 		this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum('");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.id));
 		this.Write("'); \">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.AlbumName)));
 		this.Write("\" src=\"");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
 		this.Write("\" />\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a title=\"");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.AlbumName)));
 		this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum('");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.id));
 		this.Write("'); \">");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.AlbumName)));
 		this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.Year));
 		this.Write("<br/>\r\n\t\t\t\t\t\t\t\t");
@@ -1043,25 +1044,25 @@ this.Write(this.ToStringHelper.ToStringWithCulture( RenbeZo.Helium.DB.Data.Gener
 	{
 		string text = GeneralHelper.GetTranslatedString(316); // "albums";
 		this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.PublisherName)));
 		this.Write("\" href=\"#\" id=\"");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherID));
 		this.Write("\" onclick=\"window.external.ShowLabel(this.id); return false;\">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.PublisherName)));
 		this.Write("\" src=\"");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
 		this.Write("\"/>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a title=\"");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.PublisherName)));
 		this.Write("\" href=\"#\" id=\"");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherID));
 		this.Write("\" onclick=\"window.external.ShowLabel(this.id); return false;\">");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.PublisherName)));
 		this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.Count));
 		this.Write(" ");
 		this.Write(this.ToStringHelper.ToStringWithCulture(text));
 		this.Write("\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t<div class=\"PublisherHoverButtonF\" id=\"");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+		this.Write(this.ToStringHelper.ToStringWithCulture(System.Net.WebUtility.HtmlEncode(item.PublisherName)));
 		this.Write("\"></div>\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n\r\n");
  	}
 
@@ -1219,6 +1220,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture( RenbeZo.Helium.DB.Data.Gener
 	protected void WriteAlbumDetailItemGen(string tplPath, byte releaseType, int releaseYear, int albumId, string albumName, string albumArtist, int totalItems, int rating, bool isFavourite)
 	{
 		albumArtist = System.Net.WebUtility.HtmlEncode(albumArtist);
+		albumName = System.Net.WebUtility.HtmlEncode(albumName);
 		string ReleaseType = GeneralHelper.GetReleaseTypeText(releaseType);
 		string Year = GeneralHelper.GetYearLink(releaseYear);
 		
@@ -1264,6 +1266,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture( RenbeZo.Helium.DB.Data.Gener
 	protected void WriteAlbumDetailItemNoFavGen(string tplPath, byte releaseType, int releaseYear, int albumId, string albumName, string albumArtist, int totalItems, int rating)
 	{
 		albumArtist = System.Net.WebUtility.HtmlEncode(albumArtist);
+		albumName = System.Net.WebUtility.HtmlEncode(albumName);
 		string ReleaseType = GeneralHelper.GetReleaseTypeText(releaseType);
 		string Year = GeneralHelper.GetYearLink(releaseYear);
 	
