@@ -1117,7 +1117,7 @@ this.Write(" \r\n\r\n");
             this.Write("\t\t\t\t\t<li class=\"");
             this.Write(((string)(ToStringHelper.ToStringWithCulture(spanClass))));
             this.Write("\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumName))));
+            this.Write(EncodeHtml(AlbumName));
             this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink(\'");
             this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumId))));
             this.Write("\')\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
@@ -1138,11 +1138,11 @@ this.Write(" \r\n\r\n");
                     "\t\t\t\t\t\t");
  } 
             this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumName))));
+            this.Write(EncodeHtml(AlbumName));
             this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink(\'");
             this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumId))));
             this.Write("\')\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumName))));
+            this.Write(EncodeHtml(AlbumName));
             this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t");
  if (writeArtist) { 
             this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
