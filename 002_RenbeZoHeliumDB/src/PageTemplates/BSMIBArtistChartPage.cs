@@ -871,7 +871,7 @@ protected void WriteAlbumItemGenericFluid(string tplPath, bool IsFavourite, int 
             this.Write("\t\t\t\t\t<li class=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(spanClass));
             this.Write("\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(AlbumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(AlbumName)));
             this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink(\'");
             this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
             this.Write("\')\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
@@ -892,11 +892,11 @@ protected void WriteAlbumItemGenericFluid(string tplPath, bool IsFavourite, int 
                     "\t\t\t\t\t\t\t");
 } 
             this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(AlbumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(AlbumName)));
             this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink(\'");
             this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
             this.Write("\')\">");
-            this.Write(this.ToStringHelper.ToStringWithCulture(AlbumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(AlbumName)));
             this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t");
  if (writeArtist) { 
             this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
@@ -964,19 +964,19 @@ protected void WriteArtistRelationItemFluidUnavailable(string tplPath, ArtistRel
 protected void WriteOnlineAlbumFluid(string tplPath, Imploded.APIs.APIBase.Audio.ReleaseItem7Digital item) {
  
             this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.AlbumName)));
             this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum(\'");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.id));
             this.Write("\'); \">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.AlbumName)));
             this.Write("\" src=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
             this.Write("\" />\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.AlbumName)));
             this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum(\'");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.id));
             this.Write("\'); \">");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.AlbumName)));
             this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.Year));
             this.Write("<br/>\r\n\t\t\t\t\t\t\t\t");
@@ -989,25 +989,25 @@ protected void WritePublisherGenericFluid(string tplPath, PublisherPagingItem it
 	var publisherString = GeneralHelper.GetTranslatedString(316);
 
             this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.PublisherName)));
             this.Write("\" href=\"#\" id=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherID));
             this.Write("\" onclick=\"window.external.ShowLabel(this.id); return false;\">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.PublisherName)));
             this.Write("\" src=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
             this.Write("\"/>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.PublisherName)));
             this.Write("\" href=\"#\" id=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherID));
             this.Write("\" onclick=\"window.external.ShowLabel(this.id); return false;\">");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.PublisherName)));
             this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
             this.Write(this.ToStringHelper.ToStringWithCulture(item.Count));
             this.Write(" ");
             this.Write(this.ToStringHelper.ToStringWithCulture(publisherString));
             this.Write("\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t<div class=\"PublisherHoverButtonF\" id=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(item.PublisherName)));
             this.Write("\"></div>\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n\r\n");
  
 }
@@ -1179,7 +1179,7 @@ protected void WriteAlbumDetailTableHeadWithSort(string tplPath, string sortName
                     "lbumLink(\'");
             this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
             this.Write("\')\">");
-            this.Write(this.ToStringHelper.ToStringWithCulture(albumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(albumName)));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"#\" id=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(albumArtist)));
             this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
@@ -1219,7 +1219,7 @@ protected void WriteAlbumDetailItemNoFavGen(string tplPath, byte releaseType, in
                     "mLink(\'");
             this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
             this.Write("\')\">");
-            this.Write(this.ToStringHelper.ToStringWithCulture(albumName));
+            this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(albumName)));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"#\" id=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(WebUtility.HtmlEncode(albumArtist)));
             this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
