@@ -647,6 +647,7 @@ this.Write("</td>\r\n\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td 
             #line 179 "BSMIBDiscoverArtistsDetailsPage.tt"
 this.Write("\t\t\t\t\t\t\t");
 this.WriteLine("<div id=\"tracklist-container"+iterator.ToString()+"\" class=\"tl-cont\" style=\"width: 100%;\"></div>");
+iterator++;
             
             #line default
             #line hidden
