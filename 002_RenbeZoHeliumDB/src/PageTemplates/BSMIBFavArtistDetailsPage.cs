@@ -63,7 +63,7 @@ namespace RenbeZo.Helium.DB.PageTemplates {
                 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(163)));
                 this.Write("</li>\r\n\t\t\t\t\t");
             } else {
-                this.Write("\t\t\t\t\t<li><a href=\"JavaScript: window.external.FavAlbumList_FilterByChar(''); window.external.ShowFavArtistsEx(0);\">");
+                this.Write("\t\t\t\t\t<li><a href=\"JavaScript: window.external.FavArtistList_FilterByChar(''); window.external.ShowFavArtistsEx(0);\">");
                 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(163)));
                 this.Write("</a><span class=\"divider\">/</span></li>\r\n\t\t\t\t\t<li class=\"active\">");
                 this.Write(this.EncodeHtml(Filter));
