@@ -96,7 +96,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
             
             #line default
             #line hidden
-            this.Write("\t\t\t\t\t<li><a href=\"JavaScript: window.external.FavAlbumList_FilterByChar(\'\'); " +
+            this.Write("\t\t\t\t\t<li><a href=\"JavaScript: window.external.FavTrackList_FilterByChar(\'\'); " +
                     "window.external.ShowFavTracksEx(0);\">");
             
             #line 44 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
