@@ -59,7 +59,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
                 Write("<br/>\r\n\t\t\t\t\t\t\t\t\t");
             }
             Write("\t\t\t\t\t\t\t\t\t");
-            Write(ToStringHelper.ToStringWithCulture(Biography));
+            Write(WebUtility.HtmlEncode(ToStringHelper.ToStringWithCulture(Biography)));
             Write("\r\n\t\t\t\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</div>\r\n\t\t\t\t</div>\r\n\t\t\t</div>\r\n\r\n\r\n\t\t\t<div class=\"row-fluid\">\r\n\t\t\t\t<div id=\"tabbed-content-ex\" class=\"span12\">\r\n\r\n\t\t\t\t\t<h2>Releases</h2>\r\n\t\t\t\t\t<ul class=\"thumbnails\">\r\n\t\t\t\t\t");
             foreach (ReleaseItem7Digital release in ReleaseList)
             {
