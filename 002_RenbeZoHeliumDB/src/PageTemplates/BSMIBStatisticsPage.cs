@@ -3764,7 +3764,7 @@ if (LibraryStatistics.Tracks == 0) {
 		
 		#line default
 		#line hidden
-		this.Write(this.ToStringHelper.ToStringWithCulture(ArtistName));
+		this.Write(System.Net.WebUtility.HtmlEncode(ArtistName));
 		this.Write("\" href=\"JavaScript: window.external.ShowArtist(\'id_");
 		
 		#line default
@@ -3801,7 +3801,7 @@ if (LibraryStatistics.Tracks == 0) {
 		
 		#line default
 		#line hidden
-		this.Write(this.ToStringHelper.ToStringWithCulture(ArtistName));
+		this.Write(System.Net.WebUtility.HtmlEncode(ArtistName));
 		this.Write("\" href=\"JavaScript: window.external.ShowArtist(\'id_");
 		
 		#line default
@@ -3811,7 +3811,7 @@ if (LibraryStatistics.Tracks == 0) {
 		
 		#line default
 		#line hidden
-		this.Write(this.ToStringHelper.ToStringWithCulture(ArtistName));
+		this.Write(System.Net.WebUtility.HtmlEncode(ArtistName));
 		this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t");
 		
 		#line default
@@ -4781,17 +4781,17 @@ if (LibraryStatistics.Tracks == 0) {
 		
 		#line default
 		#line hidden
-		this.Write(this.ToStringHelper.ToStringWithCulture(albumName));
+		this.Write(System.Net.WebUtility.HtmlEncode(albumName));
 		this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"#\" id=\"");
 		
 		#line default
 		#line hidden
-		this.Write(this.ToStringHelper.ToStringWithCulture(albumArtist));
+		this.Write(System.Net.WebUtility.HtmlEncode(albumArtist));
 		this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
 		
 		#line default
 		#line hidden
-		this.Write(this.ToStringHelper.ToStringWithCulture(albumArtist));
+		this.Write(System.Net.WebUtility.HtmlEncode(albumArtist));
 		this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td>");
 		
 		#line default
