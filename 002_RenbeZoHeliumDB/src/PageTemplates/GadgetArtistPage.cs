@@ -37,7 +37,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
             this.Write("\t\t</th>\r\n\t</tr>\r\n\t<tr>\r\n\t\t<td valign=\"top\">\r\n\t\t\t<img border=\"0\" src=\"");
             this.Write(this.EncodeText(ArtistData.PictureFilename));
             this.Write("\"/>\r\n\t\t</td>\r\n\t\t<td>\r\n\t\t\t<div id=\"scroll_box\">\r\n\t\t\t\t");
-            this.Write(this.ToStringHelper.ToStringWithCulture(ArtistData.Biography));
+            this.Write(this.EncodeText(ArtistData.Biography));
             this.Write("\r\n\t\t\t</div>\r\n\t\t\t<div id=\"scrollCtrlUp\"><img alt=\"Scroll Up\" src=\"images/btn_up" +
                     ".png\" onmouseover=\"doScrollUp();\" onmouseout=\"doStopScroll();\"/></div>\r\n\t\t\t<div" +
                     " id=\"scrollCtrlDown\"><img alt=\"Scroll Down\" class=\"pointer\" src=\"images/btn_down.pn" +
