@@ -117,7 +117,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
             this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedSummaryString(25)));
             this.Write("\r\n\t\t<div class=\"rndInactive\" id=\"m2\"></div>\r\n\t</div>\r\n\t<div class=\"rndPanel" +
                     "\" id=\"state_biographyskey\">\r\n\t\t\t\t\t");
-            this.Write(this.ToStringHelper.ToStringWithCulture(Biography));
+            this.Write(this.ToStringHelper.ToStringWithCulture(HtmlText(Biography)));
             this.Write("\r\n\t</div>\r\n");
  } 
             this.Write("\t<div class=\"rndHeader\">\r\n\t\t");
