@@ -423,7 +423,8 @@ namespace RenbeZo.Helium.DB.Repository
                         var relation = new ArtistRelation
                             {
                                 Name = GetDbString(dr, 0, ""),
-                                RelationType = GetRelationTypeById(GetDbByte(dr, 1, 0))
+                                RelationType = GetRelationTypeById(GetDbByte(dr, 1, 0)),
+                                Id = GetDbInteger(dr, 2)
                             };
                         artistRelations.Add(relation);
                     }
@@ -462,8 +463,8 @@ namespace RenbeZo.Helium.DB.Repository
                     var dr = cmd.ExecuteReader(sSQL, conn);
                     while (dr.Read())
                     {
-                        // Keyed by name. Two tblArtists rows with the same name make Add throw.
-                        artistDic.Add(GetDbString(dr, 1, ""), GetDbInteger(dr, 0));
+                        // Keyed by name. When two tblArtists rows share a name, the last one read is kept.
+                        artistDic[GetDbString(dr, 1, "")] = GetDbInteger(dr, 0);
                     }
                 }
                 finally
@@ -474,7 +475,7 @@ namespace RenbeZo.Helium.DB.Repository
                 {
                     int artistId;
                     // Relations whose name has no match keep their default Id.
-                    if (artistDic.TryGetValue(relation.Name, out artistId))
+                    if (relation.Id == 0 && artistDic.TryGetValue(relation.Name, out artistId))
                         relation.Id = artistId;
                 }
             }
