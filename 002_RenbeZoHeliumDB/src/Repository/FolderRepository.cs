@@ -48,7 +48,7 @@ namespace RenbeZo.Helium.DB.Repository
                             var filePath = reader.GetString(0);
 
                             var m = r.Match(filePath);
-                            if (m.Groups.Count > 1)
+                            if (m.Success)
                             {
                                 result.Add(m.Groups[1].Value);
                             }
@@ -90,6 +90,8 @@ namespace RenbeZo.Helium.DB.Repository
                             {
                                 regex = new Regex(@"([a-zA-z][\:][\\])([^\\]+)");
                                 m = regex.Match(path);
+                                if (!m.Success)
+                                    continue;
                             }
 
                             var matchIndex = isUncPath ? 0 : 1;
