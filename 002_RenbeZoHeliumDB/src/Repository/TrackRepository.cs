@@ -89,7 +89,7 @@ namespace RenbeZo.Helium.DB.Repository {
                                                        : searchString);
 
             if (whereQuery != "") {
-                whereQuery = " AND " + whereQuery;
+                whereQuery = " " + whereQuery;
             }
 
             if (whereQuery != "") {
@@ -98,7 +98,7 @@ namespace RenbeZo.Helium.DB.Repository {
 
             whereQuery += String.Format(" (tblRating.User_ID = {0}) ", _userId);
 
-            whereQuery = String.Format("{0} {1} ", BASE_SQL, whereQuery);
+            whereQuery = String.Format("{0} WHERE {1} ", BASE_SQL, whereQuery);
 
             return GetTracks(whereQuery);
         }
@@ -262,7 +262,7 @@ namespace RenbeZo.Helium.DB.Repository {
             int albumRating, artistRating;
             int albumId, artistId;
 
-            SetRating(parentDetailId, avgRating, out albumRating, out artistRating, out albumId, out artistId, true);
+            SetRating(parentDetailId, (int)Math.Round(avgRating / 25.5), out albumRating, out artistRating, out albumId, out artistId, true);
 
             return avgRating;
         }
