@@ -42,7 +42,7 @@ namespace RenbeZo.Helium.DB.Sql
         public const string IDX_FK_tblPlaylists_tblPlaylistsFolder = "CREATE INDEX idx_FK_tblPlaylists_tblPlaylistsFolder on tblPlaylists(folder_id)";
         public const string IDX_FK_tblVolumePaths_tblVolumes = "CREATE INDEX idx_FK_tblVolumePaths_tblVolumes on tblVolumePaths(Volume_ID)";
         public const string IDX_FK_tblVolumes_tblLibraries = "CREATE INDEX idx_FK_tblVolumes_tblLibraries on tblVolumes(Library_ID)";
-        public const string IDX_FK_tblWebRadio_tblWebradioFolders = "CREATE INDEX idx_FK_tblWebRadio_tblWebradioFolders on tblWebRadio(folder_id)";
+        public const string IDX_FK_tblWebRadio_tblWebradioFolders = "CREATE INDEX idx_FK_tblWebRadio_tblWebradioFolders on tblWebradio(folder_id)";
         public const string IDX_FK_tblArtist_x_Detail_tblArtists = "CREATE INDEX idx_FK_tblArtist_x_Detail_tblArtists on tblArtist_x_Detail(Artist_ID)";
         public const string IDX_FK_tblArtist_x_Detail_tblDetail = "CREATE INDEX idx_FK_tblArtist_x_Detail_tblDetail on tblArtist_x_Detail(Detail_ID)";
         public const string IDX_FK_tblDetail_tblLyrics = "CREATE INDEX idx_FK_tblDetail_tblLyrics on tblLyrics(Detail_ID)";
@@ -1632,7 +1632,7 @@ namespace RenbeZo.Helium.DB.Sql
                 "Quality {9} NULL, " +
                 "PartOfSeries NVARCHAR(64)  NULL, " +
                 "AlbumArtist NVARCHAR(128)  NULL, " +
-                "grouping NVARCHAR(255)  NULL, " +
+                "`grouping` NVARCHAR(255)  NULL, " +
                 "catalog_id NVARCHAR(64)  NULL, " +
                 "AddedDate {10} NULL, " +
                 "isrc NVARCHAR(12)  NULL, " +
@@ -1728,9 +1728,10 @@ namespace RenbeZo.Helium.DB.Sql
         {
             switch (dbtype)
             {
+                case DatabaseType.SQLite:
+                    return String.Format(DB_CREATE_FAVOURITES, "INTEGER");
                 case DatabaseType.Access:
                 case DatabaseType.SqlServer:
-                case DatabaseType.SQLite:
                 case DatabaseType.SqlServerCompact:
                     return String.Format(DB_CREATE_FAVOURITES,
                         "INT IDENTITY (1, 1)");
