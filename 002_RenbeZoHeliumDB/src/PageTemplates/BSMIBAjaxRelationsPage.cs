@@ -175,13 +175,13 @@ namespace RenbeZo.Helium.DB.PageTemplates
 		this.Write("\r\n\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
 		this.Write(this.ToStringHelper.ToStringWithCulture(artist));
 		this.Write("\" href=\"JavaScript: window.external.ViewOnlineArtist('");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.MBID));
+		this.Write(GeneralHelper.EncodeJsString(item.MBID));
 		this.Write("'); \">\r\n\t\t\t\t\t\t\t\t<img src=\"");
 		this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
 		this.Write("\" alt=\"");
 		this.Write(this.ToStringHelper.ToStringWithCulture(artist));
 		this.Write("\" />\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a href=\"JavaScript: window.external.ViewOnlineArtist('");
-		this.Write(this.ToStringHelper.ToStringWithCulture(item.MBID));
+		this.Write(GeneralHelper.EncodeJsString(item.MBID));
 		this.Write("'); \">");
 		this.Write(this.ToStringHelper.ToStringWithCulture(artist));
 		this.Write("</a>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");

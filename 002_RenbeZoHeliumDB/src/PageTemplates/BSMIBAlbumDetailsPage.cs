@@ -88,7 +88,7 @@ if (Filter == "") {
             this.Write("\t\t\t\t\t<a class=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(filterStateClass));
             this.Write("\" title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(FilterText));
+            this.Write(this.HtmlText(FilterText));
             this.Write("\" href=\"#\" id=\"filterbtn\">");
             this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(353)));
             this.Write("</a>\r\n\t\t\t\t</div>\r\n\t\t\t</div>\r\n\r\n\t\t\t<div class=\"row-fluid\" id=\"filterwrapper" +

@@ -81,7 +81,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
             this.Write("\t\t\t\t\t<a class=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(filterHint));
             this.Write("\" title=\"");
-            this.Write(this.ToStringHelper.ToStringWithCulture(FilterText));
+            this.Write(EncodeHtml(FilterText));
             this.Write("\" href=\"#\" id=\"filterbtn\">");
             this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(353)));
             this.Write("</a>\r\n\t\t\t\t</div>\r\n\t\t\t</div>\r\n\r\n\r\n\t\t\t<div class=\"row-fluid\" id=\"filterwr" +

@@ -1593,6 +1593,7 @@ foreach (NameIDClass type in ReleaseTypes) { string active=string.Empty; if (typ
             
             #line 639 "..\PageTemplates\GeneralFunctions.ttinclude"
 
+	ArtistName = System.Net.WebUtility.HtmlEncode(ArtistName);
 	string favDivClass = "favourite";
 	if (!IsFavourite) favDivClass = "favourite hidden";
 

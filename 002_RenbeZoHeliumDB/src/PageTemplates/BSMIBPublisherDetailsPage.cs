@@ -137,7 +137,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(lick));
             this.Write("\" title=\"");
             
             #line 53 "..\..\PageTemplates\BSMIBPublisherDetailsPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(FilterText));
+this.Write(this.HtmlText(FilterText));
 
             
             #line default

@@ -843,6 +843,8 @@ namespace RenbeZo.Helium.DB.PageTemplates {
         }
 
         protected void WriteAlbumItemGenericFluid(string tplPath, Boolean IsFavourite, int Rating, string AlbumName, int AlbumId, string PictureFilename, string AlbumArtist, int ReleaseYear, bool writeArtist, string spanClass) {
+            AlbumName = System.Net.WebUtility.HtmlEncode(AlbumName);
+            AlbumArtist = System.Net.WebUtility.HtmlEncode(AlbumArtist);
             string favCss = "favourite";
             if (!IsFavourite)
                 favCss = "favourite hidden";
