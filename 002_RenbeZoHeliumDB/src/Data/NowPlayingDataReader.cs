@@ -450,7 +450,7 @@ namespace RenbeZo.Helium.DB.Data
                 #region Biography                
                 string sPictureFile;
                 string bio = GetBiography(detailID, out sPictureFile);
-                bio = bio.Replace("\r\n", "<br/>");
+                bio = System.Net.WebUtility.HtmlEncode(bio).Replace("\r\n", "<br/>");
                 #endregion
 
 

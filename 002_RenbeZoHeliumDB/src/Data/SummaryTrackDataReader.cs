@@ -196,7 +196,7 @@ namespace RenbeZo.Helium.DB.Data
                 outBio = np2.GetBiography(detailID, out artistImage);
                 saveLog(sbErrorLog, "Summary(16)");
                 // Same line-break conversion as the lyrics.
-                outBio = outBio.Replace("\r\n", "<br/>");
+                outBio = System.Net.WebUtility.HtmlEncode(outBio).Replace("\r\n", "<br/>");
 
 
                 MIBTrackDataReader mtdr = new MIBTrackDataReader(_conn);
