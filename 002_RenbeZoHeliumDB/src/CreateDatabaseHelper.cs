@@ -303,7 +303,7 @@ namespace RenbeZo.Helium.DB
             c.ExecuteNonQuery("CREATE INDEX IDX_tblDetail_genre on tblDetail(genre)");
             c.ExecuteNonQuery("CREATE INDEX IDX_tblDetail_publisher on tblDetail(publisher)");
             c.ExecuteNonQuery("CREATE INDEX IDX_tblDetail_remix on tblDetail(remix)");
-            c.ExecuteNonQuery("CREATE INDEX IDX_tblDetail_grouping on tblDetail(grouping)");
+            c.ExecuteNonQuery(connection.dbtype == DatabaseType.MySQL ? "CREATE INDEX IDX_tblDetail_grouping on tblDetail(`grouping`)" : "CREATE INDEX IDX_tblDetail_grouping on tblDetail(grouping)");
             c.ExecuteNonQuery("CREATE INDEX IDX_tblAlbums_albumname on tblAlbums(AlbumName)");
             c.ExecuteNonQuery("CREATE INDEX IDX_tblAlbums_albumsortorder on tblAlbums(AlbumSortorder)");
             c.ExecuteNonQuery("CREATE INDEX IDX_tblAlbums_albumlabel on tblAlbums(AlbumLabel)");
