@@ -84,11 +84,12 @@ namespace RenbeZo.Helium.DB
                     //important: save cached pic file
                     // Read through a FileStream, as ImageResize does: Mono's native image loader
                     // does not map the Windows separator in the template path.
-                    var inputPath = System.Drawing.Image.FromStream(new FileStream(path, FileMode.Open, FileAccess.Read));
+                    using (var fs = new FileStream(path, FileMode.Open, FileAccess.Read))
+                    using (var inputPath = System.Drawing.Image.FromStream(fs))
                     // Resizes the placeholder to 256x256 so the cached file matches the size of
                     // other label images.
-                    var thumb = ImageResize.ResizeImage(inputPath, new Size(256, 256), true);
-                    thumb.Save(finalPath, ImageFormat.Jpeg);
+                    using (var thumb = ImageResize.ResizeImage(inputPath, new Size(256, 256), true))
+                        thumb.Save(finalPath, ImageFormat.Jpeg);
                     filename = finalPath;
                 }
             }

@@ -25,12 +25,12 @@ namespace RenbeZo.Helium.DB
                 resizeFile = sourceFile;
             }
             using (var fs = new FileStream(resizeFile, FileMode.Open, FileAccess.Read))
+            using (var bmFileImage = Image.FromStream(fs))
             {
-                var bmFileImage = Image.FromStream(fs);
                 // cropPictures is inverted because preserveAspectRatio = true means fit with
                 // padding, not crop.
-                var thumbnail = ResizeImage(bmFileImage, new Size(256, 256), !cropPictures);
-                thumbnail.Save(fileName, ImageFormat.Jpeg);
+                using (var thumbnail = ResizeImage(bmFileImage, new Size(256, 256), !cropPictures))
+                    thumbnail.Save(fileName, ImageFormat.Jpeg);
             }
             return fileName;
         }
