@@ -119,7 +119,7 @@ namespace RenbeZo.Helium.DB
             notifyCallback(0, string.Format("Defrag {0}", tableName));
             // Table and database names are put straight into the DBCC text, so they must be plain
             // identifiers.
-            command.ExecuteNonQuery(string.Format(SqlConstants.STR_DEFRAG_INDEX, dbName, tableName));
+            command.ExecuteNonQuery(string.Format(SqlConstants.STR_DEFRAG_INDEX, dbName.Replace("]", "]]"), tableName));
         }
 
         /// <summary>
