@@ -73,6 +73,10 @@ namespace RenbeZo.Helium.DB.Data
             {
                 pageID = pageCount;
             }
+            if (pageID > 0 && pageID * itemsPerPage >= pl.ArtistList.Count)
+            {
+                pageID--;
+            }
 
             // Start index of the requested page. With 45 artists and 20 per page, pageCount is 2
             // and page 2 starts at 40, so the last 5 artists are reachable even though integer
@@ -241,10 +245,13 @@ namespace RenbeZo.Helium.DB.Data
             // Same full-page integer division as the artist search.
             int pageCount = pl.AlbumList.Count / itemsPerPage;
 
-            // Here pageID is compared with itemsPerPage rather than with pageCount.
-            if (pageID > itemsPerPage)
+            if (pageID > pageCount)
             {
-                pageID = itemsPerPage;
+                pageID = pageCount;
+            }
+            if (pageID > 0 && pageID * itemsPerPage >= pl.AlbumList.Count)
+            {
+                pageID--;
             }
 
             int strt = pageID * itemsPerPage;
@@ -397,9 +404,13 @@ namespace RenbeZo.Helium.DB.Data
             List<PublisherPagingItem> pl2 = new List<PublisherPagingItem>();
             int pageCount = pl.PublisherList.Count / itemsPerPage;
 
-            if (pageID > itemsPerPage)
+            if (pageID > pageCount)
             {
-                pageID = itemsPerPage;
+                pageID = pageCount;
+            }
+            if (pageID > 0 && pageID * itemsPerPage >= pl.PublisherList.Count)
+            {
+                pageID--;
             }
 
             int strt = pageID * itemsPerPage;
@@ -535,9 +546,13 @@ namespace RenbeZo.Helium.DB.Data
 
             int pageCount = pl.TracksList.Count / itemsPerPage;
 
-            if (pageID > itemsPerPage)
+            if (pageID > pageCount)
             {
-                pageID = itemsPerPage;
+                pageID = pageCount;
+            }
+            if (pageID > 0 && pageID * itemsPerPage >= pl.TracksList.Count)
+            {
+                pageID--;
             }
 
             List<TrackPagingItem> tl2 = new List<TrackPagingItem>();
