@@ -182,11 +182,11 @@ namespace Helium.Tests
         {
             string[,] expect =
             {
-                { "TopGenres", "ShowGenre", "Rock", "3", "Jazz", "50" },
-                { "MostPlayedGenres", "ShowGenre", "Rock", "18", "Jazz", "50" },
-                { "TopYears", "ShowYear", "2001", "3", "1999", "50" },
-                { "TopPublishers", "ShowLabel", "North Records", "2", "South Music", "99" },
-                { "TopCountries", "ShowCountry", "Sweden", "3", "Norway", "50" },
+                { "TopGenres", "ShowGenre", "Rock", "3", "Jazz", "2" },
+                { "MostPlayedGenres", "ShowGenre", "Rock", "18", "Jazz", "2" },
+                { "TopYears", "ShowYear", "2001", "3", "1999", "2" },
+                { "TopPublishers", "ShowLabel", "North Records", "2", "South Music", "2" },
+                { "TopCountries", "ShowCountry", "Sweden", "3", "Norway", "2" },
             };
             for (int i = 0; i < expect.GetLength(0); i++)
             {

@@ -126,12 +126,12 @@ namespace RenbeZo.Helium.DB.Data
             int difference = maxNum - minNum;
             foreach (NameIDClass si in genericStatList)
             {
-                // Divides the value itself, not its distance from the minimum, by the spread. With
-                // values 10 to 50 the spread is 40, so 10 gives 25 and 50 gives 125.
-                double d = ((double)si.ID / (double)difference);
+                // Divides the value's distance from the minimum by the spread. With values 10 to 50
+                // the spread is 40, so 10 gives 0 and 50 gives 100; equal values give 100.
+                double d = difference > 0 ? ((double)(si.ID - minNum) / (double)difference) : 1.0;
                 // The cast truncates, so 0.257 becomes 25.
                 si.Count = (int)(d * 100.0);
-                // Results are kept between 2 and 99, so 125 becomes 99 and every bar stays
+                // Results are kept between 2 and 99, so 100 becomes 99 and every bar stays
                 // visible. Count holds this display width in place of any earlier value.
                 if (si.Count < 2)
                 {
