@@ -46,7 +46,7 @@ namespace RenbeZo.Helium.DB.Data
             // Lengths over 3600 seconds are formatted with hours.
             SongLength = DateTimeHelper.FormatTime(songLength, (songLength > 3600));
             // GetInt16 requires relyear to come back as a 16-bit integer column.
-            ReleaseYear = reader.GetInt16(7);
+            ReleaseYear = DatabaseHelper.GetDbInt16(reader, 7);
             Rating = DatabaseHelper.GetDbByte(reader, 8);
 
             bool isSubtrack = false;

@@ -190,7 +190,7 @@ namespace RenbeZo.Helium.DB.Data
             this.Genre = reader.GetDbString(9);
             // Columns 10 and 11 must be 16-bit integers in the result set; GetInt16 does not widen
             // other column types.
-            this.ReleaseYear = reader.GetInt16(10);
+            this.ReleaseYear = reader.GetDbInt16(10);
             this.RecYear = reader.GetInt16(11);
             this.Publisher = reader.GetDbString(12);
             this.Rating = reader.GetDbByte(13);
