@@ -17,9 +17,9 @@ namespace Helium.Tests
             CoreDb.Create(Db);
             CoreDb.Exec(Db,
                 "INSERT INTO tbluser (User_ID, VisualName, UserName, DefaultUser) VALUES (2,'Other','Other',0);" +
-                "INSERT INTO tblartists (Artist_ID, ArtistName, TotalItems) VALUES (1,'Alpha & Band',5),(2,'Beta',3),(3,'Gamma',0),(4,'Delta',2),(5,'Epsilon',1),(6,'Zeta',4),(7,'Eta',1);" +
+                "INSERT INTO tblartists (Artist_ID, ArtistName, TotalItems) VALUES (1,'Alpha & Band',5),(2,'Beta',3),(3,'Gamma',0),(4,'Delta',2),(5,'Epsilon',1),(6,'Zeta',4),(7,'Eta',1),(8,'Theta',NULL);" +
                 // 1 similar, 2 produced, 4 covered; Delta's 3 (contributed) names Alpha from the other side; 6 is left out by the reader's SQL
-                "INSERT INTO tblartistrelations (Artist_ID, RelatedArtist_ID, RelationType) VALUES (1,2,1),(1,6,1),(1,3,2),(4,1,3),(1,5,6),(1,7,4);" +
+                "INSERT INTO tblartistrelations (Artist_ID, RelatedArtist_ID, RelationType) VALUES (1,2,1),(1,6,1),(1,3,2),(4,1,3),(1,5,6),(1,7,4),(1,8,1);" +
                 "INSERT INTO tblartistrating (Artist_ID, User_ID, Rating, isfavourite) VALUES (2,1,204,1),(2,2,51,0),(6,2,255,1);" +
                 "INSERT INTO tblid (IDType, ID, ReferenceID) VALUES (2,'mbid-alpha',1);" +
                 "INSERT INTO tblalbums (Album_ID, AlbumName, AlbumArtist, AlbumSubtitle, TotalItems, Releasetype, ReleaseYear, Downloaded) VALUES " +
@@ -55,6 +55,8 @@ namespace Helium.Tests
             string page = Run(false, "AjaxArtistRelations", "GetRelationsDocument", "Alpha & Band", "1");
             // groups similar, produced (Delta's reversed 3 reads as 2), covered; names sorted; Gamma (no tracks) unavailable
             InOrder(page, "<h2>1</h2>", ">Beta</a>", ">Zeta</a>", "<h2>2</h2>", ">Delta</a>", "class=\"unavailable\">Gamma<", "<h2>4</h2>", ">Eta</a>");
+            // no item count at all: unavailable
+            Assert.Contains("class=\"unavailable\">Theta<", page);
             Assert.DoesNotContain("<h2>3</h2>", page);
             Assert.DoesNotContain("Epsilon", page);
             // user 1's rating and favourite, not user 2's

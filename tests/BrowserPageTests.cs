@@ -149,6 +149,9 @@ namespace Helium.Tests
             Assert.Equal("2,1,7,5,6", All(tracks, BrowserLibrary.Tracks));
             Assert.Contains("<tr id=\"6\" class=\"ActiveTrackRow\">", tracks);
             Assert.Equal("4", All(Run("FavouriteTracksDataReader", "GetMIBFavouriteTracksDocument", "0", "2", "0", "", "", "false"), BrowserLibrary.Tracks));
+            // the breadcrumb back to all favourites clears the list's own letter
+            Assert.Contains("FavArtistList_FilterByChar(''); window.external.ShowFavArtistsEx(0);\">t163</a>", Run("FavouriteArtistsDataReader", "GetMIBFavouriteArtistsDocument", "0", "1", "G", "", "false", "+GeneralHelper.ShowItemsAsDetails=true"));
+            Assert.Contains("FavTrackList_FilterByChar(''); window.external.ShowFavTracksEx(0);\">t271</a>", Run("FavouriteTracksDataReader", "GetMIBFavouriteTracksDocument", "0", "1", "0", "A", "", "false"));
         }
 
         [Fact]

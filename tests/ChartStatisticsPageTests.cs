@@ -218,6 +218,21 @@ namespace Helium.Tests
         }
 
         [Fact]
+        public void YearPageShowsTheBestRatedAlbumsAndSameNamedFormedArtists()
+        {
+            const string db = "helium_t_year";
+            CoreDb.Create(db);
+            CoreDb.Exec(db, "INSERT INTO tblartists (Artist_ID, ArtistName, Formed) VALUES (1,'Alpha',2001),(2,'Alpha',2001);" +
+                "INSERT INTO tblalbums (Album_ID, AlbumName, AlbumArtist, ReleaseYear, Downloaded) VALUES " +
+                "(1,'A1','Alpha',2001,0),(2,'A2','Alpha',2001,0),(3,'A3','Alpha',2001,0),(4,'A4','Alpha',2001,0),(5,'A5','Alpha',2001,0),(6,'A6','Alpha',2001,0),(7,'A7','Alpha',2001,0);" +
+                "INSERT INTO tblalbumrating (Album_ID, User_ID, Rating) VALUES (1,1,25),(2,1,51),(3,1,76),(4,1,102),(5,1,127),(6,1,153),(7,1,255)");
+            string output;
+            Assert.True(StartRunner.Run(db, out output, "YearDataReader", "GetMIBYearDocument", "2001", "1", "0", "") == 0, output);
+            Assert.Contains("ShowAlbumLink('7')", output);
+            Assert.DoesNotContain("ShowAlbumLink('1')", output);
+        }
+
+        [Fact]
         public void GenreStylePageListsTheStylesGenresAndAlbums()
         {
             Assert.Equal(99, CoreDb.Int(Db, "SELECT COUNT(*) FROM tblgenrestylemap"));

@@ -99,6 +99,30 @@ namespace Helium.Tests
         }
 
         [Fact]
+        public void FailedStep3_14ReportsItsError()
+        {
+            const string db = "helium_t_core_upgrade_314";
+            CoreDb.Create(db);
+            CoreDb.Exec(db, "UPDATE tblversion SET version = '3.13'");
+            // tblRating already has isdirty, so the step's ALTER fails
+            string output = Run(db, "314");
+            Assert.Contains("3.14: Error upgrading database", output);
+            Assert.Contains("errorMessage: Duplicate column name 'isdirty'", output);
+        }
+
+        [Fact]
+        public void Step3_16LinksASingleGenreWrittenWithSpaces()
+        {
+            const string db = "helium_t_core_upgrade_316";
+            CoreDb.Create(db);
+            CoreDb.Exec(db, "UPDATE tblversion SET version = '3.15'; DROP TABLE tblgenre_x_detail;" +
+                "INSERT INTO tblgenres (Genre_ID, GenreName) VALUES (1,'Rock'); INSERT INTO tbldetail (Detail_ID, title, genre) VALUES (1,'a',' Rock ')");
+            Assert.Contains("errorMessage: \n", Run(db, "316").Replace("\r", ""));
+            Assert.Equal("3.16", CoreDb.Scalar(db, "SELECT version FROM tblversion"));
+            Assert.Equal(1, CoreDb.Int(db, "SELECT COUNT(*) FROM tblgenre_x_detail WHERE Detail_ID = 1 AND Genre_ID = 1"));
+        }
+
+        [Fact]
         public void Step3_24AddsTheLinkTableKeysOnMySql()
         {
             const string db = "helium_t_core_upgrade_324";

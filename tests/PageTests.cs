@@ -49,5 +49,17 @@ namespace Helium.Tests
             Assert.Contains("</body>\r\n</html>", output);
             Assert.EndsWith("artistIDList: 1", output.Trim());
         }
+
+        [Fact]
+        public void StartPageRendersWhenNoArtistHasItems()
+        {
+            const string db = "helium_t_pages_noartist";
+            CoreDb.Create(db);
+            CoreDb.Exec(db, "INSERT INTO tbldetail (Detail_ID, artist, title, album) VALUES (1,'Solo','Song','Alb');");
+            string output;
+            Assert.Equal(0, StartRunner.Run(db, out output, "StartDataReader", "GetMIBStartDocument", "1", "0"));
+            Assert.DoesNotContain("Library is empty", output);
+            Assert.EndsWith("artistIDList:", output.Trim());
+        }
     }
 }

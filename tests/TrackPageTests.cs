@@ -87,6 +87,21 @@ namespace Helium.Tests
         }
 
         [Fact]
+        public void SubtrackWithoutAReleaseYearStillLoads()
+        {
+            CoreDb.Exec(TrackPagesDb.Db, "UPDATE tbldetail SET relyear = NULL WHERE Detail_ID = 6");
+            try
+            {
+                Assert.Contains("<ReleaseYear>0</ReleaseYear>", Run("SubtrackDataReader", "GetSubtracksForTrack", "1", "1"));
+                Assert.Contains("<tr id=\"6\" class=\"ActiveTrackRow\">", Run("SummaryTrackDataReader", "GetSummaryTrackDocument", "1", "1", "6"));
+            }
+            finally
+            {
+                CoreDb.Exec(TrackPagesDb.Db, "UPDATE tbldetail SET relyear = 2001 WHERE Detail_ID = 6");
+            }
+        }
+
+        [Fact]
         public void SummaryTrackMarksTheActiveSubtrackAndFallsBackToTheEmptyPage()
         {
             string page = Run("SummaryTrackDataReader", "GetSummaryTrackDocument", "1", "1", "6");
@@ -143,6 +158,8 @@ namespace Helium.Tests
             string main = Run("DiscoverTrackDataReader", "GetDiscoverTrackDocumentMain", "6", "1");
             Assert.Contains(">Intro</a>", main);
             Assert.Contains("ShowAlbumLink('1');\">First Light</a>", main);
+            // user 2 has no rating row for track 3: no matches, no failure
+            Assert.Equal("", Rows(Run("DiscoverTrackDataReader", "GetDiscoverTrackDocumentAjax", "3", "<lfm><similartracks/></lfm>", "2", "0")));
         }
 
         [Fact]
@@ -152,6 +169,7 @@ namespace Helium.Tests
             Assert.Equal("1,2,3", Rows(most));
             Assert.Contains("<tr id=\"3\" class=\"ActiveTrackRow\">", most);
             Assert.Contains("2 t232", most);
+            Assert.StartsWith("DetailID=1; Rank=1;", Run("TrackChartDataReader", "GetTrackCharts", "1", "OverallCharts", "true"));
             Assert.Equal("3,2,1,1", Rows(Run("TrackChartDataReader", "GetLastPlayedTracksDocument", "1", "0")));
             Assert.Equal("", Rows(Run("TrackChartDataReader", "GetLastPlayedTracksDocument", "5", "0")));
         }

@@ -131,10 +131,52 @@ namespace Helium.Tests
         }
 
         [Fact]
+        public void AlbumInfoOfAnAlbumWithoutItsRatingRowIsEmpty()
+        {
+            const string db = "helium_t_ws_album";
+            CoreDb.Create(db);
+            CoreDb.Exec(db, "INSERT INTO tblartists (Artist_ID, ArtistName) VALUES (1,'The Beatles');" +
+                "INSERT INTO tblalbums (Album_ID, AlbumName, AlbumArtist) VALUES (1,'Help!','The Beatles');" +
+                "INSERT INTO tbldetail (Detail_ID, Album_ID, artist, title, album) VALUES (1,1,'The Beatles','Yesterday','Help!');" +
+                "INSERT INTO tblartist_x_detail (Artist_ID, Detail_ID, artist, OrderNumber) VALUES (1,1,'The Beatles',1);" +
+                "INSERT INTO tblrating (Detail_ID, User_ID, Rating, isfavourite) VALUES (1,1,204,0)");
+            string output;
+            Assert.True(StartRunner.Run(db, out output, "Albums", "AlbumInfo", "1", "1", "true") == 0, output);
+            Assert.DoesNotContain("<AlbumListItem>", output);
+        }
+
+        [Fact]
+        public void RelationToAnArtistSharingItsNameKeepsItsId()
+        {
+            const string db = "helium_t_ws_relations";
+            CoreDb.Create(db);
+            CoreDb.Exec(db, "INSERT INTO tblartists (Artist_ID, ArtistName) VALUES (1,'The Beatles'),(3,'Blur'),(6,'Blur');" +
+                "INSERT INTO tblartistrelations (Artist_ID, RelatedArtist_ID, RelationType) VALUES (1,3,99)");
+            string output;
+            Assert.True(StartRunner.Run(db, out output, "ArtistRepository", "GetRelationsByArtistId", "1") == 0, output);
+            Assert.Contains("<Id>3</Id>", output);
+        }
+
+        [Fact]
+        public void RatingASubtrackGivesItsParentTheAverage()
+        {
+            const string db = "helium_t_ws_subtracks";
+            CoreDb.Create(db);
+            CoreDb.Exec(db, "INSERT INTO tblalbums (Album_ID, AlbumName) VALUES (1,'Mixes');" +
+                "INSERT INTO tbldetail (Detail_ID, Album_ID, title, Parent_Detail_ID) VALUES (1,1,'Mix',NULL),(2,1,'Part 1',1),(3,1,'Part 2',1),(4,1,'Part 3',1);" +
+                "INSERT INTO tblrating (Detail_ID, User_ID, Rating) VALUES (1,1,0),(2,1,0),(3,1,0),(4,1,0)");
+            string output;
+            Assert.True(StartRunner.Run(db, out output, "TrackRepository", "SetRating", "2", "1", "true") == 0, output);
+            // (25 + 0 + 0) / 3 is under half a star
+            Assert.Equal(0, CoreDb.Int(db, "SELECT Rating FROM tblrating WHERE Detail_ID = 1"));
+        }
+
+        [Fact]
         public void RepositoriesReadTheUsersRows()
         {
             Assert.Equal(new[] { "1", "2" }, Ws("TrackId", "TrackRepository", "GetTracksByAlbumId", "1"));
             Assert.Equal(new[] { "3" }, Ws("TrackId", "TrackRepository", "GetTracksBySearchString", "Queen"));
+            Assert.Equal(5, Ws("TrackId", "TrackRepository", "GetTracksBySearchString", "").Length);
             Assert.Equal(new[] { "3" }, Ws("TrackId", "TrackRepository", "GetTracksByFolder", "C:\\Music\\Abba"));
             Assert.Contains("The Beatles", Ws("Artist", "ArtistRepository", "GetArtists"));
             Assert.Equal(new[] { "Blur" }, Ws("Name", "ArtistRepository", "GetRelationsByArtistId", "1"));
