@@ -10,7 +10,7 @@ namespace Helium.Tests
     /// </summary>
     public class ArtistAlbumDatabase
     {
-        public const string Name = "helium_t_i7";
+        public const string Name = "helium_t_artist_album";
 
         public const string Rows =
             "INSERT INTO tbluser (User_ID, VisualName, UserName, UserPassword, DefaultUser) VALUES (2,'Other','other','',0),(3,'New','new','',0);" +
@@ -232,7 +232,7 @@ namespace Helium.Tests
         [Fact]
         public void ArtistListPagesClampToTheLastPage()
         {
-            const string db = "helium_t_i7_paging";
+            const string db = "helium_t_artist_album_paging";
             CoreDb.Create(db);
             CoreDb.Exec(db, "INSERT INTO tblartists (Artist_ID, ArtistName, ArtistSortorder, TotalItems) VALUES " +
                 string.Join(",", Enumerable.Range(1, 22).Select(i => string.Format("({0},'A{0:00}','A{0:00}',1)", i))) + ";" +

@@ -9,7 +9,7 @@ namespace Helium.Tests
     /// </summary>
     public class ArtistPanelTests
     {
-        private const string Db = "helium_t_i5_panels";
+        private const string Db = "helium_t_panels";
         private static readonly bool Seeded = Seed();
 
         private static bool Seed()

@@ -15,7 +15,7 @@ namespace Helium.Tests
     /// </summary>
     public class BrowserLibrary
     {
-        public const string Db = "helium_t_i9";
+        public const string Db = "helium_t_browser";
 
         public BrowserLibrary()
         {
@@ -76,10 +76,10 @@ namespace Helium.Tests
     /// The host's layout and page size are process-wide settings, so these tests run apart from
     /// the other classes.
     /// </summary>
-    [CollectionDefinition("i9 host settings", DisableParallelization = true)]
+    [CollectionDefinition("host settings", DisableParallelization = true)]
     public class HostSettingsCollection { }
 
-    [Collection("i9 host settings")]
+    [Collection("host settings")]
     public class BrowserPageTests : IClassFixture<BrowserLibrary>
     {
         private static string Run(params string[] args) { return BrowserLibrary.Run(args); }

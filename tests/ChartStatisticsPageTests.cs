@@ -10,7 +10,7 @@ namespace Helium.Tests
     /// </summary>
     public class ChartStatisticsDb
     {
-        public const string Db = "helium_t_i10";
+        public const string Db = "helium_t_charts";
 
         public ChartStatisticsDb()
         {

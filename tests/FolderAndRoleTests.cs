@@ -4,7 +4,7 @@ namespace Helium.Tests
 {
     public class FolderAndRoleTests
     {
-        private const string Db = "helium_t_i13a";
+        private const string Db = "helium_t_folders_roles";
 
         [Fact]
         public void FilesOfAFolderAndTheFoldersAsFolders()

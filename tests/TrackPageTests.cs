@@ -5,12 +5,12 @@ using Xunit;
 namespace Helium.Tests
 {
     /// <summary>
-    /// One library for the track pages (issue 8): two artists, two albums, five tracks and a
+    /// One library for the track pages: two artists, two albums, five tracks and a
     /// subtrack, ratings, plays and favourites for user 1 and some for user 2.
     /// </summary>
     public class TrackPagesDb
     {
-        public const string Db = "helium_t_i8_tracks";
+        public const string Db = "helium_t_tracks";
 
         public const string Seed =
             "INSERT INTO tbluser (User_ID, VisualName, UserName, DefaultUser) VALUES (2,'Other','Other',0);" +

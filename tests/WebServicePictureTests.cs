@@ -10,12 +10,12 @@ using Xunit;
 namespace Helium.Tests
 {
     /// <summary>
-    /// The web service's album and artist pictures (issue 15), from the pictures stored in the
+    /// The web service's album and artist pictures, from the pictures stored in the
     /// library, as JPEGs scaled to fit the size asked for.
     /// </summary>
     public class WebServicePictureTests
     {
-        private const string Db = "helium_t_i15";
+        private const string Db = "helium_t_pictures";
 
         private static byte[] Picture(int width, int height, ImageFormat format)
         {
