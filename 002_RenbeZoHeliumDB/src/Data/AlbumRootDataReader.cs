@@ -122,7 +122,7 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
 
                 using (DbConnection dbconn = _conn.GetActiveConnection())
                 {
-                    string dbdt = "";
+                    string strIDs = "";
                     // This query is used only when isNotPlayed is false, which returns earlier, so
                     // in this branch it is always replaced by SQL_ALBUM_ID_NOT_PLAYED below.
                     string sql = string.Format(SQL_GET_ID_LIST, dateArg, userId);
@@ -134,11 +134,11 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
                         {
                             al.Add(item.Id);
                         }
-                        dbdt = string.Join(",", al.ToArray<int>());
+                        strIDs = string.Join(",", al.ToArray<int>());
                         // With no played albums at all no NOT IN () clause is built, which would be
                         // invalid SQL; every album with items is then listed as never played.
-                        if (string.IsNullOrEmpty(dbdt)) sql = "SELECT tblAlbums.Album_ID FROM tblAlbums WHERE (tblAlbums.TotalItems > 0)";
-                        else sql = string.Format(SQL_ALBUM_ID_NOT_PLAYED, dbdt);
+                        if (string.IsNullOrEmpty(strIDs)) sql = "SELECT tblAlbums.Album_ID FROM tblAlbums WHERE (tblAlbums.TotalItems > 0)";
+                        else sql = string.Format(SQL_ALBUM_ID_NOT_PLAYED, strIDs);
                     }
 
                     DbDataReader dr = sc.ExecuteReader(sql, dbconn);
@@ -158,8 +158,8 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
         {
             // monthSpan 0 gives the current time; it is used as the cutoff only by the
             // never-played call, where the date is not applied.
-            DateTime dtMinusThreeMonths = DateTime.Now.AddMonths(-monthSpan);
-            string dateArg = string.Format("{0}-{1}-{2}", dtMinusThreeMonths.Year, dtMinusThreeMonths.Month, dtMinusThreeMonths.Day);
+            DateTime dt = DateTime.Now.AddMonths(-monthSpan);
+            string dateArg = string.Format("{0}-{1}-{2}", dt.Year, dt.Month, dt.Day);
 
             switch (_conn.dbtype)
             {
@@ -167,17 +167,17 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
                 case DatabaseType.SqlServerCompact:
                     // Style 102 is yyyy.mm.dd; zero-padded parts give e.g. CONVERT(DATETIME,
                     // '2024-03-05', 102) for 5 March 2024.
-                    dateArg = string.Format("CONVERT(DATETIME, '{0}-{1}-{2}', 102)", dtMinusThreeMonths.Year.ToString("D4"), dtMinusThreeMonths.Month.ToString("D2"), dtMinusThreeMonths.Day.ToString("D2"));
+                    dateArg = string.Format("CONVERT(DATETIME, '{0}-{1}-{2}', 102)", dt.Year.ToString("D4"), dt.Month.ToString("D2"), dt.Day.ToString("D2"));
                     break;
                 case DatabaseType.MySQL:
                     // MySQL gets a quoted literal such as '2024-03-05'.
-                    dateArg = string.Format("\'{0}-{1}-{2}\'", dtMinusThreeMonths.Year.ToString("D2"), dtMinusThreeMonths.Month.ToString("D2"), dtMinusThreeMonths.Day.ToString("D2"));
+                    dateArg = string.Format("\'{0}-{1}-{2}\'", dt.Year.ToString("D2"), dt.Month.ToString("D2"), dt.Day.ToString("D2"));
                     break;
             }
 
-            List<int> idList = GetAlbumIDs(userId, dtMinusThreeMonths, dateArg, isNotPlayed);
+            List<int> idList = GetAlbumIDs(userId, dt, dateArg, isNotPlayed);
 
-            string dbdt = string.Join(",", idList.ToArray<int>());
+            string strIDs = string.Join(",", idList.ToArray<int>());
 
             // At or below NUM_ITEMS_LANDING_PAGES the whole list is used as is, without the random
             // draw and without marking its ids in usedAlbumIds.
@@ -199,20 +199,20 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
                     // used by an earlier list.
                     idList.RemoveAt(i);
                 }
-                dbdt = string.Join(",", resultList.ToArray<int>());
+                strIDs = string.Join(",", resultList.ToArray<int>());
             }
             
             List<TopAlbumHelper> albList = new List<TopAlbumHelper>();
 
             // An empty id list skips the query, since IN () would be invalid SQL; the caller then
             // gets an empty list.
-            if (!string.IsNullOrEmpty(dbdt))
+            if (!string.IsNullOrEmpty(strIDs))
             {
                 Command sc = new Command(_conn);
 
                 using (DbConnection dbconn = _conn.GetActiveConnection())
                 {
-                    string sql = string.Format(SQL_ALBUM_LIST, dbdt, userId);
+                    string sql = string.Format(SQL_ALBUM_LIST, strIDs, userId);
 
                     DbDataReader dr = sc.ExecuteReader(sql, dbconn);
                     while (dr.Read())
@@ -248,8 +248,8 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
             {
                 ids.Add(item.AlbumID.ToString());
             }
-            string dbdt = string.Join(",", ids.ToArray<string>());
-            return dbdt;
+            string idString = string.Join(",", ids.ToArray<string>());
+            return idString;
         }
 
         private string GetIDList(List<AlbumPagingItem> inData)
@@ -259,8 +259,8 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
             {
                 ids.Add(item.AlbumID.ToString());
             }
-            string dbdt = string.Join(",", ids.ToArray<string>());
-            return dbdt;
+            string idString = string.Join(",", ids.ToArray<string>());
+            return idString;
         }
 
         /// <summary>
@@ -460,19 +460,19 @@ WHERE     (tblAlbums.Album_ID IN ({0})) AND (tblAlbumRating.User_ID = {1}) ";
 
             if (!GeneralHelper.GetShowItemsAsDetails())
             {
-                BSMIBAlbumRootPage packs = new BSMIBAlbumRootPage();
-                packs.Session = new System.Collections.Generic.Dictionary<string, object>() { { "Albums3Month", albList3Month }, { "AlbumsYear", albListYear }, { "AlbumsNeverPlayed", albNeverPlayed }, { "AlbumList", albList }, { "ActiveTab", tabName } };
+                BSMIBAlbumRootPage page = new BSMIBAlbumRootPage();
+                page.Session = new System.Collections.Generic.Dictionary<string, object>() { { "Albums3Month", albList3Month }, { "AlbumsYear", albListYear }, { "AlbumsNeverPlayed", albNeverPlayed }, { "AlbumList", albList }, { "ActiveTab", tabName } };
 
-                packs.Initialize();
-                return packs.TransformText();
+                page.Initialize();
+                return page.TransformText();
             }
             else//details mode
             {
-                BSMIBAlbumRootDetailsPage packs = new BSMIBAlbumRootDetailsPage();
-                packs.Session = new System.Collections.Generic.Dictionary<string, object>() { { "Albums3Month", albList3Month }, { "AlbumsYear", albListYear }, { "AlbumsNeverPlayed", albNeverPlayed }, { "AlbumList", albList }, { "ActiveTab", tabName } };
+                BSMIBAlbumRootDetailsPage page = new BSMIBAlbumRootDetailsPage();
+                page.Session = new System.Collections.Generic.Dictionary<string, object>() { { "Albums3Month", albList3Month }, { "AlbumsYear", albListYear }, { "AlbumsNeverPlayed", albNeverPlayed }, { "AlbumList", albList }, { "ActiveTab", tabName } };
 
-                packs.Initialize();
-                return packs.TransformText();
+                page.Initialize();
+                return page.TransformText();
             }
         }
 

@@ -536,10 +536,10 @@ namespace RenbeZo.Helium.DB.Data
                 catch (System.IO.IOException) { }
             }
 
-            List<TopArtistHelper> alist3 = new List<TopArtistHelper>();
-            List<TopArtistHelper> alist4 = new List<TopArtistHelper>();
-            List<TopArtistHelper> alist5 = new List<TopArtistHelper>();
-            List<ArtistPagingItem> alist6 = new List<ArtistPagingItem>();
+            List<TopArtistHelper> artList3Month = new List<TopArtistHelper>();
+            List<TopArtistHelper> artListYear = new List<TopArtistHelper>();
+            List<TopArtistHelper> artNeverPlayed = new List<TopArtistHelper>();
+            List<ArtistPagingItem> artList = new List<ArtistPagingItem>();
 
             //try reading from cache
             if (useCache)
@@ -550,29 +550,29 @@ namespace RenbeZo.Helium.DB.Data
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 
-                        alist6 = (List<ArtistPagingItem>)binaryFormatter.Deserialize(stream);
-                        updatePictures(alist6);
+                        artList = (List<ArtistPagingItem>)binaryFormatter.Deserialize(stream);
+                        updatePictures(artList);
                     }
 
                     using (System.IO.Stream stream = System.IO.File.Open(GeneralHelper.TempPath() + ART_3_MONTH, System.IO.FileMode.Open))
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        alist3 = (List<TopArtistHelper>)binaryFormatter.Deserialize(stream);
-                        updatePictures(alist3);
+                        artList3Month = (List<TopArtistHelper>)binaryFormatter.Deserialize(stream);
+                        updatePictures(artList3Month);
                     }
 
                     using (System.IO.Stream stream = System.IO.File.Open(GeneralHelper.TempPath() + ART_YEAR, System.IO.FileMode.Open))
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        alist4 = (List<TopArtistHelper>)binaryFormatter.Deserialize(stream);
-                        updatePictures(alist4);
+                        artListYear = (List<TopArtistHelper>)binaryFormatter.Deserialize(stream);
+                        updatePictures(artListYear);
                     }
 
                     using (System.IO.Stream stream = System.IO.File.Open(GeneralHelper.TempPath() + ART_NP, System.IO.FileMode.Open))
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        alist5 = (List<TopArtistHelper>)binaryFormatter.Deserialize(stream);
-                        updatePictures(alist5);
+                        artNeverPlayed = (List<TopArtistHelper>)binaryFormatter.Deserialize(stream);
+                        updatePictures(artNeverPlayed);
                     }
                 }
                 catch (System.IO.IOException) { }
@@ -594,37 +594,37 @@ namespace RenbeZo.Helium.DB.Data
                     //Get never played from the album artist names that were not found in the history
                     GetAllPlayedAlbumArtists(userId, allAlbumArtists);
                     //get the three month
-                    alist3 = GetArtistsNotPlayedTheLastThreeMonthsAA(userId, allAlbumArtists);
-                    alist4 = GetArtistsNotPlayedTheLastYearAA(userId, allAlbumArtists);
+                    artList3Month = GetArtistsNotPlayedTheLastThreeMonthsAA(userId, allAlbumArtists);
+                    artListYear = GetArtistsNotPlayedTheLastYearAA(userId, allAlbumArtists);
                     getNeverPlayedNames(allAlbumArtists);
-                    alist5 = GetArtistsNeverPlayedAA(userId, allAlbumArtists);
+                    artNeverPlayed = GetArtistsNeverPlayedAA(userId, allAlbumArtists);
 
 
                     //only top up the year and 3mth lists
-                    if (alist3.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
+                    if (artList3Month.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
                     {
-                        alist3 = GetArtistsNeverPlayedAA(userId, allAlbumArtists);
+                        artList3Month = GetArtistsNeverPlayedAA(userId, allAlbumArtists);
                     }
-                    if (alist4.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
+                    if (artListYear.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
                     {
-                        alist4 = GetArtistsNeverPlayedAA(userId, allAlbumArtists);
+                        artListYear = GetArtistsNeverPlayedAA(userId, allAlbumArtists);
                     }
                 }
                 else
                 {
                     GetAllPlayedArtists(userId);
-                    alist3 = GetArtistsNotPlayedTheLastThreeMonths(userId);
-                    alist4 = GetArtistsNotPlayedTheLastYear(userId);
-                    alist5 = GetArtistsNeverPlayed(userId);
+                    artList3Month = GetArtistsNotPlayedTheLastThreeMonths(userId);
+                    artListYear = GetArtistsNotPlayedTheLastYear(userId);
+                    artNeverPlayed = GetArtistsNeverPlayed(userId);
 
                     //only top up the year and 3mth lists
-                    if (alist3.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
+                    if (artList3Month.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
                     {
-                        alist3 = GetArtistsNeverPlayed(userId);
+                        artList3Month = GetArtistsNeverPlayed(userId);
                     }
-                    if (alist4.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
+                    if (artListYear.Count < GeneralHelper.NUM_ITEMS_LANDING_PAGES)
                     {
-                        alist4 = GetArtistsNeverPlayed(userId);
+                        artListYear = GetArtistsNeverPlayed(userId);
                     }
                 }
 
@@ -640,7 +640,7 @@ namespace RenbeZo.Helium.DB.Data
                         {
                             item.PictureFilename = GeneralHelper.TemplatePath + "\\images/no-artist.png";
                         }
-                        alist6.Add(item);
+                        artList.Add(item);
                         alreadyAddedArtists.Add(item.ArtistID.ToString());
                     }
                 }
@@ -661,7 +661,7 @@ namespace RenbeZo.Helium.DB.Data
                             {
                                 item.PictureFilename = GeneralHelper.TemplatePath + "\\images/no-artist.png";
                             }
-                            alist6.Add(item);
+                            artList.Add(item);
                             alreadyAddedArtists.Add(item.ArtistID.ToString());
                         }
                     }
@@ -673,34 +673,34 @@ namespace RenbeZo.Helium.DB.Data
                     using (System.IO.Stream stream = System.IO.File.Open(GeneralHelper.TempPath() + ART_ROOT, System.IO.FileMode.Create))
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        binaryFormatter.Serialize(stream, alist6);
+                        binaryFormatter.Serialize(stream, artList);
                     }
 
                     using (System.IO.Stream stream = System.IO.File.Open(GeneralHelper.TempPath() + ART_3_MONTH, System.IO.FileMode.Create))
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        binaryFormatter.Serialize(stream, alist3);
+                        binaryFormatter.Serialize(stream, artList3Month);
                     }
 
                     using (System.IO.Stream stream = System.IO.File.Open(GeneralHelper.TempPath() + ART_YEAR, System.IO.FileMode.Create))
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        binaryFormatter.Serialize(stream, alist4);
+                        binaryFormatter.Serialize(stream, artListYear);
                     }
 
                     using (System.IO.Stream stream = System.IO.File.Open(GeneralHelper.TempPath() + ART_NP, System.IO.FileMode.Create))
                     {
                         var binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        binaryFormatter.Serialize(stream, alist5);
+                        binaryFormatter.Serialize(stream, artNeverPlayed);
                     }
                 }
                 catch (System.IO.IOException) { }
             }
 
-            artistList1 = GetIDList(alist6);
-            artistList2 = GetIDList(alist3);
-            artistList3 = GetIDList(alist4);
-            artistList4 = GetIDList(alist5);
+            artistList1 = GetIDList(artList);
+            artistList2 = GetIDList(artList3Month);
+            artistList3 = GetIDList(artListYear);
+            artistList4 = GetIDList(artNeverPlayed);
 
             if (string.IsNullOrEmpty(tabName))
             {
@@ -710,14 +710,14 @@ namespace RenbeZo.Helium.DB.Data
             if (GeneralHelper.GetShowItemsAsDetails())
             {
                 BSMIBArtistRootDetailsPage page = new BSMIBArtistRootDetailsPage();
-                page.Session = new Dictionary<string, object>() { { "Artists3Month", alist3 }, { "ArtistsYear", alist4 }, { "ArtistsNeverPlayed", alist5 }, { "ArtistList", alist6 }, { "AlbumArtistMode", pl.AlbumArtistMode }, { "ActiveTab", tabName } };
+                page.Session = new Dictionary<string, object>() { { "Artists3Month", artList3Month }, { "ArtistsYear", artListYear }, { "ArtistsNeverPlayed", artNeverPlayed }, { "ArtistList", artList }, { "AlbumArtistMode", pl.AlbumArtistMode }, { "ActiveTab", tabName } };
                 page.Initialize();
                 return page.TransformText();
             }
             else
             {
                 BSMIBArtistRootPage page = new BSMIBArtistRootPage();
-                page.Session = new Dictionary<string, object>() { { "Artists3Month", alist3 }, { "ArtistsYear", alist4 }, { "ArtistsNeverPlayed", alist5 }, { "ArtistList", alist6 }, { "AlbumArtistMode", pl.AlbumArtistMode }, { "ActiveTab", tabName } };
+                page.Session = new Dictionary<string, object>() { { "Artists3Month", artList3Month }, { "ArtistsYear", artListYear }, { "ArtistsNeverPlayed", artNeverPlayed }, { "ArtistList", artList }, { "AlbumArtistMode", pl.AlbumArtistMode }, { "ActiveTab", tabName } };
                 page.Initialize();
                 return page.TransformText();
             }
