@@ -60,24 +60,24 @@ namespace RenbeZo.Helium.DB.Data
             // is not found.
             if (remix == check) { return true; }
             int iPos = remix.IndexOf(check);
-            bool Perfect = true;
+            bool isExact = true;
             if (iPos > 0)
             {
                 string test = remix.Substring(iPos - 1, 1);
-                if (test != " ") { Perfect = false; }
+                if (test != " ") { isExact = false; }
                 test = (iPos + check.Length < remix.Length) ? remix.Substring(iPos + check.Length, 1) : "";
-                if (test.Trim() != "") { Perfect = false; }
+                if (test.Trim() != "") { isExact = false; }
             }
             else
                 if (iPos == 0)
                 {
                     string test = (iPos + check.Length < remix.Length) ? remix.Substring(iPos + check.Length, 1) : "";
                     if (test.Trim() != "") 
-                        Perfect = false;
+                        isExact = false;
                 }
                 else
-                    Perfect = false;
-            return Perfect;
+                    isExact = false;
+            return isExact;
         }
         
 

@@ -30,7 +30,7 @@ namespace RenbeZo.Helium.DB.Data
 
         public List<NameIDClass> GetCountries()
         {
-            List<NameIDClass> _result = new List<NameIDClass>();
+            List<NameIDClass> result = new List<NameIDClass>();
 
             var cmd = new Command(_conn);
             // This connection is disposed in the finally block even if the query throws, and no
@@ -43,13 +43,13 @@ namespace RenbeZo.Helium.DB.Data
                 var rdr = cmd.ExecuteReader(sql, dbConn);
                 while (rdr.Read())
                 {
-                    NameIDClass _result2 = new NameIDClass();
+                    NameIDClass country = new NameIDClass();
                     // Column indexes follow the SELECT order: 0 is Country_ID, 1 is CountryName, 2
                     // is Count.
-                    _result2.Count = DatabaseHelper.GetDbInt(rdr, 2);
-                    _result2.Name = DatabaseHelper.GetDbString(rdr, 1);
-                    _result2.ID = DatabaseHelper.GetDbInt(rdr, 0);
-                    _result.Add(_result2);
+                    country.Count = DatabaseHelper.GetDbInt(rdr, 2);
+                    country.Name = DatabaseHelper.GetDbString(rdr, 1);
+                    country.ID = DatabaseHelper.GetDbInt(rdr, 0);
+                    result.Add(country);
                 }
             }
             finally
@@ -57,7 +57,7 @@ namespace RenbeZo.Helium.DB.Data
                 dbConn.Dispose();
             }
 
-            return _result;
+            return result;
         }
 
         public string GetMIBCountryListDocument(int userID)

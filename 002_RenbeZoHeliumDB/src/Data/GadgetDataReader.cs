@@ -48,11 +48,11 @@ namespace RenbeZo.Helium.DB.Data
         {
             string genre = GeneralHelper.GetStringFromDatabase(_conn, string.Format(SQL_GET_GENRE, detailID));
             NowPlayingDataReader npd = new NowPlayingDataReader(_conn);
-            List<TrackPagingItem> suggeszted = npd.GetSuggestedTracks(userID, detailID, genre,20);
+            List<TrackPagingItem> suggested = npd.GetSuggestedTracks(userID, detailID, genre,20);
 
             GadgetSuggestedPage page = new GadgetSuggestedPage();
             page.Session = new Dictionary<string, object>();
-            page.Session["SuggestedTracks"] = suggeszted;
+            page.Session["SuggestedTracks"] = suggested;
             page.Initialize();
             
             return page.TransformText();

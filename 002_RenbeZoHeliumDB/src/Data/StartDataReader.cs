@@ -143,8 +143,8 @@ namespace RenbeZo.Helium.DB.Data
                 int wEnd = GeneralHelper.endOfWeekDate(weekPeriod);
                 string between = "BETWEEN";
                 string PlayedAsInt = "tblHistory.PlayedDate";
-                string c2 = string.Empty;
-                string c3 = string.Empty;
+                string castInt = string.Empty;
+                string orderColumn = string.Empty;
                 switch (_conn.dbtype)
                 {
                     case DatabaseType.SqlServer:
@@ -156,32 +156,32 @@ namespace RenbeZo.Helium.DB.Data
                         // Converting the datetime to float and then to int drops the time of day,
                         // so a play at any hour of a day compares equal to that day's number in
                         // the BETWEEN range.
-                        c2 = string.Format("Cast(Convert(Float, {0}) AS INT)", PlayedAsInt);
+                        castInt = string.Format("Cast(Convert(Float, {0}) AS INT)", PlayedAsInt);
                         // SQL Server cannot order by the select alias inside this expression, so
                         // it orders by the aggregate itself; the other engines order by the alias
                         // "antal".
-                        c3 = "count(tblhistory.detail_id)";
+                        orderColumn = "count(tblhistory.detail_id)";
                         break;
                     case DatabaseType.MySQL:
                         // The day number is counted from 1899-12-30 so that it matches the integer
                         // week bounds returned by the week helpers without any shift.
-                        c2 = string.Format("datediff({0}, '1899-12-30')", PlayedAsInt);
-                        c3 = "antal";
+                        castInt = string.Format("datediff({0}, '1899-12-30')", PlayedAsInt);
+                        orderColumn = "antal";
                         break;
                     case DatabaseType.SqlServerCompact:
-                        c2 = string.Format("Cast(Convert(Float, {0}) AS INT)", PlayedAsInt);
-                        c3 = "antal";
+                        castInt = string.Format("Cast(Convert(Float, {0}) AS INT)", PlayedAsInt);
+                        orderColumn = "antal";
                         break;
                     default:
                         break;
                 }
                 // Example: with a week running from day 44000 to day 44006, SQL Server gets
                 // "BETWEEN 43998 AND 44004" and the other engines get the unshifted bounds.
-                string where = string.Format("({0} {1} {2} AND {3})", c2, between, wStart, wEnd);
-                string sql = string.Format(SQL_TRACKS, "TOP 10", where, userID, c3, "");
+                string where = string.Format("({0} {1} {2} AND {3})", castInt, between, wStart, wEnd);
+                string sql = string.Format(SQL_TRACKS, "TOP 10", where, userID, orderColumn, "");
                 if (_conn.dbtype == DatabaseType.MySQL)
                 {
-                    sql = string.Format(SQL_TRACKS, "", where, userID, c3, "LIMIT 10");
+                    sql = string.Format(SQL_TRACKS, "", where, userID, orderColumn, "LIMIT 10");
                 }
                 DbDataReader reader = cmd.ExecuteReader(sql, _connection);
                 int i = 1;

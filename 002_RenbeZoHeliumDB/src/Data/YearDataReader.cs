@@ -248,7 +248,7 @@ namespace RenbeZo.Helium.DB.Data
         /// </summary>
         public string GetMIBYearDocument(int year, int userID, int activeTrack, string tabName)
         {
-            var majarArtists = GetMajorArtistForYear(year, userID);
+            var majorArtists = GetMajorArtistForYear(year, userID);
             var artistFormedDict = GetArtistsFormedThisYear(year);
             var topAlbums = GetAlbumsForYear(year, userID);
             var mostPlayed = GetMostPlayedForYear(year, userID);
@@ -259,7 +259,7 @@ namespace RenbeZo.Helium.DB.Data
                 var page = new BSMIBYearDetailsPage();
                 page.Session = new Dictionary<string, object>
                 {
-                    {"MajorArtists", majarArtists},
+                    {"MajorArtists", majorArtists},
                     {"FormedList", artistFormedDict},
                     {"TopAlbums", topAlbums},
                     {"ActualYear", year},
@@ -273,7 +273,7 @@ namespace RenbeZo.Helium.DB.Data
             var page2 = new BSMIBYearPage();
             page2.Session = new Dictionary<string, object>
             {
-                {"MajorArtists", majarArtists},
+                {"MajorArtists", majorArtists},
                 {"FormedList", artistFormedDict},
                 {"TopAlbums", topAlbums},
                 {"ActualYear", year},
