@@ -212,7 +212,7 @@ namespace RenbeZo.Helium.DB.Data {
                     var albumid = newitem.AlbumID.ToString();
                     // Collects at most 50 distinct album IDs for the picture lookup, which matches
                     // NUM_PICS. Every row is still added to the chart itself.
-                    if (temp.Count < 50)
+                    if (temp.Count < NUM_PICS)
                         if (temp.IndexOf(albumid) == -1)
                             temp.Add(albumid);
 
@@ -324,7 +324,7 @@ namespace RenbeZo.Helium.DB.Data {
                     temp2.Add(newitem);
 
                     var albumid = newitem.AlbumID.ToString();
-                    if (temp.Count < 50)
+                    if (temp.Count < NUM_PICS)
                         if (temp.IndexOf(albumid) == -1)
                             temp.Add(albumid);
 

@@ -724,27 +724,27 @@ namespace RenbeZo.Helium.DB.Data
             string strCountries = string.Empty;
             string strAlbumIDs = string.Empty;
 
-            if ((searchType & 1) == SEARCHTYPE_ARTIST)
+            if ((searchType & SEARCHTYPE_ARTIST) == SEARCHTYPE_ARTIST)
             {
                 strArt = GetMIBArtistSearchDocument(userID, searchArg, artpl, 0, useSortOrder);
             }
 
-            if ((searchType & 2) == SEARCHTYPE_ALBUM)
+            if ((searchType & SEARCHTYPE_ALBUM) == SEARCHTYPE_ALBUM)
             {
                 strAlb = GetMIBAlbumSearchDocument(userID, searchArg, albpl, 0, useSortOrder, out strAlbumIDs);
             }
 
-            if ((searchType & 8) == SEARCHTYPE_PUBLISHER)
+            if ((searchType & SEARCHTYPE_PUBLISHER) == SEARCHTYPE_PUBLISHER)
             {
                 strPub = GetMIBPublisherSearchDocument(userID, searchArg, pubpl, 0);
             }
 
-            if ((searchType & 4) == SEARCHTYPE_GENRE)
+            if ((searchType & SEARCHTYPE_GENRE) == SEARCHTYPE_GENRE)
             {
                 strGen = GetMIBGenreSearchDocument(userID, searchArg, genpl, 0);
             }
             
-            if ((searchType & 64) == SEARCHTYPE_TRACK)
+            if ((searchType & SEARCHTYPE_TRACK) == SEARCHTYPE_TRACK)
             {
                 strTrk = GetMIBTrackSearchDocument(userID, searchArg, trpl, 0,activeTrack);
             }
@@ -752,7 +752,7 @@ namespace RenbeZo.Helium.DB.Data
             // A year search returns at once with the year page or a no-results page, and the other
             // sections already built are discarded. The year branch is skipped when the mask is
             // 255 (all types).
-            if (((searchType & 16) == SEARCHTYPE_YEAR) && (searchType != SEARCHTYPE_ALL))
+            if (((searchType & SEARCHTYPE_YEAR) == SEARCHTYPE_YEAR) && (searchType != SEARCHTYPE_ALL))
             {
                 // Any % characters are removed before parsing, so "%1999%" becomes 1999.
                 string yearString = searchArg.Replace("%", "");
@@ -778,7 +778,7 @@ namespace RenbeZo.Helium.DB.Data
 
             // Country results are built after the year check, so a year search never includes
             // them.
-            if ((searchType & 32) == SEARCHTYPE_COUNTRY)
+            if ((searchType & SEARCHTYPE_COUNTRY) == SEARCHTYPE_COUNTRY)
             {
                 strCountries = GetMIBCountrySearchDocument(searchArg);
             }

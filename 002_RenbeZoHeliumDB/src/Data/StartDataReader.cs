@@ -334,7 +334,7 @@ namespace RenbeZo.Helium.DB.Data
             List<string> albumIDs = new List<string>();
             // With fewer than 12 candidates all of them are returned in query order; otherwise 12
             // are picked at random without repeats, since each pick is removed from the pool.
-            if (tahList.Count < 12)
+            if (tahList.Count < SQL.StartSql.NEVER_PLAYED_MAX)
             {
                 foreach (TopAlbumHelper tah in tahList)
                 {
@@ -348,7 +348,7 @@ namespace RenbeZo.Helium.DB.Data
                 // This loop ends because the pool holds at least 12 entries and each pass moves
                 // one of them into the result.
                 Random rnd = new Random();
-                while (recommendBase.Count < 12)
+                while (recommendBase.Count < SQL.StartSql.NEVER_PLAYED_MAX)
                 {
                     int recIndex = rnd.Next(tahList.Count);
                     recommendBase.Add(tahList[recIndex]);
