@@ -31,7 +31,7 @@ namespace RenbeZo.Helium.DB.Data
                         {
                             // The "name" attribute holds the numeric index, not text.
                             index = (int)c.Attribute("name"),
-                            text = (string)c.Value
+                            text = c.Value
                         };
 
             foreach (var item in items)
