@@ -163,14 +163,14 @@ if (ActiveTab != "")
 
 protected void PageHeadEx(string tplPath, string bodyID, string pageName)
 {
-    string bodyClass;
+    string bodyTag;
     if (bodyID == string.Empty)
     {
-        bodyClass = "<body>";
+        bodyTag = "<body>";
     }
     else
     {
-        bodyClass = string.Format ("<body id=\"{0}\">", bodyID);
+        bodyTag = string.Format ("<body id=\"{0}\">", bodyID);
     }
 
     this.Write(@"<!DOCTYPE html>
@@ -233,19 +233,19 @@ protected void PageHeadEx(string tplPath, string bodyID, string pageName)
 </head> 
 
 ");
-this.Write(this.ToStringHelper.ToStringWithCulture(bodyClass));
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
 this.Write("\r\n");
 }
 protected void PageHeadOnline(string tplPath, string bodyID, string pageName)
 {
-    string bodyClass;
+    string bodyTag;
     if (bodyID == string.Empty)
     {
-        bodyClass = "<body>";
+        bodyTag = "<body>";
     }
     else
     {
-        bodyClass = string.Format ("<body id=\"{0}\">", bodyID);
+        bodyTag = string.Format ("<body id=\"{0}\">", bodyID);
     }
 
 this.Write(@"<!DOCTYPE html>
@@ -296,7 +296,7 @@ this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"styleshee
 </head> 
 
 ");
-this.Write(this.ToStringHelper.ToStringWithCulture(bodyClass));
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
 this.Write("\r\n");
 
 }
@@ -304,14 +304,14 @@ this.Write("\r\n");
 
 protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states)
 {
-    string bodyClass;
+    string bodyTag;
     if (bodyID == string.Empty)
     {
-        bodyClass = "<body class=\"no-min-width\">";
+        bodyTag = "<body class=\"no-min-width\">";
     }
     else
     {
-        bodyClass = string.Format ("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+        bodyTag = string.Format ("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
     }
 
 this.WriteLine(" ");
@@ -435,7 +435,7 @@ this.WriteLine("");
 this.WriteLine("</head>");
 this.WriteLine("");
 
-this.Write(this.ToStringHelper.ToStringWithCulture(bodyClass));
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
 this.WriteLine("");
 }
 

@@ -272,14 +272,14 @@ foreach (RenbeZo.Helium.DB.Data.FavouriteArtistListPagingHelper item in ArtistLi
             
             #line 261 "..\PageTemplates\GeneralFunctions.ttinclude"
 
-	string mySuffix = "";
+	string bodyTag = "";
 	if (bodyID != string.Empty)
 	{
-		mySuffix = string.Format("<body id=\"{0}\">", bodyID);
+		bodyTag = string.Format("<body id=\"{0}\">", bodyID);
 	}
 	else
 	{
-		mySuffix = "<body>";
+		bodyTag = "<body>";
 	}
 
             
@@ -377,7 +377,7 @@ foreach (RenbeZo.Helium.DB.Data.FavouriteArtistListPagingHelper item in ArtistLi
                     "ad> \r\n\r\n");
             
             #line 286 "..\PageTemplates\GeneralFunctions.ttinclude"
-            this.Write(this.ToStringHelper.ToStringWithCulture(mySuffix));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             
             #line default
             #line hidden
@@ -388,14 +388,14 @@ foreach (RenbeZo.Helium.DB.Data.FavouriteArtistListPagingHelper item in ArtistLi
             
             #line 291 "..\PageTemplates\GeneralFunctions.ttinclude"
 
-	string mySuffix = "";
+	string bodyTag = "";
 	if (bodyID != string.Empty)
 	{
-		mySuffix = string.Format("<body id=\"{0}\">", bodyID);
+		bodyTag = string.Format("<body id=\"{0}\">", bodyID);
 	}
 	else
 	{
-		mySuffix = "<body>";
+		bodyTag = "<body>";
 	}
 
             
@@ -494,7 +494,7 @@ foreach (RenbeZo.Helium.DB.Data.FavouriteArtistListPagingHelper item in ArtistLi
                     "\n");
             
             #line 316 "..\PageTemplates\GeneralFunctions.ttinclude"
-            this.Write(this.ToStringHelper.ToStringWithCulture(mySuffix));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             
             #line default
             #line hidden
@@ -505,14 +505,14 @@ foreach (RenbeZo.Helium.DB.Data.FavouriteArtistListPagingHelper item in ArtistLi
             
             #line 321 "..\PageTemplates\GeneralFunctions.ttinclude"
 
-	string mySuffix = "";
+	string bodyTag = "";
 	if (bodyID != string.Empty)
 	{
-		mySuffix = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+		bodyTag = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
 	}
 	else
 	{
-		mySuffix = "<body class=\"no-min-width\">";
+		bodyTag = "<body class=\"no-min-width\">";
 	}
 
             
@@ -609,7 +609,7 @@ foreach (RenbeZo.Helium.DB.Data.FavouriteArtistListPagingHelper item in ArtistLi
             this.Write("\r\n\r\n\t\t\t$(\".rndHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".rndPanel\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndInactive\");\r\n\t\t\t\t\t\tel.removeClass('rndInctive');\t\t\t\t\t\t\r\n\t\t\t\t\t\tel.addClass('rndActive');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndActive\");\r\n\t\t\t\t\t\tel.removeClass('rndActive');\t\r\n\t\t\t\t\t\tel.addClass('rndInactive');\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\r\n\t\t\t$(\".panelHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".panelContent\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.addClass('active-panel');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.removeClass('active-panel');\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\t\t});\t\r\n\r\n\t\tfunction toggle(key, blk, upImg, downImg){ \r\n\t\t\tif (key.src.substr(key.src.length-8)==\"down.gif\") {\r\n\t\t\t\tkey.src = upImg;\r\n\t\t\t\tblk.style.display=\"\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 1);\r\n\t\t\t} \r\n\t\t\telse { \r\n\t\t\t\tkey.src = downImg;\r\n\t\t\t\tblk.style.display=\"none\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 0);\r\n\t\t\t}\r\n\t\t};\r\n\t\r\n\t\tfunction fixHeight(obj, theSize) {\r\n\t\t\tif ( document.getElementById ) {\r\n\t\t\t\tif ( obj.height > theSize ) {\r\n\t\t\t\t\tobj.width = (obj.width/obj.height)*theSize;\r\n\t\t\t\t\tobj.height = theSize;\r\n\t\t\t\t}\r\n\t\t\t}\r\n\t\t}\r\n\t\t\t\r\n\t\tfunction fixPath(filename) {\r\n\t\t\treturn filename.replace(/\\\\\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n\t</script>\r\n\r\n</head>\r\n\r\n");
             
             #line 398 "..\PageTemplates\GeneralFunctions.ttinclude"
-            this.Write(this.ToStringHelper.ToStringWithCulture(mySuffix));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             
             #line default
             #line hidden

@@ -135,11 +135,11 @@ protected void GetTranslatedString(int index)
 	}
 protected void PageHeadEx(String tplPath, String bodyID, String pageName)
 {
-	String bid;
+	String bodyTag;
 	if (bodyID == String.Empty)
-		bid = "<body>";
+		bodyTag = "<body>";
 	else
-    	bid = String.Format("<body id=\"{0}\">", bodyID);
+    	bodyTag = String.Format("<body id=\"{0}\">", bodyID);
 
 	  this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/" +
                     "html; charset=UTF-8\"/>\r\n\t<title>");
@@ -171,17 +171,17 @@ protected void PageHeadEx(String tplPath, String bodyID, String pageName)
  	  	this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
  	  this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> \r\n\r" +
                     "\n");
- 	         this.Write(this.ToStringHelper.ToStringWithCulture(bid));
+ 	         this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
  	  this.Write("\r\n");
 }
 
 protected void PageHeadOnline(String tplPath, String bodyID, String pageName)
 {
-	String bid;
+	String bodyTag;
 	if (bodyID == String.Empty)
-		bid = "<body>";
+		bodyTag = "<body>";
 	else
-    	bid = String.Format("<body id=\"{0}\">", bodyID);
+    	bodyTag = String.Format("<body id=\"{0}\">", bodyID);
 
 	  this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/" +
                     "html; charset=UTF-8\"/>\r\n\t<title>");
@@ -214,17 +214,17 @@ protected void PageHeadOnline(String tplPath, String bodyID, String pageName)
  	  this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link hre" +
                     "f=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head> \r" +
                     "\n\r\n");
- 	         this.Write(this.ToStringHelper.ToStringWithCulture(bid));
+ 	         this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
  	  this.Write("\r\n");
 }
 
 protected void PageHeadRSB(String tplPath, String bodyID, String pageName, string states)
 {
-	String bid;
+	String bodyTag;
 	if (bodyID == String.Empty)
-		bid = "<body class=\"no-min-width\">";
+		bodyTag = "<body class=\"no-min-width\">";
 	else
-    	bid = String.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+    	bodyTag = String.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
 
 	  this.Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"" +
                     "text/html; charset=UTF-8\"/>\r\n\t<title>");
@@ -279,7 +279,7 @@ protected void PageHeadRSB(String tplPath, String bodyID, String pageName, strin
                     "e ) {\r\n\t\t\t\t\tobj.width = (obj.width/obj.height)*theSize;\r\n\t\t\t\t\tobj.height = theSize;" +
                     "\r\n\t\t\t\t}\r\n\t\t\t}\r\n\t\t}\r\n\t\t\t\r\n\t\tfunction fixPath(filename) {\r\n\t\t\treturn filena" +
                     "me.replace(/\\\\\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n\t</script>\r\n\r\n</head>\r\n\r\n");
- 	         this.Write(this.ToStringHelper.ToStringWithCulture(bid));
+ 	         this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
  	  this.Write("\r\n");
 }
 

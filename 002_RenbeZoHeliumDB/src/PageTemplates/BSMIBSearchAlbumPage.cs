@@ -63,10 +63,10 @@ return System.Net.WebUtility.HtmlEncode(ToStringHelper.ToStringWithCulture(value
 /// bare body tag. Any other value, null included, goes through string.Format, so null yields id="".
 /// </summary>
 protected void PageHeadEx(string tplPath, string bodyID, string pageName){
-string bodyClass;
+string bodyTag;
 if(bodyID == string.Empty)
-{bodyClass = "<body>";} else
-{bodyClass = string.Format("<body id=\"{0}\">", bodyID);}
+{bodyTag = "<body>";} else
+{bodyTag = string.Format("<body id=\"{0}\">", bodyID);}
 Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
 Write(ToStringHelper.ToStringWithCulture(pageName));
 Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
@@ -99,7 +99,7 @@ Write(ToStringHelper.ToStringWithCulture(tplPath));
 Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
 Write(ToStringHelper.ToStringWithCulture(tplPath));
 Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> \r\n\r\n");
-Write(ToStringHelper.ToStringWithCulture(bodyClass));
+Write(ToStringHelper.ToStringWithCulture(bodyTag));
 Write("\r\n");
 }
 
@@ -107,10 +107,10 @@ Write("\r\n");
 /// Same head as PageHeadEx, plus one external stylesheet for the online store widgets.
 /// </summary>
 protected void PageHeadOnline(string tplPath, string bodyID, string pageName){
-string bodyClass;
+string bodyTag;
 if(bodyID == string.Empty)
-{bodyClass = "<body>";} else
-{bodyClass = string.Format("<body id=\"{0}\">", bodyID);}
+{bodyTag = "<body>";} else
+{bodyTag = string.Format("<body id=\"{0}\">", bodyID);}
 Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
 Write(ToStringHelper.ToStringWithCulture(pageName));
 Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
@@ -136,7 +136,7 @@ Write(ToStringHelper.ToStringWithCulture(tplPath));
 Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
 Write(ToStringHelper.ToStringWithCulture(tplPath));
 Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link href=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head> \r\n\r\n");
-Write(ToStringHelper.ToStringWithCulture(bodyClass));
+Write(ToStringHelper.ToStringWithCulture(bodyTag));
 Write("\r\n");
 }
 
@@ -145,10 +145,10 @@ Write("\r\n");
 /// that report their state to the host through window.external.
 /// </summary>
 protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states){
-string bodyClass;
+string bodyTag;
 if(bodyID == string.Empty)
-{bodyClass = "<body class=\"no-min-width\">";} else
-{bodyClass = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);}
+{bodyTag = "<body class=\"no-min-width\">";} else
+{bodyTag = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);}
 Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
 Write(ToStringHelper.ToStringWithCulture(pageName));
 Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
@@ -180,7 +180,7 @@ Write(ToStringHelper.ToStringWithCulture(states));
 // element id. In fixHeight, an image 200 wide and 100 high with theSize 50 becomes 100 by 50,
 // keeping its aspect ratio.
 Write("\r\n\r\n\t\t\t$(\".rndHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".rndPanel\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndInactive\");\r\n\t\t\t\t\t\tel.removeClass('rndInactive');\t\t\t\t\t\t\r\n\t\t\t\t\t\tel.addClass('rndActive');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndActive\");\r\n\t\t\t\t\t\tel.removeClass('rndActive');\t\r\n\t\t\t\t\t\tel.addClass('rndInactive');\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\r\n\t\t\t$(\".panelHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".panelContent\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.addClass('active-panel');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.removeClass('active-panel');\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\t\t});\t\r\n\r\n\t\tfunction toggle(key, blk, upImg, downImg){ \r\n\t\t\tif (key.src.substr(key.src.length-8)==\"down.gif\") {\r\n\t\t\t\tkey.src = upImg;\r\n\t\t\t\tblk.style.display=\"\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 1);\r\n\t\t\t} \r\n\t\t\telse { \r\n\t\t\t\tkey.src = downImg;\r\n\t\t\t\tblk.style.display=\"none\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 0);\r\n\t\t\t}\r\n\t\t};\r\n\t\r\n\t\tfunction fixHeight(obj, theSize) {\r\n\t\t\tif ( document.getElementById ) {\r\n\t\t\t\tif ( obj.height > theSize ) {\r\n\t\t\t\t\tobj.width = (obj.width/obj.height)*theSize;\r\n\t\t\t\t\tobj.height = theSize;\r\n\t\t\t\t}\r\n\t\t\t}\r\n\t\t}\r\n\t\t\t\r\n\t\tfunction fixPath(filename) {\r\n\t\t\treturn filename.replace(/\\\\\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n\t</script>\r\n\r\n</head>\r\n\r\n");
-Write(ToStringHelper.ToStringWithCulture(bodyClass));
+Write(ToStringHelper.ToStringWithCulture(bodyTag));
 Write("\r\n");
 }
 

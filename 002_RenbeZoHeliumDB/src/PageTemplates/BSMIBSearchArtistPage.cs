@@ -202,11 +202,11 @@ this.GetTranslatedString(24);
         /// </summary>
         protected void PageHeadEx (string tplPath, string bodyID, string pageName)
         {
-  string headerFix;
+  string bodyTag;
 		if (bodyID == string.Empty)
-			headerFix = "<body>";
+			bodyTag = "<body>";
 		else
-			headerFix = string.Format("<body id=\"{0}\">", bodyID);
+			bodyTag = string.Format("<body id=\"{0}\">", bodyID);
             this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content" +
                     "=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
             this.Write(this.EncodeHtml(pageName));
@@ -237,7 +237,7 @@ this.GetTranslatedString(24);
             this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> \r\n" +
                     "\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(headerFix));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n");
         }
         
@@ -246,11 +246,11 @@ this.GetTranslatedString(24);
         /// </summary>
         protected void PageHeadOnline (string tplPath, string bodyID, string pageName)
         {
-  string headerFix;
+  string bodyTag;
 		if (bodyID == string.Empty)
-			headerFix = "<body>";
+			bodyTag = "<body>";
 		else
-			headerFix = string.Format("<body id=\"{0}\">", bodyID);
+			bodyTag = string.Format("<body id=\"{0}\">", bodyID);
             this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content" +
                     "=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
             this.Write(this.EncodeHtml(pageName));
@@ -282,7 +282,7 @@ this.GetTranslatedString(24);
             this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link" +
                     " href=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head" +
                     "> \r\n\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(headerFix));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n");
         }
         
@@ -291,11 +291,11 @@ this.GetTranslatedString(24);
         /// </summary>
         protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states)
         {
-  string headerFix;
+  string bodyTag;
 		if (bodyID == string.Empty)
-			headerFix = "<body class=\"no-min-width\">";
+			bodyTag = "<body class=\"no-min-width\">";
 		else
-			headerFix = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+			bodyTag = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
             this.Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content" +
                     "=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
             this.Write(this.EncodeHtml(pageName));
@@ -389,7 +389,7 @@ this.GetTranslatedString(24);
                     "\t\t\treturn filename.replace(/\\\\\\\\/g, \"\\\\\");\r\n" +
                     "\t\t}\t\r\n" +
                     "\t</script>\r\n\r\n</head>\r\n\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(headerFix));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n");
         }
         

@@ -152,10 +152,10 @@ this.WriteLine(RenbeZo.Helium.DB.Data.GeneralHelper.PagingStringEx(Pager));
 	
 	protected void PageHeadEx(string tplPath, string bodyID, string pageName) 
 	{
-		string bsID = "<body>";
+		string bodyTag = "<body>";
 		
 		if (bodyID != string.Empty)
-		{ bsID = string.Format("<body id=\"{0}\">", bodyID); }
+		{ bodyTag = string.Format("<body id=\"{0}\">", bodyID); }
 
 	
 		
@@ -249,7 +249,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> \r\n\r\n");
             
             #line 74 ".\MIBSearchPublisherDetailsPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(bsID));
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             
             #line default
             #line hidden
@@ -261,10 +261,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(bsID));
 
 	protected void PageHeadOnline(string tplPath, string bodyID, string pageName) 
 	{
-		string bsID = "<body>";
+		string bodyTag = "<body>";
 		
 		if (bodyID != string.Empty)
-		{ bsID = string.Format("<body id=\"{0}\">", bodyID); }
+		{ bodyTag = string.Format("<body id=\"{0}\">", bodyID); }
 
 	
 		
@@ -358,7 +358,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link href=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head> \r\n\r\n");
             
             #line 104 ".\MIBSearchPublisherDetailsPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(bsID));
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             
             #line default
             #line hidden
@@ -370,10 +370,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(bsID));
 
 	protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states) 
 	{
-		string bsID = "<body class=\"no-min-width\">";
+		string bodyTag = "<body class=\"no-min-width\">";
 		
 		if (bodyID != string.Empty)
-		{ bsID = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID); }
+		{ bodyTag = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID); }
 
 	
 		
@@ -467,7 +467,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(states));
             this.Write("\r\n\r\n\t\t\t$(\".rndHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".rndPanel\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndInactive\");\r\n\t\t\t\t\t\tel.removeClass('rndInactive');\t\t\t\t\t\t\r\n\t\t\t\t\t\tel.addClass('rndActive');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndActive\");\r\n\t\t\t\t\t\tel.removeClass('rndActive');\t\r\n\t\t\t\t\t\tel.addClass('rndInactive');\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\r\n\t\t\t$(\".panelHeader\").click(function () {\r\n\t\t\t\t$(this).next(\".panelContent\").slideToggle(200, function() {\r\n\t\t\t\t\tvar sb = $(this).attr('style');\r\n\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.addClass('active-panel');\t\t\t\t\t\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n\t\t\t\t\t}\r\n\t\t\t\t\telse\r\n\t\t\t\t\t{\r\n\t\t\t\t\t\tvar el = $(this).prev(\".panelHeader\").find(\".marker\");\r\n\t\t\t\t\t\tel.removeClass('active-panel');\t\r\n\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 1);\r\n\t\t\t\t\t}\r\n\t\t\t\t});\r\n\t\t\t});\r\n\t\t});\t\r\n\r\n\t\tfunction toggle(key, blk, upImg, downImg){ \r\n\t\t\tif (key.src.substr(key.src.length-8)==\"down.gif\") {\r\n\t\t\t\tkey.src = upImg;\r\n\t\t\t\tblk.style.display=\"\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 1);\r\n\t\t\t} \r\n\t\t\telse { \r\n\t\t\t\tkey.src = downImg;\r\n\t\t\t\tblk.style.display=\"none\";\r\n\t\t\t\twindow.external.SetCollapsedState(key.name, 0);\r\n\t\t\t}\r\n\t\t};\r\n\t\r\n\t\tfunction fixHeight(obj, theSize) {\r\n\t\t\tif ( document.getElementById ) {\r\n\t\t\t\tif ( obj.height > theSize ) {\r\n\t\t\t\t\tobj.width = (obj.width/obj.height)*theSize;\r\n\t\t\t\t\tobj.height = theSize;\r\n\t\t\t\t}\r\n\t\t\t}\r\n\t\t}\r\n\t\t\t\r\n\t\tfunction fixPath(filename) {\r\n\t\t\treturn filename.replace(/\\\\\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n\t</script>\r\n\r\n</head>\r\n\r\n");
             
             #line 245 ".\MIBSearchPublisherDetailsPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(bsID));
+this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             
             #line default
             #line hidden

@@ -53,9 +53,9 @@ namespace RenbeZo.Helium.DB.PageTemplates
         
         protected void PageHeadEx(string tplPath, string bodyID, string pageName)
         {
-        string bb;
-        if (bodyID == string.Empty) { bb = "<body>"; }
-        else { bb = string.Format("<body id=\"{0}\">", bodyID); }
+        string bodyTag;
+        if (bodyID == string.Empty) { bodyTag = "<body>"; }
+        else { bodyTag = string.Format("<body id=\"{0}\">", bodyID); }
             this.Write("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\">\r\n\t<title>");
             this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
             this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
@@ -73,7 +73,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
             this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/styles.css\">\r\n</head>\r\n\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(bb));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n\t<div id=\"container\">\r\n\t\t<div id=\"header\">\r\n\t\t\t<div id=\"headerinner\">\r\n\t\t\t\t<u" +
                     "l id=\"nav\">\r\n\t\t\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return fal" +
                     "se;\"><span>");
@@ -104,9 +104,9 @@ namespace RenbeZo.Helium.DB.PageTemplates
         
         protected void PageHeadWS(string tplPath, string bodyID, string pageName)
         {
-        string bb;
-        if (bodyID == string.Empty) { bb = "<body>"; }
-        else { bb = string.Format("<body id=\"{0}\">", bodyID); }
+        string bodyTag;
+        if (bodyID == string.Empty) { bodyTag = "<body>"; }
+        else { bodyTag = string.Format("<body id=\"{0}\">", bodyID); }
             this.Write("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html>\r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\">\r\n\t<title>");
             this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
             this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
@@ -124,15 +124,15 @@ namespace RenbeZo.Helium.DB.PageTemplates
             this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/styles.css\">\r\n</head>\r\n\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(bb));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n\t<div id=\"container\">\r\n");
         }
         
         protected void PageHeadCharts(string tplPath, string bodyID, string pageName)
         {
-        string bb;
-        if (bodyID == string.Empty) { bb = "<body>"; }
-        else { bb = string.Format("<body id=\"{0}\">", bodyID); }
+        string bodyTag;
+        if (bodyID == string.Empty) { bodyTag = "<body>"; }
+        else { bodyTag = string.Format("<body id=\"{0}\">", bodyID); }
             this.Write("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html>\r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\">\r\n\t<title>");
             this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
             this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
@@ -223,7 +223,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
                     "k\":\r\n\t\t\t\t\tcase \"mc-trk\":\r\n\t\t\t\t\tcase \"yc-trk\":\r\n\t\t\t\t\t\tdt = $(\"#datepicker" +
                     "-trk\").val();\r\n\t\t\t\t\t\tbreak;\r\n\t\t\t\t}\r\n\t\t\t\twindow.external.ShowChart(el.val()," +
                     " dt);\r\n\t\t\t});\r\n\r\n\t\t});\t\r\n\t</script>\r\n</head>\r\n\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(bb));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n\t<div id=\"container\">\r\n\t\t<div id=\"header\">\r\n\t\t\t<div id=\"headerinner\">\r\n\t\t\t" +
                     "\t<ul id=\"nav\">\r\n\t\t\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return fal" +
                     "se;\"><span>");
@@ -254,9 +254,9 @@ namespace RenbeZo.Helium.DB.PageTemplates
         
         protected void PageHeadEmpty(string tplPath, string bodyID, string pageName)
         {
-        string bb;
-        if (bodyID == string.Empty) { bb = "<body>"; }
-        else { bb = string.Format("<body id=\"{0}\">", bodyID); }
+        string bodyTag;
+        if (bodyID == string.Empty) { bodyTag = "<body>"; }
+        else { bodyTag = string.Format("<body id=\"{0}\">", bodyID); }
             this.Write("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\">\r\n\t<title>");
             this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
             this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
@@ -271,15 +271,15 @@ namespace RenbeZo.Helium.DB.PageTemplates
             this.Write("\\scripts/initex.js\"></script>\r\n\t\t\t\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
             this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/styles.css\">\r\n</head>\r\n\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(bb));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n\t<div id=\"container\">\r\n");
         }
         
         protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states)
         {
-        string bb;
-        if (bodyID == string.Empty) { bb = "<body>"; }
-        else { bb = string.Format("<body id=\"{0}\">", bodyID); }
+        string bodyTag;
+        if (bodyID == string.Empty) { bodyTag = "<body>"; }
+        else { bodyTag = string.Format("<body id=\"{0}\">", bodyID); }
             this.Write(" \r\n");
             this.Write("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\">\r\n\t<title>");
             this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
@@ -318,7 +318,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
                     "th/obj.height)*theSize;\r\n\t\t\t\t\tobj.height = theSize;\r\n\t\t\t\t}\r\n\t\t\t}\r\n\t\t}\r\n\t\t\t\r\n" +
                     "\t\tfunction fixPath(filename) {\r\n\t\t\treturn filename.replace(/\\\\\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n" +
                     "\t</script>\r\n\r\n</head>\r\n\r\n");
-            this.Write(this.ToStringHelper.ToStringWithCulture(bb));
+            this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag));
             this.Write("\r\n");
         }
         

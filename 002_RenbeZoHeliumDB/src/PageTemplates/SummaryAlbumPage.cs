@@ -500,42 +500,42 @@ WriteGeneralContextMenu();
 		protected void PageHeadEx(string tplPath, string bodyID, string pageName)
 		{
 
-			string clsbody = "";
+			string bodyTag = "";
 			if (bodyID == string.Empty)
-				clsbody = "<body>";
+				bodyTag = "<body>";
 			else
-				clsbody = string.Format("<body id=\"{0}\">", bodyID);
+				bodyTag = string.Format("<body id=\"{0}\">", bodyID);
 
 	 this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/ht" +
 					"ml; charset=UTF-8\"/>\r\n\t<title>"); this.Write(this.ToStringHelper.ToStringWithCulture(pageName)); this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|").ToString())); this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script language=" +
 					"\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> " +
-					"\r\n\r\n"); this.Write(this.ToStringHelper.ToStringWithCulture(clsbody)); this.Write("\r\n");
+					"\r\n\r\n"); this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag)); this.Write("\r\n");
         } 
 
 		protected void PageHeadOnline(string tplPath, string bodyID, string pageName)
 		{
 
-			string clsbody = "";
+			string bodyTag = "";
 			if (bodyID == string.Empty)
-				clsbody = "<body>";
+				bodyTag = "<body>";
 			else
-				clsbody = string.Format("<body id=\"{0}\">", bodyID);
+				bodyTag = string.Format("<body id=\"{0}\">", bodyID);
 
 	 this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/ht" +
 					"ml; charset=UTF-8\"/>\r\n\t<title>"); this.Write(this.ToStringHelper.ToStringWithCulture(pageName)); this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|").ToString())); this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script language=" +
 					"\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\""); this.Write(this.ToStringHelper.ToStringWithCulture(tplPath)); this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link hr" +
 					"ef=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head> " +
-					"\r\n\r\n"); this.Write(this.ToStringHelper.ToStringWithCulture(clsbody)); this.Write("\r\n");
+					"\r\n\r\n"); this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag)); this.Write("\r\n");
         } 
 
 		protected void PageHeadRSB(string tplPath, string bodyID, string pageName, string states)
 		{
 
-		string clsbody = "";
+		string bodyTag = "";
 			if (bodyID == string.Empty)
-				clsbody = "<body class=\"no-min-width\">";
+				bodyTag = "<body class=\"no-min-width\">";
 			else
-				clsbody = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+				bodyTag = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
 
 	 this.Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"t" +
 					"ext/html; charset=UTF-8\"/>\r\n\t<title>"); this.Write(this.ToStringHelper.ToStringWithCulture(pageName)); this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|").ToString())); this.Write("\";\r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\");\r\n\t</script>\r\n\t<script language" +
@@ -562,7 +562,7 @@ WriteGeneralContextMenu();
 					"theSize) {\r\n\t\t\tif ( document.getElementById ) {\r\n\t\t\t\tif ( obj.height > theSize ) {\r" +
 					"\n\t\t\t\t\tobj.width = (obj.width/obj.height)*theSize;\r\n\t\t\t\t\tobj.height = theSize;\r\n\t\t\t\t}\r\n\t" +
 					"\t\t}\r\n\t\t}\r\n\t\t\t\r\n\t\tfunction fixPath(filename) {\r\n\t\t\treturn filename.replace(/\\\\" +
-					"\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n\t</script>\r\n\r\n</head>\r\n\r\n"); this.Write(this.ToStringHelper.ToStringWithCulture(clsbody)); this.Write("\r\n");
+					"\\\\/g, \"\\\\\");\r\n\t\t}\t\r\n\t</script>\r\n\r\n</head>\r\n\r\n"); this.Write(this.ToStringHelper.ToStringWithCulture(bodyTag)); this.Write("\r\n");
             } 
 
 			protected void PageFooter()

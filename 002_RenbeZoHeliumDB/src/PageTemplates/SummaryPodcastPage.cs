@@ -71,10 +71,10 @@ namespace RenbeZo.Helium.DB.PageTemplates
         
         #line 42 "G:\Helium\DB\PageTemplates\SummaryPodcastPage.tt"
 
- 	string bid = "<body>"; 
+ 	string bodyTag = "<body>"; 
  	if (bodyID != string.Empty)	
  	{ 
- 		bid = string.Format("<body id=\"{0}\">", bodyID);
+ 		bodyTag = string.Format("<body id=\"{0}\">", bodyID);
 	}
 
         
@@ -111,7 +111,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write(ToStringHelper.ToStringWithCulture(tplPath));
         this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> \r\n" +
                 "\r\n");
-        this.Write(ToStringHelper.ToStringWithCulture(bid));
+        this.Write(ToStringHelper.ToStringWithCulture(bodyTag));
         this.Write("\r\n");
 
 	}
@@ -129,10 +129,10 @@ namespace RenbeZo.Helium.DB.PageTemplates
         
         #line 71 "G:\Helium\DB\PageTemplates\SummaryPodcastPage.tt"
 
- 	string bid = "<body>"; 
+ 	string bodyTag = "<body>"; 
  	if (bodyID != string.Empty)	
  	{ 
- 		bid = string.Format("<body id=\"{0}\">", bodyID);
+ 		bodyTag = string.Format("<body id=\"{0}\">", bodyID);
 	}
 
         
@@ -170,7 +170,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
         this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link href" +
                 "=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head> " +
                 "\r\n\r\n");
-        this.Write(ToStringHelper.ToStringWithCulture(bid));
+        this.Write(ToStringHelper.ToStringWithCulture(bodyTag));
         this.Write("\r\n");
 
 	}
@@ -188,10 +188,10 @@ namespace RenbeZo.Helium.DB.PageTemplates
         
         #line 102 "G:\Helium\DB\PageTemplates\SummaryPodcastPage.tt"
 
- 	string bid = "<body class=\"no-min-width\">"; 
+ 	string bodyTag = "<body class=\"no-min-width\">"; 
  	if (bodyID != string.Empty)	
  	{ 
- 		bid = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
+ 		bodyTag = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
 	}
 
         
@@ -297,7 +297,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
 </head>
 
 ");
-        this.Write(ToStringHelper.ToStringWithCulture(bid));
+        this.Write(ToStringHelper.ToStringWithCulture(bodyTag));
         this.Write("\r\n");
 
 	}
