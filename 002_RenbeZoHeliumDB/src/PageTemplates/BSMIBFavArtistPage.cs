@@ -48,10 +48,10 @@ namespace RenbeZo.Helium.DB.PageTemplates {
             
             #line 13 "BSMIBFavArtistPage.tt"
 
-	string spanClassWithArt = "";
+	string filterClass = "";
 	if (FilterActive)
 	{
-		spanClassWithArt = "filteractive";
+		filterClass = "filteractive";
 	}
 
 #line default
@@ -146,7 +146,7 @@ namespace RenbeZo.Helium.DB.PageTemplates {
             this.Write("\t\t\t\t\t<a class=\"");
             
             #line 49 "BSMIBFavArtistPage.tt"
-            this.Write(this.ToStringHelper.ToStringWithCulture(spanClassWithArt));
+            this.Write(this.ToStringHelper.ToStringWithCulture(filterClass));
             
             #line default
             #line hidden

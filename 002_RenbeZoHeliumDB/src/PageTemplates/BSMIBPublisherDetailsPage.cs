@@ -120,16 +120,16 @@ this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedSt
 
 // Marks the filter button with the filteractive class when a filter is applied, so the user can
 // see the list is narrowed.
-string lick = "";
+string filterClass = "";
 if(FilterActive)
-    lick = "filteractive";
+    filterClass = "filteractive";
 
             
             #line 53 "..\..\PageTemplates\BSMIBPublisherDetailsPage.tt"
 this.Write("\t\t\t\t\t<a class=\"");
             
             #line 53 "..\..\PageTemplates\BSMIBPublisherDetailsPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(lick));
+this.Write(this.ToStringHelper.ToStringWithCulture(filterClass));
 
             
             #line default
