@@ -1837,9 +1837,9 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
 	
 	string ArtistCountString = GeneralHelper.GetTranslatedString(191);
 
-	int dsev = GeneralHelper.DownsizeRating(Rating);
+	int rating = GeneralHelper.DownsizeRating(Rating);
 	string vis = "ratingcontainer";
-	if (!IsFavourite && dsev == 0)
+	if (!IsFavourite && rating == 0)
 		vis = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"";
@@ -1884,7 +1884,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
         this.Write("\\images/rating");
 
         #line 417 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(dsev));
+this.Write(this.ToStringHelper.ToStringWithCulture(rating));
 
         #line default
         #line hidden
@@ -1957,9 +1957,9 @@ this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
 	
 	string ArtistCountString = GeneralHelper.GetTranslatedString(191);
 
-	int dsev = GeneralHelper.DownsizeRating(Rating);
+	int rating = GeneralHelper.DownsizeRating(Rating);
 	string vis = "ratingcontainer";
-	if (!IsFavourite && dsev == 0)
+	if (!IsFavourite && rating == 0)
 		vis = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<span>\r\n\t\t\t\t\t\t\t\t<img src=\"";
@@ -1990,7 +1990,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
         this.Write("\\images/rating");
 
         #line 443 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(dsev));
+this.Write(this.ToStringHelper.ToStringWithCulture(rating));
 
         #line default
         #line hidden
@@ -2135,9 +2135,9 @@ this.Write(this.HtmlText(item.Artist));
 	
 	string ArtistCountString = GeneralHelper.GetTranslatedString(191);
 
-	int dsev = GeneralHelper.DownsizeRating(item.Rating);
+	int rating = GeneralHelper.DownsizeRating(item.Rating);
 	string vis = "ratingcontainer";
-	if (!item.IsFavourite && dsev == 0)
+	if (!item.IsFavourite && rating == 0)
 		vis = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a href=\"#\" id=\"";
@@ -2189,7 +2189,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
         this.Write("\\images/rating");
 
         #line 487 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(dsev));
+this.Write(this.ToStringHelper.ToStringWithCulture(rating));
 
         #line default
         #line hidden
@@ -2274,9 +2274,9 @@ this.Write(this.ToStringHelper.ToStringWithCulture(item.ArtistID));
 	if (!IsFavourite)
 		fav = "favourite hidden";
 	
-	int dsev = GeneralHelper.DownsizeRating(Rating);
+	int rating = GeneralHelper.DownsizeRating(Rating);
 	string vis = "ratingcontainer";
-	if (!IsFavourite && dsev == 0)
+	if (!IsFavourite && rating == 0)
 		vis = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"";
@@ -2328,7 +2328,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
         this.Write("\\images/rating");
 
         #line 515 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(dsev));
+this.Write(this.ToStringHelper.ToStringWithCulture(rating));
 
         #line default
         #line hidden

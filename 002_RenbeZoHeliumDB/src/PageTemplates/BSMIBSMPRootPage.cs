@@ -1021,10 +1021,10 @@ protected void WriteArtistGenericFluid(string tplPath, bool IsFavourite, int Rat
 		ifClasses = "favourite hidden";
 	
 	string trackWord = GeneralHelper.GetTranslatedString(191);
-	int BigRating = GeneralHelper.DownsizeRating(Rating);
+	int rating = GeneralHelper.DownsizeRating(Rating);
 	
 	string ratingClass = "ratingcontainer";
-	if (!IsFavourite && BigRating == 0)
+	if (!IsFavourite && rating == 0)
 		ratingClass = " ratingcontainer-hidden";
 	
 
@@ -1044,7 +1044,7 @@ protected void WriteArtistGenericFluid(string tplPath, bool IsFavourite, int Rat
 	this.Write("\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
     this.Write("\\images/rating");
-    this.Write(this.ToStringHelper.ToStringWithCulture(BigRating));
+    this.Write(this.ToStringHelper.ToStringWithCulture(rating));
     this.Write(".png\"/>\r\n");
 	this.Write("\t\t\t\t\t\t\t\t\t<span class=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(ifClasses));
@@ -1089,10 +1089,10 @@ protected void WriteArtistGenericFluidUnavailable(string tplPath, bool IsFavouri
 		ifClasses = "favourite hidden";
 	
 	string trackWord = GeneralHelper.GetTranslatedString(191);
-	int BigRating = GeneralHelper.DownsizeRating(Rating);
+	int rating = GeneralHelper.DownsizeRating(Rating);
 	
 	string ratingClass = "ratingcontainer";
-	if (!IsFavourite && BigRating == 0)
+	if (!IsFavourite && rating == 0)
 		ratingClass = " ratingcontainer-hidden";
 	
 
@@ -1108,7 +1108,7 @@ protected void WriteArtistGenericFluidUnavailable(string tplPath, bool IsFavouri
 	this.Write("\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
     this.Write("\\images/rating");
-    this.Write(this.ToStringHelper.ToStringWithCulture(BigRating));
+    this.Write(this.ToStringHelper.ToStringWithCulture(rating));
     this.Write(".png\"/>\r\n");
 	this.Write("\t\t\t\t\t\t\t\t\t<span class=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(ifClasses));
@@ -1188,10 +1188,10 @@ protected void WriteArtistSimilarItemFluid(string tplPath, ArtistMIBInfo item, i
 		ifClasses = "favourite hidden";
 	
 	string trackWord = GeneralHelper.GetTranslatedString(191);
-	int BigRating = GeneralHelper.DownsizeRating(item.Rating);
+	int rating = GeneralHelper.DownsizeRating(item.Rating);
 	
 	string ratingClass = "ratingcontainer";
-	if (!item.IsFavourite && BigRating == 0)
+	if (!item.IsFavourite && rating == 0)
 		ratingClass = " ratingcontainer-hidden";
 	
 
@@ -1213,7 +1213,7 @@ protected void WriteArtistSimilarItemFluid(string tplPath, ArtistMIBInfo item, i
 	this.Write("\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
     this.Write("\\images/rating");
-    this.Write(this.ToStringHelper.ToStringWithCulture(BigRating));
+    this.Write(this.ToStringHelper.ToStringWithCulture(rating));
     this.Write(".png\"/>\r\n");
 	this.Write("\t\t\t\t\t\t\t\t\t<span class=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(ifClasses));
@@ -1260,9 +1260,9 @@ protected void WriteAlbumItemGenericFluid(string tplPath, bool IsFavourite, int 
 	if (!IsFavourite)
 		iconFav = "favourite hidden";
 	
-	int BigRating = GeneralHelper.DownsizeRating(Rating);
+	int rating = GeneralHelper.DownsizeRating(Rating);
 	string ratingClass = "ratingcontainer";
-	if (!IsFavourite && BigRating == 0)
+	if (!IsFavourite && rating == 0)
 		ratingClass = " ratingcontainer-hidden";
 	
 	
@@ -1284,7 +1284,7 @@ protected void WriteAlbumItemGenericFluid(string tplPath, bool IsFavourite, int 
 	this.Write("\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
     this.Write("\\images/rating");
-    this.Write(this.ToStringHelper.ToStringWithCulture(BigRating));
+    this.Write(this.ToStringHelper.ToStringWithCulture(rating));
     this.Write(".png\"/>\r\n");
 	this.Write("\t\t\t\t\t\t\t\t\t<span class=\"");
     this.Write(this.ToStringHelper.ToStringWithCulture(iconFav));
