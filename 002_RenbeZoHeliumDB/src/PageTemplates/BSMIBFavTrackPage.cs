@@ -1838,9 +1838,9 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
 	string ArtistCountString = GeneralHelper.GetTranslatedString(191);
 
 	int rating = GeneralHelper.DownsizeRating(Rating);
-	string vis = "ratingcontainer";
+	string ratingContainerClass = "ratingcontainer";
 	if (!IsFavourite && rating == 0)
-		vis = " ratingcontainer-hidden";
+		ratingContainerClass = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"";
 
@@ -1870,7 +1870,7 @@ this.Write(this.HtmlText(PictureFilename));
         this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
 
         #line 416 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(vis));
+this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 
         #line default
         #line hidden
@@ -1958,9 +1958,9 @@ this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
 	string ArtistCountString = GeneralHelper.GetTranslatedString(191);
 
 	int rating = GeneralHelper.DownsizeRating(Rating);
-	string vis = "ratingcontainer";
+	string ratingContainerClass = "ratingcontainer";
 	if (!IsFavourite && rating == 0)
-		vis = " ratingcontainer-hidden";
+		ratingContainerClass = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<span>\r\n\t\t\t\t\t\t\t\t<img src=\"";
 
@@ -1976,7 +1976,7 @@ this.Write(this.HtmlText(PictureFilename));
         this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
 
         #line 442 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(vis));
+this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 
         #line default
         #line hidden
@@ -2136,9 +2136,9 @@ this.Write(this.HtmlText(item.Artist));
 	string ArtistCountString = GeneralHelper.GetTranslatedString(191);
 
 	int rating = GeneralHelper.DownsizeRating(item.Rating);
-	string vis = "ratingcontainer";
+	string ratingContainerClass = "ratingcontainer";
 	if (!item.IsFavourite && rating == 0)
-		vis = " ratingcontainer-hidden";
+		ratingContainerClass = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a href=\"#\" id=\"";
 
@@ -2175,7 +2175,7 @@ this.Write(this.HtmlText(item.PictureFilename));
         this.Write("\"/>\r\n\t\t\t\t\t\t\t\t<div class=\"");
 
         #line 486 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(vis));
+this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 
         #line default
         #line hidden
@@ -2275,9 +2275,9 @@ this.Write(this.ToStringHelper.ToStringWithCulture(item.ArtistID));
 		fav = "favourite hidden";
 	
 	int rating = GeneralHelper.DownsizeRating(Rating);
-	string vis = "ratingcontainer";
+	string ratingContainerClass = "ratingcontainer";
 	if (!IsFavourite && rating == 0)
-		vis = " ratingcontainer-hidden";
+		ratingContainerClass = " ratingcontainer-hidden";
 
             const string reg = "\t\t\t\t\t<li class=\"";
 
@@ -2314,7 +2314,7 @@ this.Write(this.HtmlText(PictureFilename));
         this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
 
         #line 514 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
-this.Write(this.ToStringHelper.ToStringWithCulture(vis));
+this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 
         #line default
         #line hidden

@@ -721,8 +721,8 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o.Name));
 			
 			int itemRating = GeneralHelper.DownsizeRating(Rating);
 			
-			string itemTagsPictured = "ratingcontainer";
-			if (IsFavourite == false && itemRating == 0) itemTagsPictured = " ratingcontainer-hidden";
+			string ratingContainerClass = "ratingcontainer";
+			if (IsFavourite == false && itemRating == 0) ratingContainerClass = " ratingcontainer-hidden";
 			
 			this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(this.HtmlText(ArtistName)));
@@ -731,7 +731,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o.Name));
 			this.Write("');\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(this.HtmlText(PictureFilename)));
 			this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
-			this.Write(this.ToStringHelper.ToStringWithCulture(itemTagsPictured));
+			this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 			this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
 			this.Write("\\images/rating");
@@ -764,13 +764,13 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o.Name));
 			
 			int itemRating = GeneralHelper.DownsizeRating(Rating);
 			
-			string itemTagsPictured = "ratingcontainer";
-			if (IsFavourite == false && itemRating == 0) itemTagsPictured = " ratingcontainer-hidden";
+			string ratingContainerClass = "ratingcontainer";
+			if (IsFavourite == false && itemRating == 0) ratingContainerClass = " ratingcontainer-hidden";
 			
 			this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<span>\r\n\t\t\t\t\t\t\t\t<img src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(this.HtmlText(PictureFilename)));
 			this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
-			this.Write(this.ToStringHelper.ToStringWithCulture(itemTagsPictured));
+			this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 			this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
 			this.Write("\\images/rating");
@@ -828,8 +828,8 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o.Name));
 			
 			int itemRating = GeneralHelper.DownsizeRating(item.Rating);
 			
-			string itemTagsPictured = "ratingcontainer";
-			if (item.IsFavourite == false && itemRating == 0) itemTagsPictured = " ratingcontainer-hidden";
+			string ratingContainerClass = "ratingcontainer";
+			if (item.IsFavourite == false && itemRating == 0) ratingContainerClass = " ratingcontainer-hidden";
 			
 			this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a href=\"#\" id=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(this.HtmlText(item.Artist)));
@@ -840,7 +840,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o.Name));
 			this.Write("\" src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(this.HtmlText(item.PictureFilename)));
 			this.Write("\"/>\r\n\t\t\t\t\t\t\t\t<div class=\"");
-			this.Write(this.ToStringHelper.ToStringWithCulture(itemTagsPictured));
+			this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 			this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
 			this.Write("\\images/rating");
@@ -875,8 +875,8 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o.Name));
 			
 			int itemRating = GeneralHelper.DownsizeRating(Rating);
 			
-			string itemTagsPictured = "ratingcontainer";
-			if (IsFavourite == false && itemRating == 0) itemTagsPictured = " ratingcontainer-hidden";
+			string ratingContainerClass = "ratingcontainer";
+			if (IsFavourite == false && itemRating == 0) ratingContainerClass = " ratingcontainer-hidden";
 			
 			this.Write("\t\t\t\t\t<li class=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(spanClass));
@@ -887,7 +887,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o.Name));
 			this.Write("')\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(this.HtmlText(PictureFilename)));
 			this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
-			this.Write(this.ToStringHelper.ToStringWithCulture(itemTagsPictured));
+			this.Write(this.ToStringHelper.ToStringWithCulture(ratingContainerClass));
 			this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
 			this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
 			this.Write("\\images/rating");

@@ -685,17 +685,17 @@ fav = "favourite hidden";
 }
 string itemstring = GeneralHelper.GetTranslatedString(191);
 int rating = GeneralHelper.DownsizeRating(Rating);
-string hasRating = "ratingcontainer";
+string ratingContainerClass = "ratingcontainer";
 if (!IsFavourite && rating == 0)
 {
-	hasRating = " ratingcontainer-hidden";
+	ratingContainerClass = " ratingcontainer-hidden";
 }
 
 WriteLine("					<li class=\"span2\">");
 WriteLine("						<div class=\"thumbnail\">");
 WriteLine("							<a title=\"" + HtmlText(ArtistName) + "\" href=\"JavaScript: window.external.ShowArtist('id_" + this.ToStringHelper.ToStringWithCulture(ArtistId) + "');\">");
 WriteLine("								<img src=\"" + this.ToStringHelper.ToStringWithCulture(PictureFilename) + "\" />");
-WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(hasRating) + "\">");
+WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(ratingContainerClass) + "\">");
 WriteLine("									<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"" + this.ToStringHelper.ToStringWithCulture(tplPath) + "\\images/rating" + this.ToStringHelper.ToStringWithCulture(rating) + ".png\"/>");
 WriteLine("									<span class=\"" + this.ToStringHelper.ToStringWithCulture(fav) + "\"></span>");
 WriteLine("								</div>");
@@ -724,17 +724,17 @@ fav = "favourite hidden";
 }
 string itemstring = GeneralHelper.GetTranslatedString(191);
 int rating = GeneralHelper.DownsizeRating(Rating);
-string hasRating = "ratingcontainer";
+string ratingContainerClass = "ratingcontainer";
 if (!IsFavourite && rating == 0)
 {
-	hasRating = " ratingcontainer-hidden";
+	ratingContainerClass = " ratingcontainer-hidden";
 }
 
 WriteLine("					<li class=\"span2\">");
 WriteLine("						<div class=\"thumbnail\">");
 WriteLine("							<span>");
 WriteLine("								<img src=\"" + this.ToStringHelper.ToStringWithCulture(PictureFilename) + "\" />");
-WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(hasRating) + "\">");
+WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(ratingContainerClass) + "\">");
 WriteLine("									<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"" + this.ToStringHelper.ToStringWithCulture(tplPath) + "\\images/rating" + this.ToStringHelper.ToStringWithCulture(rating) + ".png\"/>");
 WriteLine("									<span class=\"" + this.ToStringHelper.ToStringWithCulture(fav) + "\"></span>");
 WriteLine("								</div>");
@@ -793,17 +793,17 @@ fav = "favourite hidden";
 }
 string itemstring = GeneralHelper.GetTranslatedString(191);
 int rating = GeneralHelper.DownsizeRating(item.Rating);
-string hasRating = "ratingcontainer";
+string ratingContainerClass = "ratingcontainer";
 if (!item.IsFavourite && rating == 0)
 {
-	hasRating = " ratingcontainer-hidden";
+	ratingContainerClass = " ratingcontainer-hidden";
 }
 
 WriteLine("					<li class=\"span2\">");
 WriteLine("						<div class=\"thumbnail\">");
 WriteLine("							<a href=\"#\" id=\"" + HtmlText(item.Artist) + "\" onclick=\"MIB.UI.GetSimilarData(this.id); return false;\" title=\"" + HtmlText(item.Artist) + "\">");
 WriteLine("								<img alt=\"" + HtmlText(item.Artist) + "\" src=\"" + this.ToStringHelper.ToStringWithCulture(item.PictureFilename) + "\"/>");
-WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(hasRating) + "\">");
+WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(ratingContainerClass) + "\">");
 WriteLine("									<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"" + this.ToStringHelper.ToStringWithCulture(tplPath) + "\\images/rating" + this.ToStringHelper.ToStringWithCulture(rating) + ".png\"/>");
 WriteLine("									<span class=\"" + this.ToStringHelper.ToStringWithCulture(fav) + "\"></span>");
 WriteLine("								</div>");
@@ -830,17 +830,17 @@ if (!IsFavourite)
 fav = "favourite hidden";
 }
 int rating = GeneralHelper.DownsizeRating(Rating);
-string hasRating = "ratingcontainer";
+string ratingContainerClass = "ratingcontainer";
 if (!IsFavourite && rating == 0)
 {
-	hasRating = " ratingcontainer-hidden";
+	ratingContainerClass = " ratingcontainer-hidden";
 }
 
 WriteLine("					<li class=\"" + this.ToStringHelper.ToStringWithCulture(spanClass) + "\"> ");
 WriteLine("						<div class=\"thumbnail\">");
 WriteLine("							<a title=\"" + HtmlText(AlbumName) + "\" href=\"JavaScript: window.external.ShowAlbumLink('" + this.ToStringHelper.ToStringWithCulture(AlbumId) + "')\">");
 WriteLine("								<img src=\"" + this.ToStringHelper.ToStringWithCulture(PictureFilename) + "\" />");
-WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(hasRating) + "\">");
+WriteLine("								<div class=\"" + this.ToStringHelper.ToStringWithCulture(ratingContainerClass) + "\">");
 WriteLine("									<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"" + this.ToStringHelper.ToStringWithCulture(tplPath) + "\\images/rating" + this.ToStringHelper.ToStringWithCulture(rating) + ".png\"/>");
 WriteLine("									<span class=\"" + this.ToStringHelper.ToStringWithCulture(fav) + "\"></span>");
 WriteLine("								</div>");
