@@ -1476,13 +1476,13 @@ this.Write(" \r\n\r\n");
 			string releaseTypeStr = GeneralHelper.GetReleaseTypeText(releaseType);
 			string releaseYearStr = GeneralHelper.GetYearLink(releaseYear);
 
-			string isFavourite2 = "&nbsp;";
+			string favourite = "&nbsp;";
 			if (isFavourite)
 			{
-				isFavourite2 = "<div class=\"favourite\"></div>";
+				favourite = "<div class=\"favourite\"></div>";
 			}
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(isFavourite2))));
+            this.Write(((string)(ToStringHelper.ToStringWithCulture(favourite))));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.external.ShowAlb" +
                     "umLink(\'");
             this.Write(((string)(ToStringHelper.ToStringWithCulture(albumId))));
@@ -1577,14 +1577,14 @@ this.Write(" \r\n\r\n");
  protected void WriteArtistDetailItemGen(string tplPath, int artistId, bool isFavourite, string artistName, int totalItems, string country, int formed, int disbanded, bool hasPicture, bool hasBiography) { 
 			string formedStr = GeneralHelper.GetYearLink(formed);
 			string disbandedStr = GeneralHelper.GetYearLink(disbanded);
-			string isFavourite2 = "&nbsp;";
+			string favourite = "&nbsp;";
 			if (isFavourite)
 			{
-				isFavourite2 = "<div class=\"favourite\"></div>";
+				favourite = "<div class=\"favourite\"></div>";
 			}
 
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(isFavourite2))));
+            this.Write(((string)(ToStringHelper.ToStringWithCulture(favourite))));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist(\'id_");
             this.Write(((string)(ToStringHelper.ToStringWithCulture(artistId))));
             this.Write("\');\">");
@@ -1625,14 +1625,14 @@ this.Write(" \r\n\r\n");
  protected void WriteArtistDetailItemGenNoCountry(string tplPath, int artistId, bool isFavourite, string artistName, int totalItems, int formed, int disbanded, bool hasPicture, bool hasBiography) { 
 			string formedStr = GeneralHelper.GetYearLink(formed);
 			string disbandedStr = GeneralHelper.GetYearLink(disbanded);
-			string isFavourite2 = "&nbsp;";
+			string favourite = "&nbsp;";
 			if (isFavourite)
 			{
-				isFavourite2 = "<div class=\"favourite\"></div>";
+				favourite = "<div class=\"favourite\"></div>";
 			}
 
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(isFavourite2))));
+            this.Write(((string)(ToStringHelper.ToStringWithCulture(favourite))));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist(\'id_");
             this.Write(((string)(ToStringHelper.ToStringWithCulture(artistId))));
             this.Write("\');\">");

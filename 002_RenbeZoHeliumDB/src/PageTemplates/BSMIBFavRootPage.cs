@@ -2966,7 +2966,7 @@ string tplpath = GeneralHelper.TemplatePath;
 						
 			protected void WriteAlbumDetailItemGen(string tplPath, byte releaseType, int releaseYear, int albumId, string albumName, string albumArtist, int totalItems, int rating, Boolean isFavourite)
 			{
-				string xreleaseType = GeneralHelper.GetReleaseTypeText(releaseType);				
+				string releaseTypeText = GeneralHelper.GetReleaseTypeText(releaseType);				
 				string yearLink = GeneralHelper.GetYearLink(releaseYear);
 
 				string imgFav = "&nbsp;";
@@ -3012,7 +3012,7 @@ string tplpath = GeneralHelper.TemplatePath;
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td>");
             
             #line 924 "BSMIBFavRootPage.tt"
-            this.Write(this.ToStringHelper.ToStringWithCulture(xreleaseType));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeText));
             
             #line default
             #line hidden
@@ -3062,7 +3062,7 @@ string tplpath = GeneralHelper.TemplatePath;
 
 			protected void WriteAlbumDetailItemNoFavGen(string tplPath, byte releaseType, int releaseYear, int albumId, string albumName, string albumArtist, int totalItems, int rating)
 			{
-				string xreleaseType = GeneralHelper.GetReleaseTypeText(releaseType);				
+				string releaseTypeText = GeneralHelper.GetReleaseTypeText(releaseType);				
 				string yearLink = GeneralHelper.GetYearLink(releaseYear);
 				
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.ex" +
@@ -3097,7 +3097,7 @@ string tplpath = GeneralHelper.TemplatePath;
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td>");
             
             #line 951 "BSMIBFavRootPage.tt"
-            this.Write(this.ToStringHelper.ToStringWithCulture(xreleaseType));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeText));
             
             #line default
             #line hidden

@@ -1292,7 +1292,7 @@ protected void WriteAlbumDetailItemNoFavPl(string tplPath, FavouriteAlbumListPag
 
 protected void WriteArtistDetailItemGen(string tplPath, int artistId, bool isFavourite, string artistName, int totalItems, string country, int formed, int disbanded, bool hasPicture, bool hasBiography) {
     string formedStr = GeneralHelper.GetYearLink(formed);
-    string diassolvedStr = GeneralHelper.GetYearLink(disbanded);
+    string disbandedStr = GeneralHelper.GetYearLink(disbanded);
     string icon = "&nbsp;";
     if (isFavourite) {
         icon = "<div class=\"favourite\"></div>";
@@ -1312,7 +1312,7 @@ Write(HtmlText(country));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
 Write(this.ToStringHelper.ToStringWithCulture(formedStr)); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-Write(this.ToStringHelper.ToStringWithCulture(diassolvedStr)); 
+Write(this.ToStringHelper.ToStringWithCulture(disbandedStr)); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
 Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16))); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
@@ -1326,7 +1326,7 @@ protected void WriteArtistDetailItemPg(string tplPath, ArtistPagingItem item) {
 
 protected void WriteArtistDetailItemGenNoCountry(string tplPath, int artistId, bool isFavourite, string artistName, int totalItems, int formed, int disbanded, bool hasPicture, bool hasBiography) {
     string formedStr = GeneralHelper.GetYearLink(formed);
-    string diassolvedStr = GeneralHelper.GetYearLink(disbanded);
+    string disbandedStr = GeneralHelper.GetYearLink(disbanded);
     string icon = "&nbsp;";
     if (isFavourite) {
         icon = "<div class=\"favourite\"></div>";
@@ -1342,7 +1342,7 @@ Write(this.ToStringHelper.ToStringWithCulture(totalItems));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
 Write(this.ToStringHelper.ToStringWithCulture(formedStr)); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-Write(this.ToStringHelper.ToStringWithCulture(diassolvedStr)); 
+Write(this.ToStringHelper.ToStringWithCulture(disbandedStr)); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
 Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16))); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
@@ -1360,7 +1360,7 @@ protected void WriteArtistDetailItemNoCountryPg(string tplPath, ArtistPagingItem
 
 protected void WriteArtistDetailItemGenNoFav(string tplPath, int artistId, string artistName, int totalItems, int formed, int disbanded, bool hasPicture, bool hasBiography) {
     string formedStr = GeneralHelper.GetYearLink(formed);
-    string diassolvedStr = GeneralHelper.GetYearLink(disbanded);
+    string disbandedStr = GeneralHelper.GetYearLink(disbanded);
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist" +
                     "(\'id_");
 Write(this.ToStringHelper.ToStringWithCulture(artistId)); 
@@ -1371,7 +1371,7 @@ Write(this.ToStringHelper.ToStringWithCulture(totalItems));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
 Write(this.ToStringHelper.ToStringWithCulture(formedStr)); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-Write(this.ToStringHelper.ToStringWithCulture(diassolvedStr)); 
+Write(this.ToStringHelper.ToStringWithCulture(disbandedStr)); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
 Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16))); 
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
