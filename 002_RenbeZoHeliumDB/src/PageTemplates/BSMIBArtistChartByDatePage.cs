@@ -41,12 +41,12 @@ this.Write(" \r\n\r\n");
             this.Write(" \r\n\r\n    <div class=\"main\">\r\n\t\t<div class=\"container-fluid\">\t\t\t\r\n\r\n\t\t\t<div cla" +
                     "ss=\"row-fluid\" style=\"height: 22px;\">\r\n\t\t\t\t<ul class=\"span12 breadcrumb\">\r\n\t\t\t\t" +
                     "\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)));
             this.Write("</span></a><span class=\"divider\">/</span></li>\r\n\t\t\t\t\t<li><a href=\"#\" onclick=" +
                     "\"window.external.ShowCharts(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)));
             this.Write("</span></a><span class=\"divider\">/</span></li>\r\n\t\t\t\t\t<li class=\"active\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(Title))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Title));
             this.Write(@"</li>
 				</ul>			
 			</div>
@@ -54,25 +54,25 @@ this.Write(" \r\n\r\n");
 				<div class=""header-container span12"">   
 					<div class=""inner-container""> 
 						<h1>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(Title))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Title));
             this.Write("</h1>  \r\n\r\n\t\t\t\t\t\t<div class=\"main-info-container\">\r\n\t\t\t\t\t\t\t<b>");
 
 							GetTranslatedString(190);
 
             this.Write(": </b>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(Statistics.UniqueArtists))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Statistics.UniqueArtists));
             this.Write("<br/>\r\n\t\t\t\t\t\t\t<b>");
 
 							GetTranslatedString(191);
 
             this.Write(": </b>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(Statistics.UniqueTracks))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Statistics.UniqueTracks));
             this.Write("<br/>\r\n\t\t\t\t\t\t\t<b>");
 
 							GetTranslatedString(192);
 
             this.Write(": </b>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(Statistics.TotalPlays))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(Statistics.TotalPlays));
             this.Write(@"<br/>
 						</div>
 					</div>
@@ -149,7 +149,7 @@ this.Write(" \r\n\r\n");
             #line default
             #line hidden
             this.Write("\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<td class=\"rank\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.Rank))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.Rank));
             this.Write("</td>\r\n\t\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t");
             
             #line 133 "c:\dev\helium\Helium_DB\PageTemplates\BSMIBArtistChartByDatePage.tt"
@@ -158,11 +158,11 @@ this.Write(" \r\n\r\n");
             #line default
             #line hidden
             this.Write("\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t\t<td width=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.Width))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.Width));
             this.Write("\">\r\n\t\t\t\t\t\t\t\t\t\t<div class=\"stapel-ex\" style=\"width: ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.Width))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.Width));
             this.Write("px\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PlayCounter))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PlayCounter));
             this.Write("</div>\r\n\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t</tr>\r\n\t\t\t\t\t");
             
             #line 137 "c:\dev\helium\Helium_DB\PageTemplates\BSMIBArtistChartByDatePage.tt"
@@ -217,35 +217,35 @@ this.Write(" \r\n\r\n");
 
             this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"tex" +
                     "t/html; charset=UTF-8\"/>\r\n\t<title>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(pageName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
             this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
             this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script lan" +
                     "guage=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript\" s" +
                     "rc=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=" +
                     "\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n</head> " +
                     "\r\n\r\n");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(body))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(body));
             this.Write("\r\n");
         }
 		
@@ -263,36 +263,36 @@ this.Write(" \r\n\r\n");
 
             this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"tex" +
                     "t/html; charset=UTF-8\"/>\r\n\t<title>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(pageName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
             this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
             this.Write("\"; \r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\"); \r\n\t</script>\r\n\t<script lan" +
                     "guage=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery-1.9.1.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery.scrollTo-1.4.2-min.js\"></script>\t \r\n\t<script type=\"text/javascript\" s" +
                     "rc=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript\" src=" +
                     "\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/styles.css\"/>\r\n\t<link type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\t\r\n\t<link href" +
                     "=\"http://instant.7digital.com/css/sd-default.css\" rel=\"stylesheet\"/>\r\n</head> " +
                     "\r\n\r\n");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(body))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(body));
             this.Write("\r\n");
         }
 		
@@ -312,32 +312,32 @@ this.Write(" \r\n\r\n");
             #line hidden
             this.Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=" +
                     "\"text/html; charset=UTF-8\"/>\r\n\t<title>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(pageName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
             this.Write("</title>\r\n\t<script type=\"text/javascript\">\r\n\t\tvar templatepath = \"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath.Replace("\\", "|")));
             this.Write("\";\r\n\t\ttemplatepath = templatepath.replace(/\\|/gi, \"\\\\\");\r\n\t</script>\r\n\t<script " +
                     "language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery-1.9.1.min.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/jquery-ui-1.10.3.custom.min.js\"></script>\r\n\t<script language=\"JavaScript" +
                     "\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/bootstrap.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/MIBAjaxTools.js\"></script>\r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/mibui.js\"></script> \r\n\t<script language=\"JavaScript\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("/scripts/initex.js\"></script> \r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/bootstrap.css\"/>\r\n\t<link rel=\"stylesheet\" type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/styles.css\">\r\n\t<link type=\"text/css\" href=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\css/ui-lightness/jquery-ui-1.10.3.custom.min.css\" rel=\"stylesheet\" />\r\n\r\n\r\n\t<sc" +
                     "ript language=\"Javascript\"> \r\n\t\t$(document).ready(function () {\r\n\t\t\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(states))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(states));
             this.Write(@"
 
 			$("".rndHeader"").click(function () {
@@ -409,7 +409,7 @@ this.Write(" \r\n\r\n");
 </head>
 
 ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(body))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(body));
             this.Write("\r\n");
         }
 		
@@ -436,44 +436,44 @@ this.Write(" \r\n\r\n");
             #line default
             #line hidden
             this.Write(" \r\n\t<tr id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write("\" class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(rowStyle))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(rowStyle));
             this.Write("\">   \r\n\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.CurrentTrack))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.CurrentTrack));
             this.Write("</td>\r\n\t");
  if (showFavourite) { 
             this.Write("\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.FavouriteString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.FavouriteString));
             this.Write("</td>\r\n\t");
  } 
             this.Write("\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artString));
             this.Write("</td>\r\n\t<td><a title=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.TitleString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.TitleString));
             this.Write("\" href=\"did_");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write("\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write("\" onclick=\"window.external.ShowTrack(this.id); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.TitleString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.TitleString));
             this.Write(@"</a></td>
 	<td>
 		<div class=""ctxmenu"">
 			<button class=""actionButton""  id=""");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write(@""">
 			</button>
 		</div>
 	</td>
 	");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(year))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(year));
             this.Write("\r\n\t<td><img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images\\rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(track.Rating)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(track.Rating)));
             this.Write(".png\"/></td>\r\n\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.SongLength))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.SongLength));
             this.Write("</td>\r\n\t</tr>\r\n");
         }
 		
@@ -485,20 +485,20 @@ this.Write(" \r\n\r\n");
             this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindow\" class=\"arrowbox_top\">\r\n" +
                     "\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueAndPl" +
                     "ay(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(235)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(235)));
             this.Write("</a></li> \r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Enqueue" +
                     "NextByID(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(236)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(236)));
             this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Enqueue" +
                     "LastByID(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(237)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(237)));
             this.Write(@"</a></li>
 		<li class=""separator"">&nbsp;</li>
 		<li><a href=""#"" onclick=""closeAllMenus(); window.external.AddFileToPlaylist(MIB.UI.ActiveId); return false;"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(321)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(321)));
             this.Write("...</a></li> \r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"" +
                     "closeAllMenus(); UpdateFavouriteTrack(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(355)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(355)));
             this.Write("</a></li>\t\r\n\t\t\t\r\n\t</ul>\r\n</div>\r\n");
         }
 		
@@ -507,7 +507,7 @@ this.Write(" \r\n\r\n");
             this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindowPublisher\" class=\"arrowb" +
                     "ox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Ed" +
                     "itLabelProfile(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(2)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(2)));
             this.Write("</a></li> \r\n\t</ul>\r\n</div>\r\n");
         }
 		
@@ -516,28 +516,28 @@ this.Write(" \r\n\r\n");
             this.Write(@"<div id=""actionWindowAlbum"" class=""arrowbox_top"">
 	<ul>
 		<li><a href=""#"" onclick=""closeAllMenus(); window.external.PlayAlbum(MIB.UI.ActiveId); return false;"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(235)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(235)));
             this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueA" +
                     "lbumNext(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(236)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(236)));
             this.Write("</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Enqueue" +
                     "Album(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(237)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(237)));
             this.Write(@"</a></li>
 		<li class=""separator"">&nbsp;</li>
 		<li><a href=""#"" onclick=""closeAllMenus(); window.external.AddAlbumToPlaylist(MIB.UI.ActiveId); return false;"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(321)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(321)));
             this.Write(@"...</a></li> 
 		<li class=""separator"">&nbsp;</li>
 		<li><a href=""#"" onclick=""closeAllMenus(); window.external.DownloadAlbumPictureByID(MIB.UI.ActiveId); return false;"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)));
             this.Write("...</a></li>\t\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"" +
                     "closeAllMenus(); UpdateFavouriteAlbum(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(355)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(355)));
             this.Write("</a></li>\t\t\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclic" +
                     "k=\"closeAllMenus(); window.external.EditAlbumTagsTESM(MIB.UI.ActiveId); return fal" +
                     "se;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(239)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(239)));
             this.Write("...</a></li>\t\r\n\t\t\t\t\t\r\n\t</ul>\r\n</div>\r\n");
         }
 		
@@ -546,27 +546,27 @@ this.Write(" \r\n\r\n");
             this.Write(@"<div id=""actionWindowArtist"" class=""arrowbox_top"">
 	<ul>
 		<li><a href=""#"" onclick=""closeAllMenus(); window.external.EditArtistInfo(MIB.UI.ActiveId); return false;"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(122)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(122)));
             this.Write("...</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick" +
                     "=\"closeAllMenus(); UpdateFavouriteArtist(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(355)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(355)));
             this.Write("</a></li>\t\t\r\n\t\t");
  if (includeDiscover) { 
             this.Write("\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMe" +
                     "nus(); window.external.DiscoverArtist(\'id_\' + MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(322)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(322)));
             this.Write("</a></li>\r\n\t\t");
  } 
             this.Write("\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenu" +
                     "s(); window.external.DownloadArtistInfoByID(MIB.UI.ActiveId); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(174)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(174)));
             this.Write("...</a></li>\r\n\t\t<li class=\"separator\">&nbsp;</li>\r\n\t\t<li><a href=\"#\" onclick=" +
                     "\"closeAllMenus(); window.external.DownloadArtistPictureByID(MIB.UI.ActiveId); re" +
                     "turn false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)));
             this.Write("...</a></li>\t\t\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Add" +
                     "UpdateArtistPicture(MIB.UI.ActiveId);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(219)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(219)));
             this.Write("</a></li>\r\n\r\n\t</ul>\r\n</div>\r\n");
         }
 		
@@ -575,12 +575,12 @@ this.Write(" \r\n\r\n");
             this.Write(@"<div id=""actionWindowAlbumPicture"" class=""arrowbox_top"">
 	<ul>
 		<li><a href=""#"" onclick=""closeAllMenus(); window.external.DownloadAlbumInfo();"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)));
             this.Write("...</a></li>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.AddUpd" +
                     "ateAlbumPicture(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(albumId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
             this.Write("\');\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(219)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(219)));
             this.Write("</a></li>\r\n\t</ul>\r\n</div>\r\n");
         }
 		
@@ -588,14 +588,14 @@ this.Write(" \r\n\r\n");
 		{
             this.Write("<div id=\"actionWindowArtistPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a" +
                     " href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadArtistPictureByID(");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
             this.Write("); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(319)));
             this.Write("...</a></li>\t\t\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.Ad" +
                     "dUpdateArtistPicture(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
             this.Write("\');\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(219)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(219)));
             this.Write("</a></li>\r\n\t</ul>\r\n</div>\r\n");
         }
 		
@@ -608,32 +608,32 @@ this.Write(" \r\n\r\n");
 			}
 
             this.Write("\t<tr id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write("\" class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(rowStyle))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(rowStyle));
             this.Write("\">\r\n\t\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.FavouriteString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.FavouriteString));
             this.Write("</td>\r\n\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artString));
             this.Write("</td>\r\n\t\t<td valign=\"top\"><a title=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.TitleString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.TitleString));
             this.Write("\" href=\"did_");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write("\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write("\" onclick=\"window.external.ShowTrack(this.id); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.TitleString))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.TitleString));
             this.Write(@"</a></td>
 		<td>
 			<div class=""ctxmenu"">
 				<button class=""actionButton"" id=""");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.DetailID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
             this.Write("\">\r\n\t\t\t\t</button> \r\n\t\t\t</div>\r\n\t\t</td>\r\n\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(track.SongLength))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(track.SongLength));
             this.Write("</td>\r\n\t\t<td><img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" alt=\"\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images\\rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(track.Rating)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(track.Rating)));
             this.Write(".png\"/></td>\r\n\t</tr>\r\n");
         }
 		
@@ -649,7 +649,7 @@ this.Write(" \r\n\r\n");
 			}
 
             this.Write(" \r\n\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(isFavouriteStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(isFavouriteStr));
             this.Write("\r\n");
         }
 
@@ -660,7 +660,7 @@ this.Write(" \r\n\r\n");
 			string releaseTypeStr = GeneralHelper.GetReleaseTypeText(value);
 
             this.Write(" \r\n\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseTypeStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeStr));
             this.Write("\r\n");
         }
 		#line default
@@ -675,37 +675,37 @@ this.Write(" \r\n\r\n");
             this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-" +
                     "menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\">" +
                     "<span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowArtistRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(204)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(204)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumArti" +
                     "stRoot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(340)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(340)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(226)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(226)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowGenreOver" +
                     "view(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(222)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(222)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowYearRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(207)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(207)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPlaylistRoo" +
                     "t(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(341)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(341)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowFavouriteRo" +
                     "ot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(339)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(339)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPublisherRo" +
                     "ot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(206)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(206)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowStatistics()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(221)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(221)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowCharts(); r" +
                     "eturn false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)));
             this.Write("</span></a></li>\r\n        </ul>\r\n    </div>\r\n");
         }
 		
@@ -714,37 +714,37 @@ this.Write(" \r\n\r\n");
             this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-" +
                     "menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\">" +
                     "<span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowArtistRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(204)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(204)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumArti" +
                     "stRoot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(340)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(340)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(226)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(226)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowGenreOver" +
                     "view(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(222)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(222)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowYearRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(207)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(207)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPlaylistRoo" +
                     "t(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(341)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(341)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowFavouriteRo" +
                     "ot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(339)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(339)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPublisherRo" +
                     "ot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(206)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(206)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowStatistics()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(221)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(221)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowCharts(); r" +
                     "eturn false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)));
             this.Write("</span></a></li>\r\n        </ul>\r\n\r\n\t\t");
             
             #line 513 "c:\dev\helium\Helium_DB\PageTemplates\BSMIBArtistChartByDatePage.tt"
@@ -773,10 +773,10 @@ this.Write(" \r\n\r\n");
             #line default
             #line hidden
             this.Write("\t\t\t\t\t<li");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(className))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(className));
             this.Write("><a href=\"JavaScript: window.external.AlbumList_FilterByChar(\'\'); window.externa" +
                     "l.ShowAlbumDetailsEx(0, ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ReleaseTypeFilter))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseTypeFilter));
             this.Write(");\">*</a></li>\r\n\t\t\t\t\t");
             
             #line 529 "c:\dev\helium\Helium_DB\PageTemplates\BSMIBArtistChartByDatePage.tt"
@@ -797,13 +797,13 @@ this.Write(" \r\n\r\n");
             #line default
             #line hidden
             this.Write("\t\t\t\t\t<li");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(className))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(className));
             this.Write("><a href=\"JavaScript: window.external.AlbumList_FilterByChar(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tmp))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tmp));
             this.Write("\'); window.external.ShowAlbumDetailsEx(0, ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ReleaseTypeFilter))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseTypeFilter));
             this.Write(");\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tmp))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tmp));
             this.Write("</a></li>\r\n\t\t\t\t\t");
             
             #line 545 "c:\dev\helium\Helium_DB\PageTemplates\BSMIBArtistChartByDatePage.tt"
@@ -848,11 +848,11 @@ this.Write(" \r\n\r\n");
             #line default
             #line hidden
             this.Write("\t\t\t<li class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(activeStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(activeStr));
             this.Write("\"><a href=\"#\" onclick=\"window.external.ShowAlbumDetailsEx(0, ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(type.ID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(type.ID));
             this.Write(");\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(type.Name))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(type.Name));
             this.Write("</a></li>\r\n\t\t\t");
             
             #line 567 "c:\dev\helium\Helium_DB\PageTemplates\BSMIBArtistChartByDatePage.tt"
@@ -879,37 +879,37 @@ this.Write(" \r\n\r\n");
             this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-" +
                     "menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\">" +
                     "<span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(220)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowArtistRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(204)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(204)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumArti" +
                     "stRoot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(340)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(340)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowAlbumRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(226)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(226)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowGenreOver" +
                     "view(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(222)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(222)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowYearRoot()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(207)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(207)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPlaylistRoo" +
                     "t(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(341)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(341)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowFavouriteRo" +
                     "ot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(339)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(339)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowPublisherRo" +
                     "ot(); return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(206)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(206)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowStatistics()" +
                     "; return false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(221)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(221)));
             this.Write("</span></a></li>\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.ShowCharts(); r" +
                     "eturn false;\"><span>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetTranslatedString(287)));
             this.Write("</span></a></li>\r\n        </ul>\r\n    </div>\r\n");
         }
 		
@@ -935,32 +935,32 @@ this.Write(" \r\n\r\n");
                     "itle=\"");
             this.Write(EncodeHtml(ArtistName));
             this.Write("\" href=\"JavaScript: window.external.ShowArtist(\'id_");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ArtistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
             this.Write("\');\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(PictureFilename))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(PictureFilename));
             this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(containerClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(containerClass));
             this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(r))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(r));
             this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(favClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
             this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<div class=\"contentcontainer\">" +
                     "\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\t\t<a title" +
                     "=\"");
             this.Write(EncodeHtml(ArtistName));
             this.Write("\" href=\"JavaScript: window.external.ShowArtist(\'id_");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ArtistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
             this.Write("\');\">");
             this.Write(EncodeHtml(ArtistName));
             this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(TotalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(TotalItems));
             this.Write(" ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(trackText))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(trackText));
             this.Write("\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t\t\t<div c" +
                     "lass=\"ArtistHoverButtonF\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ArtistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
             this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
         }
 		
@@ -984,26 +984,26 @@ this.Write(" \r\n\r\n");
 
             this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<span>" +
                     "\r\n\t\t\t\t\t\t\t\t<img src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(PictureFilename))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(PictureFilename));
             this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(containerClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(containerClass));
             this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(r))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(r));
             this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(favClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
             this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</span>\r\n\t\t\t\t\t\t\t<div class=\"content" +
                     "container\">\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\t\t<s" +
                     "pan class=\"unavailable\">");
             this.Write(EncodeHtml(ArtistName));
             this.Write("</span>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(TotalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(TotalItems));
             this.Write(" ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(trackText))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(trackText));
             this.Write("\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t\t\t<div c" +
                     "lass=\"ArtistHoverButtonF\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ArtistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
             this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
         }
 		
@@ -1028,14 +1028,14 @@ this.Write(" \r\n\r\n");
                     "itle=\"");
             this.Write(EncodeHtml(item.Artist));
             this.Write("\" href=\"JavaScript: window.external.ViewOnlineArtist(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.MBID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.MBID));
             this.Write("\'); \">\r\n\t\t\t\t\t\t\t\t<img src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PictureFilename))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
             this.Write("\" alt=\"");
             this.Write(EncodeHtml(item.Artist));
             this.Write("\" />\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a href" +
                     "=\"JavaScript: window.external.ViewOnlineArtist(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.MBID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.MBID));
             this.Write("\'); \">");
             this.Write(EncodeHtml(item.Artist));
             this.Write("</a>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
@@ -1067,15 +1067,15 @@ this.Write(" \r\n\r\n");
             this.Write("\">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
             this.Write(EncodeHtml(item.Artist));
             this.Write("\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PictureFilename))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
             this.Write("\"/>\r\n\t\t\t\t\t\t\t\t<div class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(containerClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(containerClass));
             this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(r))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(r));
             this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(favClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
             this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</a>\r\n\r\n\t\t\t\t\t\t\t<div class=\"content" +
                     "container\">\r\n\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a href=\"#\" id" +
                     "=\"");
@@ -1087,14 +1087,14 @@ this.Write(" \r\n\r\n");
             this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t<p>\r\n\t\t\t\t\t\t\t\t\t<a href=\"#\" id=\"");
             this.Write(EncodeHtml(item.Artist));
             this.Write("\" onclick=\"MIB.UI.ShowTracks(");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(i))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(i));
             this.Write(", ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(divId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(divId));
             this.Write(", this.id); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.TotalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.TotalItems));
             this.Write(" tracks</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t<div class=\"Artist" +
                     "HoverButtonF\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.ArtistID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.ArtistID));
             this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
         }
 		
@@ -1115,21 +1115,21 @@ this.Write(" \r\n\r\n");
 			}
 
             this.Write("\t\t\t\t\t<li class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(spanClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(spanClass));
             this.Write("\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
             this.Write(EncodeHtml(AlbumName));
             this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
             this.Write("\')\">\r\n\t\t\t\t\t\t\t\t<img src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(PictureFilename))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(PictureFilename));
             this.Write("\" />\r\n\t\t\t\t\t\t\t\t<div class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(containerClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(containerClass));
             this.Write("\">\r\n\t\t\t\t\t\t\t\t\t<img class=\"rating\" width=\"80\" height=\"16\" border=\"0\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(r))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(r));
             this.Write(".png\"/>\r\n\t\t\t\t\t\t\t\t\t<span class=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(favClass))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(favClass));
             this.Write("\"></span>\r\n\t\t\t\t\t\t\t\t</div>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t");
  if (writeArtist) { 
             this.Write("\t\t\t\t\t\t\t<div class=\"contentcontainer-alb\">\r\n\t\t\t\t\t\t\t");
@@ -1140,7 +1140,7 @@ this.Write(" \r\n\r\n");
             this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a title=\"");
             this.Write(EncodeHtml(AlbumName));
             this.Write("\" href=\"JavaScript: window.external.ShowAlbumLink(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
             this.Write("\')\">");
             this.Write(EncodeHtml(AlbumName));
             this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t");
@@ -1157,15 +1157,15 @@ this.Write(" \r\n\r\n");
  if (ReleaseYear > 0) { 
             this.Write("\t\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t\t<a href=\"JavaScript: window" +
                     ".external.ShowYear(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ReleaseYear))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseYear));
             this.Write("\'); \">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ReleaseYear))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ReleaseYear));
             this.Write("</a>\r\n\t\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t\t");
  } else { 
             this.Write("\t\t\t\t\t\t\t\t<p>&nbsp;</p>\r\n\t\t\t\t\t\t\t\t");
  } 
             this.Write("\t\t\t\t\t\t\t</div>\r\n\r\n\t\t\t\t\t\t\t<div class=\"AlbumHoverButtonF\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(AlbumId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
             this.Write("\"></div>\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n");
         }
 		
@@ -1203,24 +1203,24 @@ this.Write(" \r\n\r\n");
 		{
             this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a t" +
                     "itle=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.AlbumName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
             this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.id))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.id));
             this.Write("\'); \">\r\n\t\t\t\t\t\t\t\t<img alt=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.AlbumName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
             this.Write("\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PictureFilename))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
             this.Write("\" />\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a t" +
                     "itle=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.AlbumName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
             this.Write("\" href=\"JavaScript: window.external.ViewOnlineAlbum(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.id))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.id));
             this.Write("\'); \">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.AlbumName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.AlbumName));
             this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.Year))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.Year));
             this.Write("<br/>\r\n\t\t\t\t\t\t\t\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.TotalTracks))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.TotalTracks));
             this.Write(" tracks<br/>\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n\r\n");
         }
 		
@@ -1230,27 +1230,27 @@ this.Write(" \r\n\r\n");
 
             this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a t" +
                     "itle=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PublisherName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
             this.Write("\" href=\"#\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PublisherID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherID));
             this.Write(@""" onclick=""window.external.ShowLabel(this.id); return false;"">
 								<img alt=""");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PublisherName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
             this.Write("\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PictureFilename))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PictureFilename));
             this.Write("\"/>\r\n\t\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t\t<p class=\"text-ellipsis\">\r\n\t\t\t\t\t\t\t\t<a t" +
                     "itle=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PublisherName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
             this.Write("\" href=\"#\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PublisherID))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherID));
             this.Write("\" onclick=\"window.external.ShowLabel(this.id); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PublisherName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
             this.Write("</a><br/>\r\n\t\t\t\t\t\t\t\t");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.Count))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.Count));
             this.Write(" ");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(label))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(label));
             this.Write("\r\n\t\t\t\t\t\t\t</p>\r\n\t\t\t\t\t\t\t<div class=\"PublisherHoverButtonF\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(item.PublisherName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(item.PublisherName));
             this.Write("\"></div>\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</div>\r\n\t\t\t\t\t</li>\r\n\r\n");
         }
 		
@@ -1276,18 +1276,18 @@ this.Write(" \r\n\r\n");
                     "<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t" +
                     "</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th" +
                     ">\r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(nameStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(nameStr));
             this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(countStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(countStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(formedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(formedStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(disbandedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(disbandedStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/picture.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t\t<th><" +
                     "img class=\"icon\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/bio.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r" +
                     "\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
         }
@@ -1307,27 +1307,27 @@ this.Write(" \r\n\r\n");
                     " 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t" +
                     "\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.Sear" +
                     "chArtistList_SortByName(0); MIBAjax.GetArtistSearchEx(\'ArtistSearchPanel\', 0);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(nameStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(SortName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(nameStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(SortName));
             this.Write("</a></th> \r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external" +
                     ".SearchArtistList_SortByCount(0); MIBAjax.GetArtistSearchEx(\'ArtistSearchPanel\'," +
                     " 0);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(countStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(SortCount))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(countStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(SortCount));
             this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.S" +
                     "earchArtistList_SortByFormed(0); MIBAjax.GetArtistSearchEx(\'ArtistSearchPanel\', " +
                     "0);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(formedStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(SortFormed))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(formedStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(SortFormed));
             this.Write(@"</a></th>
 									<th class=""right""><a href=""JavaScript: window.external.SearchArtistList_SortByDisbanded(0); MIBAjax.GetArtistSearchEx('ArtistSearchPanel', 0);"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(disbandedStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(SortDisbanded))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(disbandedStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(SortDisbanded));
             this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/picture.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t\t<" +
                     "th><img class=\"icon\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/bio.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r" +
                     "\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
         }
@@ -1346,18 +1346,18 @@ this.Write(" \r\n\r\n");
                     "\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t" +
                     "\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<" +
                     "thead>\r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(nameStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(nameStr));
             this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(countStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(countStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(formedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(formedStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(disbandedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(disbandedStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th><img class=\"icon\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/picture.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t\t<th><" +
                     "img class=\"icon\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/bio.gif\" width=\"16\" height=\"16\" border=\"0\"/></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r" +
                     "\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
         }
@@ -1379,17 +1379,17 @@ this.Write(" \r\n\r\n");
                     "\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</co" +
                     "lgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t" +
                     "\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(titleStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(titleStr));
             this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseTypeStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(countStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(countStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(yearStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(yearStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ratingStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ratingStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody>\r\n");
         }
 		
@@ -1410,29 +1410,29 @@ this.Write(" \r\n\r\n");
                     "/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<" +
                     "th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumLi" +
                     "st_SortByName(0); MIBAjax.GetAlbumSearchEx(\'AlbumsSearchPanel\', 0);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(titleStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(sortName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(titleStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(sortName));
             this.Write("</a></th> \r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList" +
                     "_SortByArtist(0); MIBAjax.GetAlbumSearchEx(\'AlbumsSearchPanel\', 0);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(sortArtist))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(sortArtist));
             this.Write(@"</a></th>
 									<th><a href=""JavaScript: window.external.SearchAlbumList_SortByReleaseType(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);"">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseTypeStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(sortReleaseType))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(sortReleaseType));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.Sear" +
                     "chAlbumList_SortByCount(0); MIBAjax.GetAlbumSearchEx(\'AlbumsSearchPanel\', 0);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(countStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(sortItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(countStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(sortItems));
             this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\"><a href=\"JavaScript: window.external.Se" +
                     "archAlbumList_SortByYear(0); MIBAjax.GetAlbumSearchEx(\'AlbumsSearchPanel\', 0);\">" +
                     "");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(yearStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(sortYear))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(yearStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(sortYear));
             this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList_S" +
                     "ortByRating(0); MIBAjax.GetAlbumSearchEx(\'AlbumsSearchPanel\', 0);\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ratingStr))));
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(sortRating))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ratingStr));
+            this.Write(this.ToStringHelper.ToStringWithCulture(sortRating));
             this.Write("</a></th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody" +
                     ">\r\n");
         }
@@ -1453,17 +1453,17 @@ this.Write(" \r\n\r\n");
                     "/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 50p" +
                     "x;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>" +
                     "\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(titleStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(titleStr));
             this.Write("</th> \r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseTypeStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(countStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(countStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(yearStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(yearStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(ratingStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(ratingStr));
             this.Write("</th>\r\n\t\t\t\t\t\t\t\t</tr>  \r\n\t\t\t\t\t\t\t\t</thead>\r\n\t\t\t\t\t\t\t\t<tbody" +
                     ">\r\n");
         }
@@ -1482,27 +1482,27 @@ this.Write(" \r\n\r\n");
 				favourite = "<div class=\"favourite\"></div>";
 			}
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(favourite))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(favourite));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.external.ShowAlb" +
                     "umLink(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(albumId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
             this.Write("\')\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(albumName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(albumName));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"#\" id=\"");
             this.Write(EncodeHtml(albumArtist));
             this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
             this.Write(EncodeHtml(albumArtist));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseTypeStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(totalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseYearStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseYearStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><img width=\"80\" height=\"16\" border=\"0\" alt=\"" +
                     "\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(rating)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(rating)));
             this.Write(".png\"></td>\r\n\t\t\t\t\t\t</tr>\r\n");
         }
 
@@ -1527,24 +1527,24 @@ this.Write(" \r\n\r\n");
 			string releaseYearStr = GeneralHelper.GetYearLink(releaseYear);
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.extern" +
                     "al.ShowAlbumLink(\'");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(albumId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
             this.Write("\')\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(albumName))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(albumName));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"#\" id=\"");
             this.Write(EncodeHtml(albumArtist));
             this.Write("\" onclick=\"JavaScript: window.external.ShowArtist(this.id); return false;\">");
             this.Write(EncodeHtml(albumArtist));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseTypeStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseTypeStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(totalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(releaseYearStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(releaseYearStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><img width=\"80\" height=\"16\" border=\"0\" alt=\"" +
                     "\" src=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(tplPath))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
             this.Write("\\images/rating");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(rating)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(rating)));
             this.Write(".png\"></td>\r\n\t\t\t\t\t\t</tr>\r\n");
          } 
 
@@ -1584,25 +1584,25 @@ this.Write(" \r\n\r\n");
 			}
 
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(favourite))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(favourite));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist(\'id_");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
             this.Write("\');\">");
             this.Write(EncodeHtml(artistName));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(totalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"#\" id=\"");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(country))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(country));
             this.Write("\" onclick=\"window.external.ShowCountry(this.id); return false;\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(country))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(country));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(formedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(formedStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(disbandedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(disbandedStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)));
             this.Write("</td>\r\n\t\t\t\t\t\t</tr>\r\n");
          } 
 
@@ -1632,21 +1632,21 @@ this.Write(" \r\n\r\n");
 			}
 
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(favourite))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(favourite));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist(\'id_");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
             this.Write("\');\">");
             this.Write(EncodeHtml(artistName));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(totalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(formedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(formedStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(disbandedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(disbandedStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)));
             this.Write("</td>\r\n\t\t\t\t\t\t</tr>\r\n");
          } 
 
@@ -1681,19 +1681,19 @@ this.Write(" \r\n\r\n");
 			string disbandedStr = GeneralHelper.GetYearLink(disbanded);
             this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtis" +
                     "t(\'id_");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(artistId))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
             this.Write("\');\">");
             this.Write(EncodeHtml(artistName));
             this.Write("</a></td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(totalItems))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(totalItems));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(formedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(formedStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td class=\"right\">");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(disbandedStr))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(disbandedStr));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasPicture, "images/picture.gif", 16, 16)));
             this.Write("</td>\r\n\t\t\t\t\t\t\t<td>");
-            this.Write(((string)(ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)))));
+            this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(hasBiography, "images/bio.gif", 16, 16)));
             this.Write("</td>\r\n\t\t\t\t\t\t</tr>\r\n");
          } 
 
