@@ -432,11 +432,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(track.Length));
 		openBody = string.Format("<body id=\"{0}\">", bodyID);
 	
 	
-            const string header1 = "<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
 
         #line 25 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
@@ -548,11 +547,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(openBody));
 		openBody = string.Format("<body id=\"{0}\">", bodyID);
 	
 	
-            const string header1 = "<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<!DOCTYPE html>\r\n<html> \r\n<head> \r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
 
         #line 52 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
@@ -664,11 +662,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(openBody));
 		openBody = string.Format("<body class=\"no-min-width\" id=\"{0}\">", bodyID);
 	
 	
-            const string header1 = " \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write(" \r\n<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<meta http-equiv=\"content-type\" content=\"text/html; charset=UTF-8\"/>\r\n\t<title>");
 
         #line 82 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(pageName));
@@ -773,11 +770,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(openBody));
         #line 165 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void PageFooter() {
 
-            const string footer1 = "</body>\r\n</html>\r\n";
 
         #line default
         #line hidden
-        this.Write(footer1);
+        this.Write("</body>\r\n</html>\r\n");
 
         #line 169 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 }
@@ -797,11 +793,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(openBody));
 		classId = "ActiveTrackRow";
 	
 	
-            const string header1 = " \r\n\t<tr id=\"";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write(" \r\n\t<tr id=\"");
 
         #line 184 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
@@ -923,11 +918,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(track.SongLength));
         #line 203 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteGeneralContextMenu() {
 
-            const string header1 = "<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindow\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueAndPlay(MIB.UI.ActiveId); return false;\">";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindow\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EnqueueAndPlay(MIB.UI.ActiveId); return false;\">");
 
         #line 206 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(235)));
@@ -986,11 +980,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
         #line 217 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteGeneralPublisherContextMenu() {
 
-            const string header1 = "<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindowPublisher\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditLabelProfile(MIB.UI.ActiveId); return false;\">";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<div id=\"ctxNonClickable\"></div>\t\r\n<div id=\"actionWindowPublisher\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditLabelProfile(MIB.UI.ActiveId); return false;\">");
 
         #line 219 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(2)));
@@ -1009,11 +1002,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
         #line 223 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteGeneralAlbumContextMenu() {
 
-            const string header1 = "<div id=\"actionWindowAlbum\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.PlayAlbum(MIB.UI.ActiveId); return false;\">";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<div id=\"actionWindowAlbum\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.PlayAlbum(MIB.UI.ActiveId); return false;\">");
 
         #line 228 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(235)));
@@ -1081,11 +1073,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
         #line 240 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteGeneralArtistContextMenu(bool includeDiscover) {
 
-            const string header1 = "<div id=\"actionWindowArtist\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditArtistInfo(MIB.UI.ActiveId); return false;\">";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<div id=\"actionWindowArtist\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.EditArtistInfo(MIB.UI.ActiveId); return false;\">");
 
         #line 243 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(122)));
@@ -1153,11 +1144,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
         #line 260 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteGeneralAlbumPictureContextMenu(int albumId) {
 
-            const string header1 = "<div id=\"actionWindowAlbumPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadAlbumInfo();\">";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<div id=\"actionWindowAlbumPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadAlbumInfo();\">");
 
         #line 263 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(319)));
@@ -1191,11 +1181,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
         #line 268 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteGeneralArtistPictureContextMenu(int artistId) {
 
-            const string header1 = "<div id=\"actionWindowArtistPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadArtistPictureByID(";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("<div id=\"actionWindowArtistPicture\" class=\"arrowbox_top\">\r\n\t<ul>\r\n\t\t<li><a href=\"#\" onclick=\"closeAllMenus(); window.external.DownloadArtistPictureByID(");
 
         #line 271 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
@@ -1240,11 +1229,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
 		classId = "ActiveTrackRow";
 	
 	
-            const string header1 = "\t<tr id=\"";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("\t<tr id=\"");
 
         #line 289 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(track.DetailID));
@@ -1393,11 +1381,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(rt));
         #line 320 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteNavigation() {
 
-            const string header1 = "    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>");
 
         #line 322 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(220)));
@@ -1496,11 +1483,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
         #line 337 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteNavigationAndAlbumFilter(string Filter, List<string> Letters, int ReleaseTypeFilter, List<NameIDClass> ReleaseTypes, int PageCount) {
 
-            const string header1 = "    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>");
 
         #line 339 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(220)));
@@ -1729,11 +1715,10 @@ this.Write(this.HtmlText(rt.Name));
         #line 386 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteNavigationAndArtistFilter(string Filter, List<string> Letters, int ArtistFilter, List<NameIDClass> FilterTypes, int PageCount) {
 
-            const string header1 = "    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>";
 
         #line default
         #line hidden
-        this.Write(header1);
+        this.Write("    <div class=\"sidebar\">\r\n        <ul class=\"nav nav-tabs nav-stacked left-side-menu\">\r\n\t\t\t<li><a href=\"#\" onclick=\"window.external.GoHome(); return false;\"><span>");
 
         #line 388 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.GeneralHelper.GetTranslatedString(220)));
@@ -1842,11 +1827,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(RenbeZo.Helium.DB.Data.Genera
 	if (!IsFavourite && rating == 0)
 		ratingContainerClass = " ratingcontainer-hidden";
 
-            const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
 
         #line 414 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.HtmlText(ArtistName));
@@ -1962,11 +1946,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
 	if (!IsFavourite && rating == 0)
 		ratingContainerClass = " ratingcontainer-hidden";
 
-            const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<span>\r\n\t\t\t\t\t\t\t\t<img src=\"";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<span>\r\n\t\t\t\t\t\t\t\t<img src=\"");
 
         #line 441 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.HtmlText(PictureFilename));
@@ -2071,11 +2054,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(ArtistId));
         #line 461 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteArtistRelationItemNotInCollectionFluid(string tplPath, Imploded.APIs.APIBase.Audio.DiscographyArtistItem item) {
 
-            const string reg = "\r\n\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\r\n\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
 
         #line 464 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.HtmlText(item.Artist));
@@ -2140,11 +2122,10 @@ this.Write(this.HtmlText(item.Artist));
 	if (!item.IsFavourite && rating == 0)
 		ratingContainerClass = " ratingcontainer-hidden";
 
-            const string reg = "\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a href=\"#\" id=\"";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t<li class=\"span2\">\r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a href=\"#\" id=\"");
 
         #line 484 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.HtmlText(item.Artist));
@@ -2279,11 +2260,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(item.ArtistID));
 	if (!IsFavourite && rating == 0)
 		ratingContainerClass = " ratingcontainer-hidden";
 
-            const string reg = "\t\t\t\t\t<li class=\"";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t<li class=\"");
 
         #line 510 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(spanClass));
@@ -2518,11 +2498,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(AlbumId));
         #line 548 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void WriteOnlineAlbumFluid(string tplPath, Imploded.APIs.APIBase.Audio.ReleaseItem7Digital item) {
 
-            const string reg = "\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
 
         #line 551 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.HtmlText(item.AlbumName));
@@ -2599,11 +2578,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(item.TotalTracks));
         protected void WritePublisherGenericFluid(string tplPath, RenbeZo.Helium.DB.Data.PublisherPagingItem item) {
 	string PublisherCountString = GeneralHelper.GetTranslatedString(316);
 
-            const string reg = "\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t<li class=\"span2\"> \r\n\t\t\t\t\t\t<div class=\"thumbnail\">\r\n\t\t\t\t\t\t\t<a title=\"");
 
         #line 566 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.HtmlText(item.PublisherName));
@@ -2686,11 +2664,10 @@ this.Write(this.HtmlText(item.PublisherName));
 
         #line 577 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
         protected void TestMethodFluid() {
-            const string reg = "\t<h2>test</h2>\r\n";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t<h2>test</h2>\r\n");
 
         #line 579 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 }
@@ -2706,11 +2683,10 @@ this.Write(this.HtmlText(item.PublisherName));
 	string lnFormed = GeneralHelper.GetTranslatedString(144);
 	string lnDisbanded = GeneralHelper.GetTranslatedString(145);
 
-            const string reg = "\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th>";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
 
         #line 602 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(lnArtist));
@@ -2770,11 +2746,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
 	string lnFormed = GeneralHelper.GetTranslatedString(144);
 	string lnDisbanded = GeneralHelper.GetTranslatedString(145);
 
-            const string reg = "\r\n\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchArtistList_SortByName(0); MIBAjax.GetArtistSearchEx('ArtistSearchPanel', 0);\">";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\r\n\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchArtistList_SortByName(0); MIBAjax.GetArtistSearchEx('ArtistSearchPanel', 0);\">");
 
         #line 632 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(lnArtist));
@@ -2861,11 +2836,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
 	string lnFormed = GeneralHelper.GetTranslatedString(144);
 	string lnDisbanded = GeneralHelper.GetTranslatedString(145);
 
-            const string reg = "\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t\t<th>";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 105px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 32px;\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t\t<th>");
 
         #line 662 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(lnArtist));
@@ -2927,11 +2901,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(tplPath));
 	string lnYear = GeneralHelper.GetTranslatedString(284);
 	string lnRating = GeneralHelper.GetTranslatedString(91);
 
-            const string reg = "\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th>";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th>");
 
         #line 693 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(lnName));
@@ -2991,11 +2964,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(lnRating));
 	string lnYear = GeneralHelper.GetTranslatedString(284);
 	string lnRating = GeneralHelper.GetTranslatedString(91);
 
-            const string reg = "\r\n\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList_SortByName(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\r\n\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col class=\"favourite\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>&nbsp;</th>\r\n\t\t\t\t\t\t\t\t\t<th><a href=\"JavaScript: window.external.SearchAlbumList_SortByName(0); MIBAjax.GetAlbumSearchEx('AlbumsSearchPanel', 0);\">");
 
         #line 724 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(lnName));
@@ -3084,11 +3056,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(lnRating));
 	string lnYear = GeneralHelper.GetTranslatedString(284);
 	string lnRating = GeneralHelper.GetTranslatedString(91);
 
-            const string reg = "\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t\t\t<table  width=\"100%\" class=\"tracklist\" style=\"margin-top: -5px;\">  \r\n\t\t\t\t\t\t\t\t<colgroup>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: auto;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 130px\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col style=\"width: 60px;\"/>\r\n\t\t\t\t\t\t\t\t\t<col class=\"rating\"/>\r\n\t\t\t\t\t\t\t\t</colgroup>\r\n\t\t\t\t\t\t\t\t<thead>\r\n\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t<th>");
 
         #line 754 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(lnName));
@@ -3147,11 +3118,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(lnRating));
 	if (isFavourite)
 		fav = "<div class=\"favourite\"></div>";
 
-            const string reg = "\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
 
         #line 769 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(fav));
@@ -3255,11 +3225,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(
 	string rt = GeneralHelper.GetReleaseTypeText(releaseType);
 	string year = GeneralHelper.GetYearLink(releaseYear);
 
-            const string reg = "\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.external.ShowAlbumLink('";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td valign=\"top\"><a href=\"JavaScript: window.external.ShowAlbumLink('");
 
         #line 785 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(albumId));
@@ -3358,11 +3327,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.DownsizeRating(
 	if (isFavourite)
 		fav = "<div class=\"favourite\"></div>";
 
-            const string reg = "\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
 
         #line 802 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(fav));
@@ -3458,11 +3426,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(
 	if (isFavourite)
 		fav = "<div class=\"favourite\"></div>";
 
-            const string reg = "\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td class=\"favourite\">");
 
         #line 819 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(fav));
@@ -3550,11 +3517,10 @@ this.Write(this.ToStringHelper.ToStringWithCulture(GeneralHelper.GetImageLinkEx(
 	string year = GeneralHelper.GetYearLink(formed);
 	string dyear = GeneralHelper.GetYearLink(disbanded);
 
-            const string reg = "\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist('id_";
 
         #line default
         #line hidden
-        this.Write(reg);
+        this.Write("\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t<td><a href=\"JavaScript: window.external.ShowArtist('id_");
 
         #line 835 "C:\Projects\Helium.Templates\Templates\BSMIBFavTrackPage.tt"
 this.Write(this.ToStringHelper.ToStringWithCulture(artistId));
