@@ -341,8 +341,7 @@ namespace RenbeZo.Helium.DB.Data
                     }
                     else
                     {
-
-                    // now invert 
+                        // now invert 
                         query = string.Format(SQL_ARTISTS_ID_NOT_PLAYED, strIDs);
                     }
 
