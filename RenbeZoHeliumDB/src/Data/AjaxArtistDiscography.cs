@@ -27,8 +27,7 @@ namespace RenbeZo.Helium.DB.Data
         private const String SQL_GET_DISCOGRAPHY_LIST_FOR_ARTIST_EXT = "SELECT tblAlbums.Album_ID, tblAlbums.albumName, tblAlbums.ReleaseYear, tblAlbums.ReleaseType, tblAlbums.AlbumLabel, tblAlbums.TotalItems AS DetailItems,  tblAlbumRating.Rating, 0, tblAlbumRating.isfavourite, tblAlbums.AlbumPicture, tblAlbums.AlbumPicturePath, tblAlbums.AlbumSubtitle  FROM tblAlbums INNER JOIN  tblAlbumRating ON tblAlbums.Album_ID = tblAlbumRating.Album_ID  WHERE (tblAlbums.AlbumArtist={0}) AND (tblAlbumRating.User_ID={1} OR tblAlbumRating.User_ID IS NULL)  ORDER BY tblAlbums.ReleaseType DESC, tblAlbums.ReleaseYear DESC, tblAlbums.albumName";
         private const String DISCOGRAPHY_NAME = "artist_discography.dat";
         private const String DISCOGRAPHY_ONLINE_NAME = "artist_discographyonline.dat";
-        private static String _cachedArtist;
-        private static int _cachedUserID;
+        private static String _cachedKey;
         /// <summary>
         /// Filled by get7DigitalReleases or from the cache file, and passed to the page as
         /// OfflineReleaseList.
@@ -179,7 +178,8 @@ namespace RenbeZo.Helium.DB.Data
             List<TopAlbumHelper> res = new List<TopAlbumHelper>();
 
             String path = GeneralHelper.TempPath() + DISCOGRAPHY_NAME;
-            if (System.IO.File.Exists(path) && _cachedArtist != null && _cachedArtist == artist && _cachedUserID == userID)
+            String key = userID + "|" + artist;
+            if (System.IO.File.Exists(path) && key == _cachedKey)
             {
                 try
                 {
@@ -204,7 +204,7 @@ namespace RenbeZo.Helium.DB.Data
             else
             {
                 res = GetDiscographyForArtist(artist, userID);
-                _cachedArtist = null;
+                _cachedKey = null;
 
                 try
                 {
@@ -222,8 +222,7 @@ namespace RenbeZo.Helium.DB.Data
                         DataContractSerializer serializer = new DataContractSerializer(typeof(List<ReleaseItem7Digital>));
                         serializer.WriteObject(stream, releases7digital);
                     }
-                    _cachedArtist = artist;
-                    _cachedUserID = userID;
+                    _cachedKey = key;
                 }
                 catch (System.IO.IOException) { }
             }

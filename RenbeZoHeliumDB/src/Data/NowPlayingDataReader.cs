@@ -374,8 +374,9 @@ namespace RenbeZo.Helium.DB.Data
                 // cast.
                 RegistryKey regKey = Registry.CurrentUser;
                 regKey = regKey.OpenSubKey("Software\\RenbeZo\\Helium 10\\Preferences");
+                Func<string, object> getValue = name => regKey != null ? regKey.GetValue(name) : null;
 
-                object item = regKey != null ? regKey.GetValue("SuggestedItemsInNowPlaying") : null;
+                object item = getValue("SuggestedItemsInNowPlaying");
                 // Default of 10 suggested tracks when the value is not set.
                 int maxSuggestedCount = 10;
                 if (item != null)
@@ -383,39 +384,39 @@ namespace RenbeZo.Helium.DB.Data
                     maxSuggestedCount = (int)item;
                 }
 
-                item = regKey != null ? regKey.GetValue("FavItemsInNowPlaying") : null;
+                item = getValue("FavItemsInNowPlaying");
                 int maxFavCount = 10;
                 if (item != null)
                     maxFavCount = (int)item;
 
                 // Each section shows unless its value is set to something other than 1.
                 bool renderTasks = true;
-                item = regKey != null ? regKey.GetValue("NPRenderTasks") : null;
+                item = getValue("NPRenderTasks");
                 if (item != null)
                     renderTasks = (int)item == 1;
 
                 bool renderSuggested = true;
-                item = regKey != null ? regKey.GetValue("NPRenderSuggested") : null;
+                item = getValue("NPRenderSuggested");
                 if (item != null)
                     renderSuggested = (int)item == 1;
 
                 bool renderFavourites = true;
-                item = regKey != null ? regKey.GetValue("NPRenderFavourites") : null;
+                item = getValue("NPRenderFavourites");
                 if (item != null)
                     renderFavourites = (int)item == 1;
 
                 bool renderRecentReleases = true;
-                item = regKey != null ? regKey.GetValue("NPRenderRecentReleases") : null;
+                item = getValue("NPRenderRecentReleases");
                 if (item != null)
                     renderRecentReleases = (int)item == 1;
 
                 bool renderLyrics = true;
-                item = regKey != null ? regKey.GetValue("NPRenderLyrics") : null;
+                item = getValue("NPRenderLyrics");
                 if (item != null)
                     renderLyrics = (int)item == 1;
 
                 bool renderBiography = true;
-                item = regKey != null ? regKey.GetValue("NPRenderBiography") : null;
+                item = getValue("NPRenderBiography");
                 if (item != null)
                     renderBiography = (int)item == 1;
 
