@@ -201,6 +201,23 @@ namespace Helium.Tests
         }
     }
 
+    public class ConnectionTests
+    {
+        [Fact]
+        public void SqliteConnectionOpensOnItsFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "helium_t_core_sqlite.db");
+            var connection = new Connection(DatabaseType.SQLite, file, "", "", "", "", 0);
+            using (var conn = connection.GetActiveConnection())
+            {
+                conn.Open();
+                Assert.Equal(System.Data.ConnectionState.Open, conn.State);
+            }
+            Assert.Equal(1L, (long)new Command(connection).ExecuteScalar("SELECT 1"));
+            Assert.True(File.Exists(file));
+        }
+    }
+
     public class CoverPictureTests
     {
         [Fact]

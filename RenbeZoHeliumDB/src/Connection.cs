@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
+using Microsoft.Data.Sqlite;
 using System.Data.SqlServerCe;
 
 namespace RenbeZo.Helium.DB
@@ -122,6 +123,8 @@ namespace RenbeZo.Helium.DB
         {
             switch (dbtype)
             {
+                case DatabaseType.SQLite:
+                    return new SqliteConnection(_connectionString);
                 case DatabaseType.Access:
                     return new OleDbConnection(_connectionString);
                 case DatabaseType.SqlServer:
