@@ -216,6 +216,8 @@ namespace Helium.Tests
             Assert.Contains("t31", Page("SummaryArtistDataRender", "GetSummaryArtistEmptyDocument"));
             Assert.StartsWith("Swedish pop group.", Page("SummaryArtistDataRender", "GetBiography", "1"));
             Assert.Contains("Swedish pop group. Rock &amp; Roll.", page);
+            // opening a panel takes its inactive mark off as it sets the active one
+            Assert.Contains("el.removeClass('rndInactive');", page);
 
             page = Page("SummaryAlbumDataReader", "GetSummaryAlbumDocument", "1", "1", "2");
             Assert.Contains("<tr id=\"2\" class=\"ActiveTrackRow\">", page);

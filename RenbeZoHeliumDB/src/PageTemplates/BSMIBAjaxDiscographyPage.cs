@@ -186,7 +186,7 @@ namespace RenbeZo.Helium.DB.PageTemplates {
                     "\t\t\t\t\tif (sb.indexOf('block') != -1)\r\n" +
                     "\t\t\t\t\t{\r\n" +
                     "\t\t\t\t\t\tvar el = $(this).prev(\".rndHeader\").find(\".rndInactive\");\r\n" +
-                    "\t\t\t\t\t\tel.removeClass('rndInctive');\t\t\t\t\t\t\r\n" +
+                    "\t\t\t\t\t\tel.removeClass('rndInactive');\t\t\t\t\t\t\r\n" +
                     "\t\t\t\t\t\tel.addClass('rndActive');\t\t\t\t\t\t\r\n" +
                     "\t\t\t\t\t\twindow.external.SetCollapsedState($(this).attr(\"id\"), 0);\r\n" +
                     "\t\t\t\t\t}\r\n" +

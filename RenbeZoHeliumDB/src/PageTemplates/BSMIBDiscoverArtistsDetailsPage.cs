@@ -1412,7 +1412,7 @@ return this.GenerationEnvironment.ToString();
 					if (sb.indexOf('block') != -1)
 					{
 						var el = $(this).prev("".rndHeader"").find("".rndInactive"");
-						el.removeClass('rndInctive');						
+						el.removeClass('rndInactive');						
 						el.addClass('rndActive');						
 						window.external.SetCollapsedState($(this).attr(""id""), 0);
 					}

@@ -250,7 +250,7 @@ namespace RenbeZo.Helium.DB.PageTemplates
 					if (sb.indexOf('block') != -1)
 					{
 						var el = $(this).prev("".rndHeader"").find("".rndInactive"");
-						el.removeClass('rndInctive');						
+						el.removeClass('rndInactive');						
 						el.addClass('rndActive');						
 						window.external.SetCollapsedState($(this).attr(""id""), 0);
 					}
