@@ -74,6 +74,8 @@ namespace Helium.Tests
             // user 1 played it twice (user 2 once more)
             Assert.Contains("<td>2. ", page);
             Assert.DoesNotContain("<td>3. ", page);
+            // user 2 never rated track 3: the page still shows it
+            Assert.Contains("<h1>Night</h1>", Run("MIBTrackDataReader", "GetMIBTrackDocument", "3", "2"));
         }
 
         [Fact]
@@ -158,8 +160,9 @@ namespace Helium.Tests
             string main = Run("DiscoverTrackDataReader", "GetDiscoverTrackDocumentMain", "6", "1");
             Assert.Contains(">Intro</a>", main);
             Assert.Contains("ShowAlbumLink('1');\">First Light</a>", main);
-            // user 2 has no rating row for track 3: no matches, no failure
-            Assert.Equal("", Rows(Run("DiscoverTrackDataReader", "GetDiscoverTrackDocumentAjax", "3", "<lfm><similartracks/></lfm>", "2", "0")));
+            // user 2 never rated track 3: it is shown unrated, with user 2's matches
+            Assert.Equal("2", Rows(Run("DiscoverTrackDataReader", "GetDiscoverTrackDocumentAjax", "3", "<lfm><similartracks/></lfm>", "2", "0")));
+            Assert.Contains(">Night</a>", Run("DiscoverTrackDataReader", "GetDiscoverTrackDocumentMain", "3", "2"));
         }
 
         [Fact]

@@ -25,11 +25,11 @@ namespace RenbeZo.Helium.DB.Data
         private const string SQL_IS_SUBTRACK = "SELECT Parent_detail_id FROM tblDetail WHERE Detail_id = {0}";
 
         private const string SQL_GET_MAIN_TRACK_INFO = "SELECT tblDetail.title, tblDetail.subtitle, tblDetail.remix, tblAlbums.AlbumName, tblAlbums.Album_ID, tblDetail.relyear, tblRating.Rating, tblRating.isfavourite, tblDetail.SongLength, tblAlbums.AlbumPicture, tblDetail.genre, tblAlbums.AlbumPicturePath " +
-                                                       "FROM  tblAlbums INNER JOIN tblDetail ON tblAlbums.Album_ID = tblDetail.Album_ID INNER JOIN tblRating ON tblDetail.Detail_ID = tblRating.Detail_ID " +
-                                                           "WHERE (tblDetail.Detail_ID = {0}) AND (tblRating.User_ID = {1})";
+                                                       "FROM  tblAlbums INNER JOIN tblDetail ON tblAlbums.Album_ID = tblDetail.Album_ID LEFT JOIN tblRating ON (tblDetail.Detail_ID = tblRating.Detail_ID AND tblRating.User_ID = {1}) " +
+                                                           "WHERE (tblDetail.Detail_ID = {0})";
 
         private const string SQL_GET_SUBTRACK_INFO = "SELECT tblDetail.title, tblDetail.subtitle, tblDetail.remix, tblDetail.relyear, tblRating.Rating, tblRating.isfavourite, tblDetail.SongLength, tblDetail.genre " +
-                                                       "FROM tblDetail INNER JOIN tblRating ON tblDetail.Detail_ID = tblRating.Detail_ID WHERE (tblDetail.Detail_ID = {0}) AND (tblRating.User_ID = {1})";
+                                                       "FROM tblDetail LEFT JOIN tblRating ON (tblDetail.Detail_ID = tblRating.Detail_ID AND tblRating.User_ID = {1}) WHERE (tblDetail.Detail_ID = {0})";
 
         private Connection _conn;
 
@@ -202,8 +202,9 @@ namespace RenbeZo.Helium.DB.Data
                 
             }
 
-            // Null is returned when no row matches the track and user, such as a track with no
-            // rating row for this user. GetSimilarTracks then returns an empty list.
+            // Null is returned when no row matches the track, such as an unknown id; a track with
+            // no rating row for this user is read unrated. GetSimilarTracks returns an empty list
+            // for null.
             return null;
 
         }
