@@ -61,5 +61,21 @@ namespace Helium.Tests
             Assert.DoesNotContain("Library is empty", output);
             Assert.EndsWith("artistIDList:", output.Trim());
         }
+
+        [Fact]
+        public void NeverPlayedAlbumsCarryOnlyThisUsersRating()
+        {
+            const string db = "helium_t_pages_neverplayed";
+            CoreDb.Create(db);
+            CoreDb.Exec(db,
+                "INSERT INTO tbluser (User_ID, VisualName, UserName, DefaultUser) VALUES (2,'Other','Other',0);" +
+                "INSERT INTO tblalbums (Album_ID, AlbumName, AlbumArtist, AlbumSubtitle, TotalItems, Releasetype, ReleaseYear, Downloaded) VALUES (1,'Quiet','Gamma','',4,1,1999,0);" +
+                "INSERT INTO tblalbumrating (Album_ID, User_ID, Rating, isfavourite) VALUES (1,1,204,1),(1,2,51,0);" +
+                "INSERT INTO tbldetail (Detail_ID, artist, title, album, Album_ID, PlayCounter) VALUES (1,'Gamma','a','Quiet',1,0),(2,'Gamma','b','Quiet',1,0);");
+            string output;
+            Assert.Equal(0, StartRunner.Run(db, out output, "StartDataReader", "GetAlbumsNeverPlayed", "2"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "AlbumID=1;"));
+            Assert.Contains("Rating=51; IsFavourite=False;", output);
+        }
     }
 }

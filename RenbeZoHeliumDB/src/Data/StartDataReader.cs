@@ -21,7 +21,7 @@ namespace RenbeZo.Helium.DB.Data
         const string SQL_TRACKS = "SELECT DISTINCT {0} tblDetail.artist, count(tblHistory.detail_id) as antal FROM tblDetail INNER JOIN tblHistory ON   tblDetail.detail_id = tblHistory.detail_id WHERE {1} AND (tblDetail.artist <> '') AND (tblHistory.User_ID = {2}) GROUP BY tblDetail.artist ORDER BY {3} DESC, tblDetail.artist {4} ";
         const string SQL_LATEST_5_ALBUMS_LIST = "SELECT {0} tblAlbums.Album_ID, tblAlbums.AlbumName, tblAlbums.AlbumArtist, tblAlbums.AlbumPicture, tblAlbumRating.isfavourite, tblAlbumRating.Rating, tblAlbums.ReleaseYear, tblAlbums.AlbumPicturePath, tblAlbums.AlbumSubtitle, tblAlbums.ReleaseType, tblAlbums.TotalItems FROM tblAlbums INNER JOIN tblAlbumRating ON tblAlbums.Album_ID = tblAlbumRating.Album_ID WHERE (tblAlbumRating.User_ID = {2}) AND (tblAlbums.downloaded = 0) ORDER BY tblAlbums.Album_ID DESC {1}";
         const string SQL_GET_ADDED_DATE_FOR_ALBUM = "SELECT Max(tblDetail.AddedDate) AS MaxOfAddedDate FROM tblDetail WHERE (tblDetail.Album_ID={0}) GROUP BY tblDetail.Album_ID;";
-        const string SQL_NOT_PLAYED = "SELECT {0} tblAlbums.Album_ID, tblAlbums.AlbumName, tblAlbums.AlbumArtist, Sum(tblDetail.PlayCounter) AS SummaforPlayCounter, tblAlbumRating.isfavourite, tblAlbumRating.rating, tblAlbums.ReleaseYear, tblAlbums.AlbumSubtitle FROM tblDetail INNER JOIN tblAlbums ON tblDetail.Album_ID = tblAlbums.Album_ID INNER JOIN tblAlbumRating ON tblAlbums.Album_ID = tblAlbumRating.Album_ID WHERE (((tblAlbums.TotalItems)>3) AND (tblDetail.PlayCounter < 80000))  GROUP BY tblAlbums.Album_ID, tblAlbums.AlbumName, tblAlbums.AlbumArtist, tblAlbums.TotalItems, tblAlbumRating.isfavourite, tblAlbumRating.rating, tblAlbums.ReleaseYear, tblAlbums.AlbumSubtitle ORDER BY SummaforPlayCounter ASC {1}";
+        const string SQL_NOT_PLAYED = "SELECT {0} tblAlbums.Album_ID, tblAlbums.AlbumName, tblAlbums.AlbumArtist, Sum(tblDetail.PlayCounter) AS SummaforPlayCounter, tblAlbumRating.isfavourite, tblAlbumRating.rating, tblAlbums.ReleaseYear, tblAlbums.AlbumSubtitle FROM tblDetail INNER JOIN tblAlbums ON tblDetail.Album_ID = tblAlbums.Album_ID INNER JOIN tblAlbumRating ON tblAlbums.Album_ID = tblAlbumRating.Album_ID WHERE (((tblAlbums.TotalItems)>3) AND (tblDetail.PlayCounter < 80000)) AND (tblAlbumRating.User_ID = {2})  GROUP BY tblAlbums.Album_ID, tblAlbums.AlbumName, tblAlbums.AlbumArtist, tblAlbums.TotalItems, tblAlbumRating.isfavourite, tblAlbumRating.rating, tblAlbums.ReleaseYear, tblAlbums.AlbumSubtitle ORDER BY SummaforPlayCounter ASC {1}";
         const string SQL_EMPTY_DB = "SELECT Count(Detail_ID) as Antal FROM tblDetail";
         const string SQL_GET_ALL_ARTISTS = "SELECT Artist_ID FROM tblArtists WHERE (tblArtists.TotalItems > 0)";
         const string SQL_GET_MAIN_IDS = "SELECT tblID.ReferenceID, tblID.ID FROM tblArtists INNER JOIN " +
@@ -302,17 +302,17 @@ namespace RenbeZo.Helium.DB.Data
             return tahList;
         }
 
-        public List<TopAlbumHelper> GetAlbumsNeverPlayed(out List<string> albumIDList)
+        public List<TopAlbumHelper> GetAlbumsNeverPlayed(out List<string> albumIDList, int userID)
         {
             List<TopAlbumHelper> tahList = new List<TopAlbumHelper>();
             Command cmd = new Command(_conn);
             DbConnection _connection = _conn.GetActiveConnection();
             try
             {
-                string sql = string.Format(SQL_NOT_PLAYED, "TOP 100", "");
+                string sql = string.Format(SQL_NOT_PLAYED, "TOP 100", "", userID);
                 if (_conn.dbtype == DatabaseType.MySQL)
                 {
-                    sql = string.Format(SQL_NOT_PLAYED, "", "LIMIT 100");
+                    sql = string.Format(SQL_NOT_PLAYED, "", "LIMIT 100", userID);
                 }
                 DbDataReader reader = cmd.ExecuteReader(sql, _connection);
                 while (reader.Read())
