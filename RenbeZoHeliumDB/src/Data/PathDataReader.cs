@@ -99,8 +99,8 @@ namespace RenbeZo.Helium.DB.Data
                     TrackID = -1;            
                 }
                 
-                Title = reader.GetString(2);
-                Artist = reader.GetString(3);
+                Title = DatabaseHelper.GetDbString(reader, 2);
+                Artist = DatabaseHelper.GetDbString(reader, 3);
                 
                 try
                 {
@@ -111,13 +111,13 @@ namespace RenbeZo.Helium.DB.Data
                 {
                     Rating = 0;
                 }
-                // The remaining columns are not guarded, so a DBNull here throws.
-                TrackLength = reader.GetInt32(5);
-                Album = reader.GetString(6);
-                AlbumID = reader.GetInt32(7);
-                ArtistID = reader.GetInt32(8);
-                Subtitle = reader.GetString(9);
-                Remix = reader.GetString(10);
+                // A DBNull in the remaining columns reads as an empty string or 0, as the track rows do.
+                TrackLength = DatabaseHelper.GetDbInt(reader, 5);
+                Album = DatabaseHelper.GetDbString(reader, 6);
+                AlbumID = DatabaseHelper.GetDbInt(reader, 7);
+                ArtistID = DatabaseHelper.GetDbInt(reader, 8);
+                Subtitle = DatabaseHelper.GetDbString(reader, 9);
+                Remix = DatabaseHelper.GetDbString(reader, 10);
             }
             else
             {
@@ -212,8 +212,13 @@ namespace RenbeZo.Helium.DB.Data
                 // ArgumentOutOfRangeException.
                 string sf = startFolder.Substring(0, startFolder.Length - 1);
                 // {0} receives the escaped folder, which the SQL quotes, and {1} the numeric user ID.
+                // MySQL reads the backslashes of a Windows path as escapes, so they are doubled there.
                 string sql = string.Format(SQL_GET_FILES_IN_PATH,
                                    DatabaseHelper.QuotedString(sf, false), userID);
+                if (_conn.dbtype == DatabaseType.MySQL)
+                {
+                    sql = DatabaseHelper.EscapeWhereClauseForMySql(sql);
+                }
                 DbDataReader dbReader = sqlCommand.ExecuteReader(sql, dbConn);
 
                 while (dbReader.Read())
