@@ -47,7 +47,7 @@ namespace Helium.Tests
                 "INSERT INTO tbllabels (Label_ID, Country_ID, LabelName) VALUES (1,1,'Red Label');" +
                 "INSERT INTO tblplaylistfolders (folder_id, folder_name, folder_parent_id, User_ID) VALUES (1,'Rock lists',NULL,1),(2,'Old rock',1,1),(3,'Other folder',NULL,2);" +
                 "INSERT INTO tblplaylists (Playlist_ID, Name, folder_id, User_ID) VALUES (1,'Road Mix',NULL,1),(2,'Classics',1,1),(3,'Deep Cuts',2,1),(4,'Empty one',NULL,1),(5,'Theirs',NULL,2);" +
-                "INSERT INTO tblentries (Entry_ID, Playlist_ID, Detail_ID, Order_ID) VALUES (1,1,6,1),(2,1,1,2),(3,1,4,3),(4,2,2,1),(5,3,3,1),(6,5,5,1);" +
+                "INSERT INTO tblentries (Entry_ID, Playlist_ID, Detail_ID, Order_ID) VALUES (1,1,1,2),(2,1,4,3),(3,1,6,1),(4,2,2,1),(5,3,3,1),(6,5,5,1);" +
                 "INSERT INTO tblsmpfolders (folder_id, folder_name, folder_parent_id, User_ID) VALUES (1,'My smart',NULL,1);" +
                 "INSERT INTO tblsmps (SMP_ID, Name, Definition, folder_id, User_ID) VALUES (5,'Inner smart','<smartplaylist/>',1,1),(6,'Their list','<smartplaylist/>',NULL,2)");
         }
@@ -218,6 +218,7 @@ namespace Helium.Tests
         {
             string page = Run("MIBPlaylistDataReader", "GetMIBPlaylistContentDocument", "1", "1");
             Assert.Contains("<li class=\"active\" id=\"1\">Road Mix</li>", page);
+            // in the list's order; track 6 was put in front after the others
             Assert.Equal("6,1,4", All(page, BrowserLibrary.Tracks));
             Assert.Equal("1,2,3", All(page, @"<tr id=""\d+"" class="""">\s*<td>(\d+)</td>"));
             Assert.Equal("8,10,0", All(page, @"images\\rating(\d+)\.png"));

@@ -36,7 +36,8 @@ namespace RenbeZo.Helium.DB.Data
 
         /// <summary>
         /// The INNER JOIN on tblRating with User_ID keeps only tracks that have a rating row for
-        /// this user. Ordering by Entry_ID keeps the playlist's own order.
+        /// this user. Ordering by Order_ID keeps the playlist's own order, also for tracks inserted
+        /// at a position.
         /// </summary>
         const string SQL_GET_PLS_TRACKS =
             @"SELECT tblDetail.current_cd, tblDetail.path, tblDetail.filename,
@@ -50,7 +51,7 @@ namespace RenbeZo.Helium.DB.Data
                      tblRating ON tblDetail.Detail_ID = tblRating.Detail_ID
             WHERE (tblEntries.Playlist_ID = {0})
             AND (tblRating.User_ID = {1})
-            ORDER BY tblEntries.Entry_ID";
+            ORDER BY tblEntries.Order_ID";
 
         const string SQL_GET_PLS_NAME = "SELECT Name FROM tblPlaylists WHERE Playlist_id = {0}";
 
